@@ -1,0 +1,55 @@
+using System;
+using UnityEngine;
+using AncientWarfare3.VisualScripting.Runtime;
+using AncientWarfare3;
+public class Alarm : MonoBehaviour
+{
+	public AudioSource Source
+    {
+        get { return this.audioSource; }
+    }
+
+	private void Awake()
+	{
+		// Each preview event flips the state, so two previews return it to its starting value;
+		// isOn is never set directly by the preview.
+		this.srInterface.behaviourPreview.AddListener(new Action(delegate()
+		{
+			this.isOn = !this.isOn;
+		}));
+	}
+
+	public void SetSettings(CustomBattleData.CustomBattleObject.AlarmSettings alarmSettings)
+	{
+		// alarmIndex must be within options, or the array access throws before the clip or volume
+		// changes.
+		Alarm.AlarmOption option = this.options[alarmSettings.alarmIndex];
+		this.audioSource.clip = option.clip;
+		this.audioSource.volume = option.volume;
+	}
+
+    public bool IsOn
+    {
+        get {        
+                return isOn;
+        }
+    }
+
+	public AudioSource audioSource;
+
+	public Alarm.AlarmOption[] options;
+
+	public SR_AlarmInterface srInterface;
+
+	public bool isOn;
+
+	[Serializable]
+	public class AlarmOption
+	{
+		public string name;
+
+		public AudioClip clip;
+
+		public float volume;
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using static AncientWarfare3.ItemMaker;
+using StackableVar;
+using static AncientWarfare3.CustomItemManager;
+using static AncientWarfare3.CustomItemManager.StackSettings;
+
+namespace AncientWarfare3.CustomCreators
+{
+    public partial class CustomItemGenResources: ScriptableObject
+    {
+        [Serializable]
+        public partial class AudioClipSettings : Il2CppSystem.Object
+        {
+            /// <summary>
+            /// Clip played for a generated item; volume and range below apply to this clip only.
+            /// </summary>
+            public AudioClip clip;
+            /// <summary>
+            /// Loudness scale passed along with the clip; no range is enforced here.
+            /// </summary>
+            public float volume;
+            public float range;
+        }
+    }
+}

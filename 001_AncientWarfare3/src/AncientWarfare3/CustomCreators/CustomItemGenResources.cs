@@ -1,0 +1,135 @@
+using System;
+using UnityEngine;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace AncientWarfare3.CustomCreators
+{
+    public partial class CustomItemGenResources : ScriptableObject
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_adjustableArmorMaterial;
+        private static readonly IntPtr NativeFieldInfoPtr_adjustableClothingMaterial;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Explosive;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Flame;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Flashbang;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Plasma;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Fire;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_EMP;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_White;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_Green;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_Yellow;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_Orange;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_Red;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_Gray;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_Black;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_Dark_Green;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Gas_Dark_Yellow;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Black;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Gray;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_White;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Brown;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Red;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Green;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Yellow;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Blue;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Orange;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Purple;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_Pink;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_DarkRed;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_DarkGreen;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_DarkYellow;
+        private static readonly IntPtr NativeFieldInfoPtr_grenadeParticlePreset_Smoke_DarkBlue;
+        private static readonly IntPtr NativeFieldInfoPtr_projectilePrefab_Rpg;
+        private static readonly IntPtr NativeFieldInfoPtr_projectilePrefab_40mmGL;
+        private static readonly IntPtr NativeFieldInfoPtr_projectilePrefab_Arrow;
+        private static readonly IntPtr NativeFieldInfoPtr_projectilePrefab_Bolt;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Automatic;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Automatic_Heavy;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Automatic_Sup;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Semi_Auto;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_SMG;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Sniper_Bolt_Action;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Sniper_Old;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Sniper_Future;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Pistol;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Pistol_Light;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Pistol_Future;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Revolver;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Shotgun_Pump;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Shotgun_Auto;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Bow;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Crossbow;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Compound_Crossbow;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Flame_Thrower;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Future_1;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Future_2;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Future_3;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Future_4;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Future_5;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Rifle_Future_6;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_RPG;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_RPG_Future;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Hand_Cannon;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Material_Melting_Rifle;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Paintball_Rifle;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Repair_Gun;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_AudioPreset_Minigun;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_DefaultMuzzleFlash;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_FutureMuzzleFlash;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_LaserMuzzleFlash;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_SmokeMuzzleFlash;
+        private static readonly IntPtr NativeFieldInfoPtr_rangedWeapon_RepairFluidMuzzleEffect;
+        private static readonly IntPtr NativeFieldInfoPtr_cc_CustomParticleSystemUnlitMat;
+        private static readonly IntPtr NativeFieldInfoPtr_cc_CustomParticleSystemLitMat;
+        private static readonly IntPtr NativeFieldInfoPtr_cc_CustomParticleSystemLitTransparentMat;
+        private static readonly IntPtr NativeFieldInfoPtr_cc_CustomGrenade_ExplosionSmallSound;
+        private static readonly IntPtr NativeFieldInfoPtr_cc_CustomGrenade_ExplosionLargeSound;
+        private static readonly IntPtr NativeFieldInfoPtr_cc_CustomGrenade_FlashbangSound;
+        private static readonly IntPtr NativeFieldInfoPtr_cc_CustomGrenade_ExplosionFutureSound;
+        private static readonly IntPtr NativeFieldInfoPtr_cc_CustomGrenade_MolotovSound;
+        private static readonly IntPtr NativeFieldInfoPtr_flameThrowerParticleSystem;
+        private static readonly IntPtr NativeFieldInfoPtr_weaponLaserBaseMaterial;
+        private static readonly IntPtr NativeFieldInfoPtr_ccoText_DefaultFont;
+        private static readonly IntPtr NativeFieldInfoPtr_ccoAmmoCrate_DefaultSounds;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Foundation;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Foundation_Triangle;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Floor;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Floor_Ladder;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Floor_Triangle;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Pillar;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Wall;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Wall_Door;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Wall_Door_Side;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Wall_Roof;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Wall_Roof_Angled;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Wall_Roof_Angled_45;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Wall_Small;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Wall_Window;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Stairs_Full;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Stairs_Left;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Stairs_Right;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Stairs_L;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Stairs_L_Inverse;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Stairs_U;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Stairs_U_Inverse;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Roof;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Roof_Angled;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Roof_Angled_45;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Roof_Angled_Edge;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Roof_Angled_Edge_45;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Roof_Angled_Edge_Inverse;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Roof_Angled_Edge_Inverse_45;
+        private static readonly IntPtr NativeFieldInfoPtr_cm_ap_Roof_Triangle;
+        private static readonly IntPtr NativeMethodInfoPtr_GetRangedWeaponSoundPreset_Public_WeaponAudioData_CI_Ranged_SoundPreset_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCCOText_Public_TMP_FontAsset_CCO_Text_Font_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        [CallerCount(0)]
+        public unsafe CustomItemGenResources() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomItemGenResources>.NativeClassPtr))
+        {
+            IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnhollowerRuntimeLib.XrefScans;
+
+namespace AncientWarfare3.VisualScripting
+{
+    [global::System.Serializable]
+    public class AudioSource_Restart_MethodNodeData : global::NodeData
+    {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314732, XrefRangeEnd = 314737, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public override unsafe void DrawNode(global::BaseNode nodeInstance)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* stackptr_0 = stackalloc IntPtr[1];
+            *stackptr_0 = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackptr_0, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314737, XrefRangeEnd = 314764, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public override unsafe global::CPId Execute()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(global::CPId*) IL2CPP.il2cpp_object_unbox(__result);
+        }
+
+        static AudioSource_Restart_MethodNodeData()
+        {
+            Il2CppClassPointerStore<AudioSource_Restart_MethodNodeData>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.VisualScripting", "AudioSource_Restart_MethodNodeData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AudioSource_Restart_MethodNodeData>.NativeClassPtr);
+            NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioSource_Restart_MethodNodeData>.NativeClassPtr, 100683683);
+            NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioSource_Restart_MethodNodeData>.NativeClassPtr, 100683684);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioSource_Restart_MethodNodeData>.NativeClassPtr, 100683685);
+        }
+
+        [CallerCount(49)]
+        public unsafe AudioSource_Restart_MethodNodeData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioSource_Restart_MethodNodeData>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(AudioSource_Restart_MethodNodeData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public AudioSource_Restart_MethodNodeData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<AudioSource_Restart_MethodNodeData>.NativeClassPtr));
+
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace AncientWarfare3.VisualScripting;
+
+[Serializable]
+public class Cast_ObjectToFlag_MethodNodeData : NodeData
+{
+	private static readonly IntPtr NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cast_ObjectToFlag_MethodNodeData>.NativeClassPtr));
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 295116, XrefRangeEnd = 295121, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public override unsafe void DrawNode(BaseNode nodeInstance)
+	{
+		IntPtr intPtr = default(IntPtr);
+		// The argument array has one entry: the native pointer of nodeInstance.
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0), Pointer, (void**)ptr, ref intPtr);
+		// The native exception pointer is turned into a managed throw.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 295121, XrefRangeEnd = 295140, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public override unsafe CPId Execute()
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr2 = default(IntPtr);
+		// The result arrives as a boxed CPId.
+		intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0), Pointer, null, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// Copies the CPId out of the box.
+		return *(CPId*)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
+	[CallerCount(49)]
+	public unsafe Cast_ObjectToFlag_MethodNodeData()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cast_ObjectToFlag_MethodNodeData>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	static Cast_ObjectToFlag_MethodNodeData()
+	{
+		// Resolve and initialize the class before looking up its methods by token.
+		Il2CppClassPointerStore<Cast_ObjectToFlag_MethodNodeData>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.VisualScripting", "Cast_ObjectToFlag_MethodNodeData");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cast_ObjectToFlag_MethodNodeData>.NativeClassPtr);
+		// The three consecutive tokens are DrawNode, Execute and the constructor. They must match
+		// the game assembly.
+		NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cast_ObjectToFlag_MethodNodeData>.NativeClassPtr, 100680736);
+		NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cast_ObjectToFlag_MethodNodeData>.NativeClassPtr, 100680737);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Cast_ObjectToFlag_MethodNodeData>.NativeClassPtr, 100680738);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without construction.
+	/// </summary>
+	public Cast_ObjectToFlag_MethodNodeData(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

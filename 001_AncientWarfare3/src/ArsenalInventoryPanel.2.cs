@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+using UI;
+
+public partial class ArsenalInventoryPanel : MonoBehaviour
+{
+    public ToggleButtonSwitch categorySwitch;
+
+    public CharacterPreview characterPreviewImage;
+
+    public ClothingColorPanel clothingColorPanel;
+
+    public ListView listView;
+
+    public Text noItemsText;
+
+    /// <summary>
+    /// Item lists are kept per category.
+    /// </summary>
+    private List<ArsenalInventoryItemData> pwItems;
+
+    private List<ArsenalInventoryItemData> sItems;
+
+    private List<ArsenalInventoryItemData> seItems;
+
+    private List<ArsenalInventoryItemData> hItems;
+
+    private List<ArsenalInventoryItemData> cpItems;
+
+    public event InventoryChanged onInventoryChanged;
+
+    public event Deactive onDeactivate;
+
+    private static ArsenalInventoryPanel instance;
+
+    /// <summary>
+    /// Returns whatever the private static field holds; no assignment of it appears in this class,
+    /// so callers must handle null until a panel sets it.
+    /// </summary>
+    public static ArsenalInventoryPanel Instance
+    {
+        get { return instance; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+
+public class Backpack : MonoBehaviour
+{
+	/// <summary>
+	/// Serializable so Unity can store each slot's caliber and float multiplier with the backpack.
+	/// </summary>
+	[Serializable]
+	public struct AmmoSlot
+	{
+		public Caliber caliber;
+
+		public float amountMultiplier;
+	}
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public class IceFloeRockGenerator : ObjectGenerator
+{
+    /// <summary>
+    /// Passes every map-building setting through to ObjectGenerator in the same order.
+    /// </summary>
+    public IceFloeRockGenerator(TerrainSize originalSize, int alphamapResolutionOffset, TerrainHeightType originalHeight, bool waterForGround, bool heightOverZone, bool objectOverZone, bool slopeForGround, bool loadPlaceholders, Material defaultMaterial, string recipePath, string terrainHeightCachePath) : base(originalSize, alphamapResolutionOffset, originalHeight, waterForGround, heightOverZone, objectOverZone, slopeForGround, loadPlaceholders, defaultMaterial, recipePath, terrainHeightCachePath) {
+    }
+
+    /// <summary>
+    /// Takes the floes, a plane and the environment objects to place rocks on, and returns nothing.
+    /// </summary>
+    public void GenerateObjects(List<IceFloe> floes, GameObject plane, RandomEnvironmentData.EnvironmentObject[] objects) {
+
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Steamworks.Data;
+using UnityEngine.SceneManagement;
+using TMPro;
+using Steamworks.Ugc;
+using BinConversion;
+
+public partial class SteamWorkshopPanel : SingletonMonoBehaviour<SteamWorkshopPanel>
+{
+}

@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class UI_FileBrowser : MonoBehaviour
+{
+	public GameObject group;
+	public GameObject stackPanel;
+	public GameObject listItemPrefab;
+	public RectTransform stackPanelRt;
+	public Button pathBackButton;
+	public Button pathHomeButton;
+	public Toggle pathBookmarkSwitch;
+	public GameObject pathBar;
+	public GameObject pathBarContent;
+	public float pathBarWidth;
+	public GameObject pathBarItem;
+	public GameObject loadProgressImage;
+	public Text headerText;
+	public Button searchButton;
+	public Button createFolderButton;
+	public Button bookmarksButton;
+	public GameObject bookmarkList;
+	public InputField searchInputField;
+	public Dropdown sortDropdown;
+	public GameObject copyrightWarning;
+	public GameObject originalItemPrefab;
+	public GameObject savePanel;
+	public InputField savePanelInputField;
+	public Text savePanelInputFieldPreviewText;
+	public Button savePanelDoSaveButton;
+	public Sprite newSaveIcon;
+	public Sprite diskIcon;
+	public Sprite folderIcon;
+	public Sprite fileIcon;
+	public Sprite allowedFileIcon;
+	public Sprite allowedFileIcon_Model;
+	public Sprite moveUpIcon;
+	public float searchYDelta;
+	public event FileLoad onFileLoaded;
+	public event FileSave onFileSaved;
+	public event PreOverwrite onPreOverwrite;
+	public FileBrowserDataAction gatherSaveData;
+	public event Closed onClosed;
+	public bool isLoading;
+	public string defaultPath;
+	public string currentPath;
+	public string defaultSaveThumbnailPath;
+	public bool autosaves;
+	public static UI_FileBrowser LastInstance { get; private set; }
+	public static UI_FileBrowser instance;
+	public FileType type;
+	public CustomItemType customItemType;
+	public string thumbnailAddition;
+	public float iconScale;
+	public bool isQuadTextureLoad;
+	public bool useRecycleBin;
+	public int currentLoadSaveProgress;
+	public float loadSaveProgress;
+	public bool searchExpanded;
+	public ObservableCollection<UI_FileBrowserBookmark> bookmarks;
+	public char[] allowedFileSystemChars;
+	public char[] allowedSteamWorkshopChars;
+	public string[] imageFileExtensions;
+	public string[] soundFileExtensions;
+	public string[] modelFileExtensions;
+	public string[] customParticleSystemFileExtensions;
+	public string backupFileName;
+	public bool PlayFlag { get; private set; }
+	public Coroutine thumbnailLoadingCoroutine;
+	public Dictionary<string,string> thumbnailCache;
+	public string draggedItemPath;
+	public Image draggedItemImage;
+}
