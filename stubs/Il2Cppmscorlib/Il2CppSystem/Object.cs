@@ -1,0 +1,85 @@
+// Stand-in for Il2CppSystem.Object, the base of every class of the runtime's base library.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+
+namespace Il2CppSystem
+{
+	public class Object : Il2CppObjectBase
+	{
+		public Object(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Object() : base()
+		{
+		}
+
+		public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
+
+		/// <summary>Two wrappers over the same native object are equal.</summary>
+		public override bool Equals(object obj) => obj is Il2CppObjectBase other && !other.WasCollected && !WasCollected && other.Pointer == Pointer;
+
+		public override int GetHashCode() => WasCollected ? 0 : Pointer.GetHashCode();
+
+		public override string ToString() => WasCollected ? base.ToString() : NativeRuntime.ClassOfObject(Pointer)?.FullName ?? base.ToString();
+
+		public static implicit operator Object(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
+	}
+
+	public class ValueType : Object
+	{
+		public ValueType(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public ValueType() : base()
+		{
+		}
+	}
+
+	public class Enum : ValueType
+	{
+		public Enum(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class Attribute : Object
+	{
+		public Attribute(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Attribute() : base()
+		{
+		}
+	}
+
+	/// <summary>A string object of the runtime.</summary>
+	public sealed class String : Object
+	{
+		public String(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
+
+		public static implicit operator string(String value) => value == null ? null : IL2CPP.Il2CppStringToManaged(value.Pointer);
+
+		public static implicit operator String(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
+	}
+
+	public class Exception : Object
+	{
+		public Exception(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Exception() : base()
+		{
+		}
+
+		public virtual string Message => NativeRuntime.ManagedException(Pointer)?.Message ?? ToString();
+	}
+}

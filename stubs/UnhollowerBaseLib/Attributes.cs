@@ -1,0 +1,31 @@
+// Stand-in for UnhollowerBaseLib.Attributes: the marker attributes that the generated interop
+// wrappers carry. They only record what the generator wrote.
+using System;
+
+namespace UnhollowerBaseLib.Attributes
+{
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
+	public class CallerCountAttribute : Attribute
+	{
+		public readonly int Count;
+		public CallerCountAttribute(int count) { Count = count; }
+	}
+
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
+	public class CachedScanResultsAttribute : Attribute
+	{
+		public int RefRangeStart;
+		public int RefRangeEnd;
+		public int XrefRangeStart;
+		public int XrefRangeEnd;
+		public long MetadataInitTokenRva;
+		public long MetadataInitFlagRva;
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ObfuscatedNameAttribute : Attribute
+	{
+		public readonly string ObfuscatedName;
+		public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
+	}
+}

@@ -1,0 +1,67 @@
+// Stand-in for UnhollowerBaseLib.Il2CppObjectBase: the managed handle over a native object.
+using System;
+using UnhollowerBaseLib.Runtime;
+
+namespace UnhollowerBaseLib
+{
+	public class Il2CppObjectBase
+	{
+		IntPtr pointer;
+
+		public IntPtr Pointer
+		{
+			get
+			{
+				if (pointer == IntPtr.Zero)
+					throw new ObjectCollectedException("Object was garbage collected in IL2CPP domain");
+				return pointer;
+			}
+		}
+
+		public bool WasCollected => pointer == IntPtr.Zero;
+
+		public Il2CppObjectBase(IntPtr pointer)
+		{
+			if (pointer == IntPtr.Zero)
+				throw new NullReferenceException();
+			this.pointer = pointer;
+		}
+
+		/// <summary>For a managed class that derives from a wrapper: allocates a native object of the
+		/// class made for the managed type and keeps this object reachable from it.</summary>
+		protected Il2CppObjectBase()
+		{
+			pointer = NativeRuntime.NewObject(NativeRuntime.ClassOf(GetType()));
+			NativeRuntime.Register(pointer, this);
+		}
+
+		public T Cast<T>() where T : Il2CppObjectBase
+		{
+			T result = TryCast<T>();
+			if (result == null)
+				throw new InvalidCastException("Can't cast object of type " + NativeRuntime.ClassOfObject(Pointer)?.FullName + " to type " + typeof(T));
+			return result;
+		}
+
+		public T TryCast<T>() where T : Il2CppObjectBase
+		{
+			if (this is T self)
+				return self;
+			object known = NativeRuntime.Managed(Pointer);
+			if (known is T registered)
+				return registered;
+			NativeClass actual = NativeRuntime.ClassOfObject(Pointer);
+			NativeClass wanted = NativeRuntime.ClassOf(typeof(T));
+			if (actual == null || wanted == null || !actual.IsSubclassOf(wanted))
+				return null;
+			return NativeRuntime.Wrap<T>(Pointer);
+		}
+	}
+
+	public class ObjectCollectedException : Exception
+	{
+		public ObjectCollectedException(string message) : base(message)
+		{
+		}
+	}
+}
