@@ -1,0 +1,291 @@
+// Stand-in for UnityEngine.SceneManagement: scenes and their loading. The scenes in the build are
+// the ones the host adds (Engine.AddScene, each with what builds its content, since the game's scene
+// files are not here). Loading a scene in Single mode destroys the objects of the loaded scenes
+// (not those kept with DontDestroyOnLoad), then raises sceneLoaded and activeSceneChanged; a load
+// asked for during a frame happens at the end of that frame, as the engine's does.
+using System;
+using System.Collections.Generic;
+using UnityEngine.Events;
+using UnityEngine.StandIn;
+
+namespace UnityEngine.SceneManagement
+{
+	public enum LoadSceneMode
+	{
+		Single,
+		Additive
+	}
+
+	public struct Scene : IEquatable<Scene>
+	{
+		int m_Handle;
+
+		internal Scene(int handle)
+		{
+			m_Handle = handle;
+		}
+
+		public int handle => m_Handle;
+
+		SceneManager.SceneState State => SceneManager.StateOf(m_Handle);
+
+		public bool IsValid() => State != null;
+
+		public string name => State?.Name;
+
+		public string path => State?.Path;
+
+		public int buildIndex => State?.BuildIndex ?? -1;
+
+		public bool isLoaded => State?.IsLoaded ?? false;
+
+		public int rootCount => GetRootGameObjects().Length;
+
+		public GameObject[] GetRootGameObjects()
+		{
+			List<GameObject> roots = new List<GameObject>();
+			GetRootGameObjects(roots);
+			return roots.ToArray();
+		}
+
+		public void GetRootGameObjects(List<GameObject> rootGameObjects)
+		{
+			rootGameObjects.Clear();
+			foreach (GameObjectState go in Objects.GameObjects)
+				if (!go.Destroyed && go.SceneHandle == m_Handle && go.Transform.Parent == null)
+					rootGameObjects.Add(go.Wrapper);
+		}
+
+		public static bool operator ==(Scene lhs, Scene rhs) => lhs.m_Handle == rhs.m_Handle;
+		public static bool operator !=(Scene lhs, Scene rhs) => lhs.m_Handle != rhs.m_Handle;
+		public bool Equals(Scene other) => m_Handle == other.m_Handle;
+		public override bool Equals(object other) => other is Scene s && Equals(s);
+		public override int GetHashCode() => m_Handle;
+	}
+
+	public static class SceneManager
+	{
+		internal sealed class SceneState
+		{
+			internal int Handle;
+			internal string Name;
+			internal string Path;
+			internal int BuildIndex = -1;
+			internal bool IsLoaded;
+		}
+
+		internal sealed class BuildScene
+		{
+			internal string Name;
+			internal Action<Scene> Populate;
+		}
+
+		internal const int DontDestroyOnLoadHandle = -1;
+		static readonly Dictionary<int, SceneState> States = new Dictionary<int, SceneState>();
+		static readonly List<SceneState> LoadedScenes = new List<SceneState>();
+		internal static readonly List<BuildScene> BuildScenes = new List<BuildScene>();
+		static readonly List<(BuildScene, LoadSceneMode, AsyncOperation)> Pending = new List<(BuildScene, LoadSceneMode, AsyncOperation)>();
+		static int nextHandle;
+		static SceneState active;
+
+		static SceneManager() => Reset();
+
+		internal static SceneState StateOf(int handle) => States.TryGetValue(handle, out SceneState s) ? s : null;
+
+		internal static int ActiveHandle => active.Handle;
+
+		public static UnityAction<Scene, LoadSceneMode> sceneLoaded { get; set; }
+
+		public static UnityAction<Scene> sceneUnloaded { get; set; }
+
+		public static UnityAction<Scene, Scene> activeSceneChanged { get; set; }
+
+		public static int sceneCount => LoadedScenes.Count;
+
+		public static int sceneCountInBuildSettings => BuildScenes.Count;
+
+		public static Scene GetActiveScene() => new Scene(active.Handle);
+
+		public static bool SetActiveScene(Scene scene)
+		{
+			SceneState s = StateOf(scene.handle);
+			if (s == null || !s.IsLoaded || s.Handle == DontDestroyOnLoadHandle)
+				return false;
+			SceneState old = active;
+			active = s;
+			if (old != s)
+				activeSceneChanged?.Invoke(new Scene(old.Handle), scene);
+			return true;
+		}
+
+		public static Scene GetSceneAt(int index) => new Scene(LoadedScenes[index].Handle);
+
+		public static Scene GetSceneByName(string name)
+		{
+			foreach (SceneState s in LoadedScenes)
+				if (s.Name == name || s.Path == name)
+					return new Scene(s.Handle);
+			return default;
+		}
+
+		public static Scene GetSceneByBuildIndex(int buildIndex)
+		{
+			foreach (SceneState s in LoadedScenes)
+				if (s.BuildIndex == buildIndex)
+					return new Scene(s.Handle);
+			return default;
+		}
+
+		public static Scene CreateScene(string sceneName)
+		{
+			SceneState s = NewScene(sceneName, -1);
+			return new Scene(s.Handle);
+		}
+
+		public static void MoveGameObjectToScene(GameObject go, Scene scene)
+		{
+			if ((object)go == null || StateOf(scene.handle) == null)
+				return;
+			TransformState t = go.State.Transform;
+			if (t.Parent != null)
+			{
+				Debug.LogError("Gameobject is not a root in a scene");
+				return;
+			}
+			Lifecycle.SetScene(t, scene.handle);
+		}
+
+		public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
+
+		public static void LoadScene(int sceneBuildIndex) => LoadScene(sceneBuildIndex, LoadSceneMode.Single);
+
+		public static void LoadScene(string sceneName, LoadSceneMode mode) => Load(Find(sceneName), mode, null, sceneName);
+
+		public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) => Load(Find(sceneBuildIndex), mode, null, "#" + sceneBuildIndex);
+
+		public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
+
+		public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) => LoadSceneAsync(sceneBuildIndex, LoadSceneMode.Single);
+
+		public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) => LoadAsync(Find(sceneName), mode, sceneName);
+
+		public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode) => LoadAsync(Find(sceneBuildIndex), mode, "#" + sceneBuildIndex);
+
+		public static AsyncOperation UnloadSceneAsync(Scene scene)
+		{
+			SceneState s = StateOf(scene.handle);
+			if (s == null || !s.IsLoaded || LoadedScenes.Count <= 1)
+				return null;
+			Unload(s);
+			AsyncOperation op = new AsyncOperation();
+			op.Complete();
+			return op;
+		}
+
+		public static AsyncOperation UnloadSceneAsync(string sceneName) => UnloadSceneAsync(GetSceneByName(sceneName));
+
+		public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) => UnloadSceneAsync(GetSceneByBuildIndex(sceneBuildIndex));
+
+		static BuildScene Find(string name)
+		{
+			foreach (BuildScene b in BuildScenes)
+				if (b.Name == name || System.IO.Path.GetFileNameWithoutExtension(b.Name) == name)
+					return b;
+			return null;
+		}
+
+		static BuildScene Find(int index) => index >= 0 && index < BuildScenes.Count ? BuildScenes[index] : null;
+
+		static AsyncOperation LoadAsync(BuildScene scene, LoadSceneMode mode, string asked)
+		{
+			if (scene == null)
+			{
+				Load(null, mode, null, asked);
+				return null;
+			}
+			AsyncOperation op = new AsyncOperation();
+			Pending.Add((scene, mode, op));
+			return op;
+		}
+
+		static void Load(BuildScene scene, LoadSceneMode mode, AsyncOperation op, string asked)
+		{
+			if (scene == null)
+			{
+				Debug.LogError("Scene '" + asked + "' couldn't be loaded because it has not been added to the build settings or the AssetBundle has not been loaded.");
+				return;
+			}
+			if (PlayerLoop.InFrame || op != null)
+				Pending.Add((scene, mode, op));
+			else
+				DoLoad(scene, mode);
+		}
+
+		/// <summary>Runs the loads asked for during the frame (called at the frame's end).</summary>
+		internal static void ProcessPending()
+		{
+			foreach ((BuildScene, LoadSceneMode, AsyncOperation) p in Pending.ToArray())
+			{
+				if (p.Item3 != null && !p.Item3.allowSceneActivation)
+					continue;
+				Pending.Remove(p);
+				DoLoad(p.Item1, p.Item2);
+				p.Item3?.Complete();
+			}
+		}
+
+		static SceneState NewScene(string name, int buildIndex)
+		{
+			SceneState s = new SceneState { Handle = ++nextHandle, Name = System.IO.Path.GetFileNameWithoutExtension(name), Path = name, BuildIndex = buildIndex, IsLoaded = true };
+			States[s.Handle] = s;
+			LoadedScenes.Add(s);
+			return s;
+		}
+
+		static void Unload(SceneState s)
+		{
+			foreach (GameObjectState go in Objects.GameObjects.ToArray())
+				if (!go.Destroyed && go.SceneHandle == s.Handle && go.Transform.Parent == null)
+					Lifecycle.DestroyNow(go.Pointer);
+			s.IsLoaded = false;
+			LoadedScenes.Remove(s);
+			sceneUnloaded?.Invoke(new Scene(s.Handle));
+		}
+
+		static void DoLoad(BuildScene build, LoadSceneMode mode)
+		{
+			SceneState old = active;
+			if (mode == LoadSceneMode.Single)
+				foreach (SceneState s in LoadedScenes.ToArray())
+					Unload(s);
+			SceneState loaded = NewScene(build.Name, BuildScenes.IndexOf(build));
+			Scene scene = new Scene(loaded.Handle);
+			SceneState populating = active;
+			active = loaded;
+			try
+			{
+				build.Populate?.Invoke(scene);
+			}
+			finally
+			{
+				if (mode == LoadSceneMode.Additive)
+					active = populating;
+			}
+			if (mode == LoadSceneMode.Single)
+				Time.LevelLoaded();
+			sceneLoaded?.Invoke(scene, mode);
+			if (active != old)
+				activeSceneChanged?.Invoke(new Scene(old.Handle), new Scene(active.Handle));
+		}
+
+		internal static void Reset()
+		{
+			States.Clear();
+			LoadedScenes.Clear();
+			Pending.Clear();
+			BuildScenes.Clear();
+			States[DontDestroyOnLoadHandle] = new SceneState { Handle = DontDestroyOnLoadHandle, Name = "DontDestroyOnLoad", IsLoaded = true };
+			active = NewScene("", -1);
+		}
+	}
+}
