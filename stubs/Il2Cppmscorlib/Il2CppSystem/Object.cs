@@ -17,8 +17,11 @@ namespace Il2CppSystem
 
 		public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
 
-		/// <summary>Two wrappers over the same native object are equal.</summary>
-		public override bool Equals(object obj) => obj is Il2CppObjectBase other && !other.WasCollected && !WasCollected && other.Pointer == Pointer;
+		/// <summary>The runtime's Object.Equals: the same native object. A class may override it.</summary>
+		public virtual bool Equals(Object obj) => obj != null && !obj.WasCollected && !WasCollected && obj.Pointer == Pointer;
+
+		/// <summary>Two wrappers over the same native object are equal, as the runtime's Equals says.</summary>
+		public override bool Equals(object obj) => obj is Object other ? Equals(other) : obj is Il2CppObjectBase b && !b.WasCollected && !WasCollected && b.Pointer == Pointer;
 
 		public override int GetHashCode() => WasCollected ? 0 : Pointer.GetHashCode();
 

@@ -32,6 +32,8 @@ namespace UnhollowerBaseLib.Runtime
 		internal readonly Dictionary<string, NativeMethod> Methods = new Dictionary<string, NativeMethod>();
 		internal readonly Dictionary<string, NativeClass> Nested = new Dictionary<string, NativeClass>();
 		internal int LastFieldEnd;
+		/// <summary>The size of a value of this class where the class lays out its value itself (the base library's generic value types).</summary>
+		internal int FixedValueSize;
 
 		public string FullName
 		{
@@ -136,6 +138,7 @@ namespace UnhollowerBaseLib.Runtime
 		static readonly Dictionary<IntPtr, Delegate> Delegates = new Dictionary<IntPtr, Delegate>();
 		static readonly Dictionary<IntPtr, Exception> Exceptions = new Dictionary<IntPtr, Exception>();
 		static readonly Dictionary<IntPtr, NativeMethod> ReflectionMethods = new Dictionary<IntPtr, NativeMethod>();
+		static readonly Dictionary<IntPtr, object> States = new Dictionary<IntPtr, object>();
 		static int nextFieldOffset = HeaderSize;
 
 		/// <summary>Zeroed memory that an unboxed null result points at, so it reads as the type's default.</summary>
@@ -313,8 +316,18 @@ namespace UnhollowerBaseLib.Runtime
 					RuntimeHelpers.RunClassConstructor(t.TypeHandle);
 		}
 
+		/// <summary>Sets the size of a value of a class that lays out its value itself.</summary>
+		public static void SetValueSize(IntPtr klass, int size)
+		{
+			NativeClass c = ClassFromPointer(klass);
+			if (c != null)
+				c.FixedValueSize = size;
+		}
+
 		public static int ValueSize(NativeClass c)
 		{
+			if (c != null && c.FixedValueSize > 0)
+				return c.FixedValueSize;
 			Type t = c?.ManagedType;
 			if (t != null && t.IsValueType && !t.ContainsGenericParameters)
 				return (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(t).Invoke(null, null);
@@ -516,6 +529,31 @@ namespace UnhollowerBaseLib.Runtime
 			}
 		}
 
+		/// <summary>The state that the base library keeps for one of its native objects (a collection's
+		/// items, an enumerator's position): one for each pointer, seen by every wrapper over it.
+		/// Made by create on first use; null when create is null and there is none.</summary>
+		public static T State<T>(IntPtr obj, Func<T> create) where T : class
+		{
+			if (obj == IntPtr.Zero)
+				throw new NullReferenceException();
+			lock (Lock)
+			{
+				if (States.TryGetValue(obj, out object known))
+					return known as T;
+				if (create == null)
+					return null;
+				T made = create();
+				States[obj] = made;
+				return made;
+			}
+		}
+
+		public static void SetState(IntPtr obj, object state)
+		{
+			lock (Lock)
+				States[obj] = state;
+		}
+
 		public static void AttachDelegate(IntPtr obj, Delegate d)
 		{
 			lock (Lock)
@@ -562,7 +600,13 @@ namespace UnhollowerBaseLib.Runtime
 				return ReadValue(type, slot);
 			}
 			if (typeof(Il2CppObjectBase).IsAssignableFrom(type))
+			{
+				// A value of a value-type class is passed as its data, not as an object.
+				NativeClass c = ClassOf(type);
+				if (c != null && c.IsValueType && slot != null)
+					return Wrap(type, Box(c, slot));
 				return Wrap(type, (IntPtr)slot);
+			}
 			return Managed((IntPtr)slot);
 		}
 

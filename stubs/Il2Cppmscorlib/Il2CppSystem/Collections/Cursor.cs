@@ -1,0 +1,53 @@
+// Part of the stand-in for the runtime's base library: the position of an enumerator object over the
+// items that a collection keeps for its pointer, kept for the enumerator's own pointer.
+using System;
+using System.Collections;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+
+namespace Il2CppSystem.Collections
+{
+	internal sealed class Cursor
+	{
+		readonly IEnumerable items;
+		IEnumerator inner;
+		bool valid;
+
+		public Cursor(IEnumerable items)
+		{
+			this.items = items;
+			inner = items.GetEnumerator();
+		}
+
+		public object Current => valid ? inner.Current : null;
+
+		public bool MoveNext()
+		{
+			try
+			{
+				valid = inner.MoveNext();
+				return valid;
+			}
+			catch (InvalidOperationException e)
+			{
+				throw Values.Raise(e);
+			}
+		}
+
+		public void Reset()
+		{
+			inner = items.GetEnumerator();
+			valid = false;
+		}
+
+		/// <summary>Makes a native enumerator object of class T over items, with its position kept for its pointer.</summary>
+		public static T Start<T>(IEnumerable items) where T : Il2CppObjectBase
+		{
+			IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+			NativeRuntime.SetState(obj, new Cursor(items));
+			return NativeRuntime.Wrap<T>(obj);
+		}
+
+		public static Cursor Of(IntPtr obj) => NativeRuntime.State<Cursor>(obj, null);
+	}
+}
