@@ -29,3 +29,12 @@ namespace UnhollowerBaseLib.Attributes
 		public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
 	}
 }
+
+namespace UnhollowerBaseLib.Attributes
+{
+	/// <summary>Marks a member of an injected class that the runtime is not to see.</summary>
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event)]
+	public class HideFromIl2CppAttribute : Attribute
+	{
+	}
+}

@@ -28,6 +28,8 @@ namespace UnhollowerBaseLib
 		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
 			=> NativeRuntime.GetMethod(clazz, "token:" + token, null, token, null)?.Pointer ?? IntPtr.Zero;
 
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
 		public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
 		{
 			string key = methodName + "(" + string.Join(",", argTypes ?? new string[0]) + ")" + returnTypeName;

@@ -60,3 +60,11 @@ namespace UnhollowerRuntimeLib.XrefScans
 	{
 	}
 }
+
+namespace UnhollowerRuntimeLib.Attributes
+{
+	/// <summary>The namespace of the runtime library's attributes, which two files import and take nothing from.</summary>
+	public static class AttributesNamespace
+	{
+	}
+}

@@ -1,40 +1,57 @@
-// Part of the stand-in for the runtime's base library: how a value that a base-library object keeps
-// (a collection's item, a delegate's argument) is read back as the type that a wrapper asks for.
+// Stand-in for the runtime's plain value types that the game's fields hold inline (DateTime, Guid,
+// Decimal, Int32, Void): blittable structs laid out as the runtime lays them out.
 using System;
-using System.Reflection;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
+using System.Runtime.InteropServices;
 
 namespace Il2CppSystem
 {
-	internal static unsafe class Values
+	[StructLayout(LayoutKind.Sequential)]
+	public struct DateTime
 	{
-		/// <summary>A kept value as T: a wrapper over the same native object when T is a wrapper type,
-		/// the string of a native string, the payload of a boxed value.</summary>
-		public static T To<T>(object value)
-		{
-			if (value == null)
-				return default;
-			if (value is T same)
-				return same;
-			System.Type t = typeof(T);
-			if (value is Il2CppObjectBase native)
-			{
-				if (t == typeof(string))
-					return (T)(object)IL2CPP.Il2CppStringToManaged(native.Pointer);
-				if (t.IsValueType)
-					return (T)NativeRuntime.ReadValue(t, (void*)IL2CPP.il2cpp_object_unbox(native.Pointer));
-				if (typeof(Il2CppObjectBase).IsAssignableFrom(t))
-					return (T)NativeRuntime.Wrap(t, native.Pointer);
-			}
-			if (value is System.Collections.Generic.KeyValuePair<object, object> pair && t.IsGenericType && t.GetGenericTypeDefinition() == typeof(Collections.Generic.KeyValuePair<,>))
-				return (T)t.GetMethod("FromPair", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new[] { pair.Key, pair.Value });
-			if (typeof(Il2CppObjectBase).IsAssignableFrom(t) && (value is string || value.GetType().IsValueType))
-				return (T)NativeRuntime.Wrap(t, NativeRuntime.ToResult(value));
-			return (T)value;
-		}
+		public ulong dateData;
+	}
 
-		/// <summary>The native exception that a base-library method raises, as the wrappers see it.</summary>
-		public static Il2CppException Raise(System.Exception e) => new Il2CppException(NativeRuntime.NewException(e));
+	[StructLayout(LayoutKind.Sequential)]
+	public struct Guid
+	{
+		public int _a;
+		public short _b;
+		public short _c;
+		public byte _d;
+		public byte _e;
+		public byte _f;
+		public byte _g;
+		public byte _h;
+		public byte _i;
+		public byte _j;
+		public byte _k;
+	}
+
+	[StructLayout(LayoutKind.Sequential)]
+	public struct Decimal
+	{
+		public int flags;
+		public int hi;
+		public int lo;
+		public int mid;
+	}
+
+	[StructLayout(LayoutKind.Sequential)]
+	public struct Int32
+	{
+		public int m_value;
+	}
+
+	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	public struct Void
+	{
+	}
+
+	/// <summary>A random number generator object of the runtime, drawing from a System.Random kept for its pointer.</summary>
+	public class Random : Object
+	{
+		public Random(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

@@ -1,7 +1,6 @@
 // Part of the stand-in for the runtime's base library: the position of an enumerator object over the
 // items that a collection keeps for its pointer, kept for the enumerator's own pointer.
 using System;
-using System.Collections;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
@@ -9,11 +8,11 @@ namespace Il2CppSystem.Collections
 {
 	internal sealed class Cursor
 	{
-		readonly IEnumerable items;
-		IEnumerator inner;
+		readonly System.Collections.IEnumerable items;
+		System.Collections.IEnumerator inner;
 		bool valid;
 
-		public Cursor(IEnumerable items)
+		public Cursor(System.Collections.IEnumerable items)
 		{
 			this.items = items;
 			inner = items.GetEnumerator();
@@ -30,7 +29,7 @@ namespace Il2CppSystem.Collections
 			}
 			catch (InvalidOperationException e)
 			{
-				throw Values.Raise(e);
+				throw Interop.Raise(e);
 			}
 		}
 
@@ -41,7 +40,7 @@ namespace Il2CppSystem.Collections
 		}
 
 		/// <summary>Makes a native enumerator object of class T over items, with its position kept for its pointer.</summary>
-		public static T Start<T>(IEnumerable items) where T : Il2CppObjectBase
+		public static T Start<T>(System.Collections.IEnumerable items) where T : Il2CppObjectBase
 		{
 			IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 			NativeRuntime.SetState(obj, new Cursor(items));

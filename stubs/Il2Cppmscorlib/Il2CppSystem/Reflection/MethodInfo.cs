@@ -36,3 +36,20 @@ namespace Il2CppSystem.Reflection
 		}
 	}
 }
+
+namespace Il2CppSystem.Reflection
+{
+	public class FieldInfo : MemberInfo
+	{
+		public FieldInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class PropertyInfo : MemberInfo
+	{
+		public PropertyInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -23,7 +23,7 @@ namespace Il2CppSystem.Collections.Generic
 		{
 		}
 
-		public virtual T Current => Values.To<T>(Cursor.Of(Pointer)?.Current);
+		public virtual T Current => Interop.To<T>(Cursor.Of(Pointer)?.Current);
 	}
 
 	public class ICollection<T> : Object

@@ -29,6 +29,6 @@ namespace Il2CppSystem.Collections.Generic
 
 		public TValue Value => Slot<TValue>.Read(Data + Slot<TKey>.Size);
 
-		internal static KeyValuePair<TKey, TValue> FromPair(object key, object value) => new KeyValuePair<TKey, TValue>(Values.To<TKey>(key), Values.To<TValue>(value));
+		internal static KeyValuePair<TKey, TValue> FromPair(object key, object value) => new KeyValuePair<TKey, TValue>(Interop.To<TKey>(key), Interop.To<TValue>(value));
 	}
 }

@@ -20,7 +20,7 @@ namespace Il2CppSystem.Collections.Generic
 		public List(int capacity) : base()
 		{
 			if (capacity < 0)
-				throw Values.Raise(new ArgumentOutOfRangeException(nameof(capacity)));
+				throw Interop.Raise(new ArgumentOutOfRangeException(nameof(capacity)));
 		}
 
 		public List(IEnumerable<T> collection) : base()
@@ -37,7 +37,7 @@ namespace Il2CppSystem.Collections.Generic
 			get
 			{
 				CheckIndex(index);
-				return Values.To<T>(Items[index]);
+				return Interop.To<T>(Items[index]);
 			}
 			set
 			{
@@ -49,7 +49,7 @@ namespace Il2CppSystem.Collections.Generic
 		void CheckIndex(int index)
 		{
 			if ((uint)index >= (uint)Items.Count)
-				throw Values.Raise(new ArgumentOutOfRangeException(nameof(index), "Index was out of range. Must be non-negative and less than the size of the collection."));
+				throw Interop.Raise(new ArgumentOutOfRangeException(nameof(index), "Index was out of range. Must be non-negative and less than the size of the collection."));
 		}
 
 		public void Add(T item) => Items.Add(item);
@@ -57,7 +57,7 @@ namespace Il2CppSystem.Collections.Generic
 		public void AddRange(IEnumerable<T> collection)
 		{
 			if (collection == null)
-				throw Values.Raise(new ArgumentNullException(nameof(collection)));
+				throw Interop.Raise(new ArgumentNullException(nameof(collection)));
 			foreach (object item in Enumerables.Items(collection))
 				Items.Add(item);
 		}
@@ -70,7 +70,7 @@ namespace Il2CppSystem.Collections.Generic
 		{
 			System.Collections.Generic.List<object> items = Items;
 			for (int i = 0; i < items.Count; i++)
-				if (System.Collections.Generic.EqualityComparer<T>.Default.Equals(Values.To<T>(items[i]), item))
+				if (System.Collections.Generic.EqualityComparer<T>.Default.Equals(Interop.To<T>(items[i]), item))
 					return i;
 			return -1;
 		}
@@ -78,7 +78,7 @@ namespace Il2CppSystem.Collections.Generic
 		public void Insert(int index, T item)
 		{
 			if ((uint)index > (uint)Items.Count)
-				throw Values.Raise(new ArgumentOutOfRangeException(nameof(index)));
+				throw Interop.Raise(new ArgumentOutOfRangeException(nameof(index)));
 			Items.Insert(index, item);
 		}
 
@@ -102,7 +102,7 @@ namespace Il2CppSystem.Collections.Generic
 			System.Collections.Generic.List<object> items = Items;
 			T[] array = new T[items.Count];
 			for (int i = 0; i < array.Length; i++)
-				array[i] = Values.To<T>(items[i]);
+				array[i] = Interop.To<T>(items[i]);
 			return Enumerables.ToNativeArray(array);
 		}
 
@@ -115,7 +115,7 @@ namespace Il2CppSystem.Collections.Generic
 			{
 			}
 
-			public T Current => Values.To<T>(Cursor.Of(Pointer)?.Current);
+			public T Current => Interop.To<T>(Cursor.Of(Pointer)?.Current);
 
 			public bool MoveNext() => Cursor.Of(Pointer)?.MoveNext() ?? false;
 

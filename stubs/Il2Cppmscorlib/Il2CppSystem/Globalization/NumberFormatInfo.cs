@@ -1,0 +1,12 @@
+// Stand-in for Il2CppSystem.Globalization.NumberFormatInfo, as the game's fields name it.
+using System;
+
+namespace Il2CppSystem.Globalization
+{
+	public sealed class NumberFormatInfo : Object
+	{
+		public NumberFormatInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
