@@ -35,6 +35,9 @@ namespace UnhollowerBaseLib
 			NativeRuntime.Register(pointer, this);
 		}
 
+		/// <summary>The value that a boxed object holds.</summary>
+		public unsafe T Unbox<T>() where T : unmanaged => *(T*)IL2CPP.il2cpp_object_unbox(Pointer);
+
 		public T Cast<T>() where T : Il2CppObjectBase
 		{
 			T result = TryCast<T>();
@@ -51,10 +54,21 @@ namespace UnhollowerBaseLib
 			if (known is T registered)
 				return registered;
 			NativeClass actual = NativeRuntime.ClassOfObject(Pointer);
+			// A native array is seen through any of the array wrappers.
+			if (actual?.ElementClass != null && IsArrayWrapper(typeof(T)))
+				return NativeRuntime.Wrap<T>(Pointer);
 			NativeClass wanted = NativeRuntime.ClassOf(typeof(T));
 			if (actual == null || wanted == null || !actual.IsSubclassOf(wanted))
 				return null;
 			return NativeRuntime.Wrap<T>(Pointer);
+		}
+
+		static bool IsArrayWrapper(Type t)
+		{
+			for (; t != null; t = t.BaseType)
+				if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(Il2CppArrayBase<>))
+					return true;
+			return false;
 		}
 	}
 

@@ -159,4 +159,11 @@ namespace Il2CppSystem
 		public TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => Result<TResult>(InvokeManaged(arg1, arg2, arg3));
 		public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> managed) => FromManaged<Func<T1, T2, T3, TResult>>(managed);
 	}
+
+	public sealed class Func<T1, T2, T3, T4, TResult> : MulticastDelegate
+	{
+		public Func(IntPtr pointer) : base(pointer) { }
+		public TResult Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4) => Result<TResult>(InvokeManaged(arg1, arg2, arg3, arg4));
+		public static implicit operator Func<T1, T2, T3, T4, TResult>(System.Func<T1, T2, T3, T4, TResult> managed) => FromManaged<Func<T1, T2, T3, T4, TResult>>(managed);
+	}
 }

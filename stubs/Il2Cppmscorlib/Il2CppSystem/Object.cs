@@ -46,6 +46,30 @@ namespace Il2CppSystem
 		public Enum(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>The values of an enum type, each boxed, in the order of their values.</summary>
+		public static unsafe Array GetValues(Type enumType)
+		{
+			System.Type managed = enumType?.NativeClass?.ManagedType;
+			if (managed == null || !managed.IsEnum)
+				throw Interop.Raise(new ArgumentException("Type provided must be an Enum.", nameof(enumType)));
+			System.Array values = System.Enum.GetValues(managed);
+			IntPtr array = NativeRuntime.NewArray(enumType.NativeClass, values.Length, IntPtr.Size);
+			IntPtr* elements = (IntPtr*)((byte*)array + NativeRuntime.ArrayHeaderSize);
+			for (int i = 0; i < values.Length; i++)
+				elements[i] = NativeRuntime.ToResult(values.GetValue(i));
+			return new Array(array);
+		}
+	}
+
+	/// <summary>An array object of the runtime; the array wrappers read its elements.</summary>
+	public class Array : Object
+	{
+		public Array(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public int Length => (int)NativeRuntime.ArrayLength(Pointer);
 	}
 
 	public class Attribute : Object

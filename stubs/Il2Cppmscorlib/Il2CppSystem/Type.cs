@@ -62,6 +62,36 @@ namespace Il2CppSystem
 			return internal_from_handle(NativeRuntime.MakeGenericClass(NativeClass, args).TypePointer);
 		}
 
+		public virtual Type BaseType
+		{
+			get
+			{
+				NativeClass parent = NativeClass.Parent;
+				return parent == null ? null : internal_from_handle(parent.TypePointer);
+			}
+		}
+
+		public virtual bool IsAssignableFrom(Type c) => c != null && c.NativeClass.IsSubclassOf(NativeClass);
+
+		/// <summary>The public fields of the class and its bases, as its managed type declares them.</summary>
+		public virtual Il2CppReferenceArray<Reflection.FieldInfo> GetFields()
+		{
+			System.Collections.Generic.List<Reflection.FieldInfo> fields = new System.Collections.Generic.List<Reflection.FieldInfo>();
+			foreach (System.Reflection.MemberInfo member in Reflection.FieldInfo.Members(NativeClass.ManagedType))
+				fields.Add(Reflection.FieldInfo.Make(member));
+			return new Il2CppReferenceArray<Reflection.FieldInfo>(fields.ToArray());
+		}
+
+		public virtual Reflection.FieldInfo GetField(string name)
+		{
+			foreach (System.Reflection.MemberInfo member in Reflection.FieldInfo.Members(NativeClass.ManagedType))
+				if (member.Name == name)
+					return Reflection.FieldInfo.Make(member);
+			return null;
+		}
+
+		public virtual Il2CppReferenceArray<Object> GetCustomAttributes(Type attributeType, bool inherit) => Reflection.MemberInfo.Attributes(NativeClass.ManagedType, attributeType, inherit);
+
 		public override string ToString() => FullName;
 	}
 

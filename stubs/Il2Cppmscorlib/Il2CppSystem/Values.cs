@@ -25,6 +25,10 @@ namespace Il2CppSystem
 		public byte _i;
 		public byte _j;
 		public byte _k;
+
+		public static readonly Guid Empty = default;
+
+		public override string ToString() => System.Runtime.CompilerServices.Unsafe.As<Guid, System.Guid>(ref this).ToString();
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
@@ -47,7 +51,7 @@ namespace Il2CppSystem
 	{
 	}
 
-	/// <summary>A random number generator object of the runtime, drawing from a System.Random kept for its pointer.</summary>
+	/// <summary>A random number generator object of the runtime, as the game's fields name it.</summary>
 	public class Random : Object
 	{
 		public Random(IntPtr pointer) : base(pointer)

@@ -256,6 +256,9 @@ namespace UnhollowerBaseLib.Runtime
 			lock (Lock)
 				if (ClassesByManagedType.TryGetValue(managed, out NativeClass known))
 					return known;
+			// An open generic type has no store of its own: its class is made directly.
+			if (managed.ContainsGenericParameters)
+				return ClassFromPointer(CreateClassFor(managed));
 			Type store = typeof(Il2CppClassPointerStore<>).MakeGenericType(managed);
 			IntPtr ptr = (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
 			return ClassFromPointer(ptr);

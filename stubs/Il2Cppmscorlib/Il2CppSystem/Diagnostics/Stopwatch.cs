@@ -1,7 +1,5 @@
-// Stand-in for Il2CppSystem.Diagnostics.Stopwatch: a stopwatch object of the runtime, timed by a
-// System.Diagnostics.Stopwatch kept for its native pointer.
+// Stand-in for Il2CppSystem.Diagnostics.Stopwatch, as the game's fields name it.
 using System;
-using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Diagnostics
 {
@@ -10,11 +8,5 @@ namespace Il2CppSystem.Diagnostics
 		public Stopwatch(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public Stopwatch() : base()
-		{
-		}
-
-		System.Diagnostics.Stopwatch Watch => NativeRuntime.State(Pointer, () => new System.Diagnostics.Stopwatch());
 	}
 }

@@ -1,7 +1,5 @@
-// Stand-in for Il2CppSystem.Text.StringBuilder: a string builder object of the runtime whose text is
-// kept for its native pointer.
+// Stand-in for Il2CppSystem.Text.StringBuilder, as the game's fields name it.
 using System;
-using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Text
 {
@@ -10,13 +8,5 @@ namespace Il2CppSystem.Text
 		public StringBuilder(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public StringBuilder() : base()
-		{
-		}
-
-		System.Text.StringBuilder Text => NativeRuntime.State(Pointer, () => new System.Text.StringBuilder());
-
-		public override string ToString() => Text.ToString();
 	}
 }

@@ -97,6 +97,19 @@ namespace Il2CppSystem.Collections.Generic
 			Items.RemoveAt(index);
 		}
 
+		public T Find(Predicate<T> match)
+		{
+			if (match == null)
+				throw Interop.Raise(new ArgumentNullException(nameof(match)));
+			foreach (object item in Items.ToArray())
+			{
+				T value = Interop.To<T>(item);
+				if (match.Invoke(value))
+					return value;
+			}
+			return default;
+		}
+
 		public Il2CppArrayBase<T> ToArray()
 		{
 			System.Collections.Generic.List<object> items = Items;
