@@ -42,10 +42,14 @@ namespace Il2CppSystem.Collections
 		/// <summary>Makes a native enumerator object of class T over items, with its position kept for its pointer.</summary>
 		public static T Start<T>(System.Collections.IEnumerable items) where T : Il2CppObjectBase
 		{
-			IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+			IntPtr obj = Small<T>();
 			NativeRuntime.SetState(obj, new Cursor(items));
 			return NativeRuntime.Wrap<T>(obj);
 		}
+
+		/// <summary>A native object of class T, which has no fields of its own: a header and one slot,
+		/// not a block sized for every field of the game, as a foreach makes one each time.</summary>
+		internal static IntPtr Small<T>() => NativeRuntime.Allocate(NativeRuntime.ClassFromPointer(Il2CppClassPointerStore<T>.NativeClassPtr), NativeRuntime.HeaderSize + NativeRuntime.SlotSize);
 
 		public static Cursor Of(IntPtr obj) => NativeRuntime.State<Cursor>(obj, null);
 	}

@@ -80,7 +80,7 @@ namespace Il2CppSystem.Collections.Generic
 
 		static T View<T>(System.Collections.IEnumerable items) where T : Il2CppObjectBase
 		{
-			IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+			IntPtr obj = Cursor.Small<T>();
 			NativeRuntime.SetState(obj, items);
 			return NativeRuntime.Wrap<T>(obj);
 		}
