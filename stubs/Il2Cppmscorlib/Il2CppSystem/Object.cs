@@ -17,8 +17,11 @@ namespace Il2CppSystem
 
 		public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
 
-		/// <summary>Two wrappers over the same native object are equal.</summary>
-		public override bool Equals(object obj) => obj is Il2CppObjectBase other && !other.WasCollected && !WasCollected && other.Pointer == Pointer;
+		/// <summary>The runtime's Object.Equals: the same native object. A class may override it.</summary>
+		public virtual bool Equals(Object obj) => obj != null && !obj.WasCollected && !WasCollected && obj.Pointer == Pointer;
+
+		/// <summary>Two wrappers over the same native object are equal, as the runtime's Equals says.</summary>
+		public override bool Equals(object obj) => obj is Object other ? Equals(other) : obj is Il2CppObjectBase b && !b.WasCollected && !WasCollected && b.Pointer == Pointer;
 
 		public override int GetHashCode() => WasCollected ? 0 : Pointer.GetHashCode();
 
@@ -43,6 +46,30 @@ namespace Il2CppSystem
 		public Enum(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>The values of an enum type, each boxed, in the order of their values.</summary>
+		public static unsafe Array GetValues(Type enumType)
+		{
+			System.Type managed = enumType?.NativeClass?.ManagedType;
+			if (managed == null || !managed.IsEnum)
+				throw Interop.Raise(new ArgumentException("Type provided must be an Enum.", nameof(enumType)));
+			System.Array values = System.Enum.GetValues(managed);
+			IntPtr array = NativeRuntime.NewArray(enumType.NativeClass, values.Length, IntPtr.Size);
+			IntPtr* elements = (IntPtr*)((byte*)array + NativeRuntime.ArrayHeaderSize);
+			for (int i = 0; i < values.Length; i++)
+				elements[i] = NativeRuntime.ToResult(values.GetValue(i));
+			return new Array(array);
+		}
+	}
+
+	/// <summary>An array object of the runtime; the array wrappers read its elements.</summary>
+	public class Array : Object
+	{
+		public Array(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public int Length => (int)NativeRuntime.ArrayLength(Pointer);
 	}
 
 	public class Attribute : Object
