@@ -1,0 +1,52 @@
+// Stand-in for UnityEngine.UI.Button: a click (OnPointerClick with the left button, or OnSubmit)
+// on an active, interactable button runs the listeners of its onClick event.
+using System;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+	public class Button : Selectable, IPointerClickHandler, ISubmitHandler
+	{
+		public class ButtonClickedEvent : UnityEvent
+		{
+			public ButtonClickedEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public ButtonClickedEvent() : base()
+			{
+			}
+		}
+
+		public Button(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Button() : base()
+		{
+		}
+
+		public ButtonClickedEvent onClick
+		{
+			get => Made(() => new ButtonClickedEvent());
+			set => Set(value);
+		}
+
+		void Press()
+		{
+			if (!IsActive() || !IsInteractable())
+				return;
+			onClick.Invoke();
+		}
+
+		public virtual void OnPointerClick(PointerEventData eventData)
+		{
+			if (eventData.button != PointerEventData.InputButton.Left)
+				return;
+			Press();
+		}
+
+		public virtual void OnSubmit(BaseEventData eventData) => Press();
+	}
+}

@@ -1,0 +1,125 @@
+// Stand-in for UnityEngine.UI.ScrollRect: its content and viewport, and the normalised scroll
+// position, which moves the content inside the viewport as the engine's does and runs
+// onValueChanged.
+using System;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+	public class ScrollRect : UIBehaviour
+	{
+		public class ScrollRectEvent : UnityEvent<Vector2>
+		{
+			public ScrollRectEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public ScrollRectEvent() : base()
+			{
+			}
+		}
+
+		public ScrollRect(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public ScrollRect() : base()
+		{
+		}
+
+		public RectTransform content
+		{
+			get => Get<RectTransform>(null, "m_Content");
+			set => Set(value, "m_Content");
+		}
+
+		public RectTransform viewport
+		{
+			get => Get<RectTransform>(null, "m_Viewport");
+			set => Set(value, "m_Viewport");
+		}
+
+		RectTransform viewRect
+		{
+			get
+			{
+				RectTransform v = viewport;
+				return v != null ? v : (RectTransform)transform;
+			}
+		}
+
+		public ScrollRectEvent onValueChanged
+		{
+			get => Made(() => new ScrollRectEvent());
+			set => Set(value);
+		}
+
+		public Vector2 normalizedPosition
+		{
+			get => new Vector2(horizontalNormalizedPosition, verticalNormalizedPosition);
+			set
+			{
+				SetNormalizedPosition(value.x, 0);
+				SetNormalizedPosition(value.y, 1);
+			}
+		}
+
+		public float horizontalNormalizedPosition
+		{
+			get => GetNormalizedPosition(0);
+			set => SetNormalizedPosition(value, 0);
+		}
+
+		public float verticalNormalizedPosition
+		{
+			get => GetNormalizedPosition(1);
+			set => SetNormalizedPosition(value, 1);
+		}
+
+		/// <summary>Where the content's rectangle lies in the viewport along an axis: 0 at its start, 1 at its end.</summary>
+		float GetNormalizedPosition(int axis)
+		{
+			RectTransform c = content;
+			if (c == null)
+				return 0f;
+			Bounds view = new Bounds(viewRect.rect.center, viewRect.rect.size);
+			Bounds bounds = ContentBounds(c);
+			float hidden = bounds.size[axis] - view.size[axis];
+			if (hidden <= 0f)
+				return view.min[axis] > bounds.min[axis] ? 1f : 0f;
+			return (view.min[axis] - bounds.min[axis]) / hidden;
+		}
+
+		void SetNormalizedPosition(float value, int axis)
+		{
+			RectTransform c = content;
+			if (c == null)
+				return;
+			Bounds view = new Bounds(viewRect.rect.center, viewRect.rect.size);
+			Bounds bounds = ContentBounds(c);
+			float hidden = bounds.size[axis] - view.size[axis];
+			float contentBoundsMinPosition = view.min[axis] - value * hidden;
+			float offset = contentBoundsMinPosition - bounds.min[axis];
+			Vector3 localPosition = c.localPosition;
+			if (Mathf.Abs(offset) > 0.01f)
+			{
+				localPosition[axis] += offset;
+				c.localPosition = localPosition;
+				onValueChanged.Invoke(normalizedPosition);
+			}
+		}
+
+		/// <summary>The content's rectangle in the viewport's space.</summary>
+		Bounds ContentBounds(RectTransform c)
+		{
+			Vector3[] corners = new Vector3[4];
+			c.GetWorldCorners(corners);
+			Matrix4x4 toView = viewRect.worldToLocalMatrix;
+			Bounds b = new Bounds(toView.MultiplyPoint3x4(corners[0]), Vector3.zero);
+			for (int i = 1; i < 4; i++)
+				b.Encapsulate(toView.MultiplyPoint3x4(corners[i]));
+			return b;
+		}
+	}
+}

@@ -1,0 +1,234 @@
+// Stand-in for UnityEngine.UI.Selectable, the base of the UI's controls, with its ColorBlock,
+// SpriteState and Navigation: whether the control is interactable, its target graphic and colours,
+// and selection through the current event system.
+using System;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+	public struct ColorBlock
+	{
+		Color m_NormalColor;
+		Color m_HighlightedColor;
+		Color m_PressedColor;
+		Color m_SelectedColor;
+		Color m_DisabledColor;
+		float m_ColorMultiplier;
+		float m_FadeDuration;
+
+		public Color normalColor { get => m_NormalColor; set => m_NormalColor = value; }
+		public Color highlightedColor { get => m_HighlightedColor; set => m_HighlightedColor = value; }
+		public Color pressedColor { get => m_PressedColor; set => m_PressedColor = value; }
+		public Color selectedColor { get => m_SelectedColor; set => m_SelectedColor = value; }
+		public Color disabledColor { get => m_DisabledColor; set => m_DisabledColor = value; }
+		public float colorMultiplier { get => m_ColorMultiplier; set => m_ColorMultiplier = value; }
+		public float fadeDuration { get => m_FadeDuration; set => m_FadeDuration = value; }
+
+		public static ColorBlock defaultColorBlock
+		{
+			get
+			{
+				ColorBlock c = new ColorBlock();
+				c.m_NormalColor = new Color32(255, 255, 255, 255);
+				c.m_HighlightedColor = new Color32(245, 245, 245, 255);
+				c.m_PressedColor = new Color32(200, 200, 200, 255);
+				c.m_SelectedColor = new Color32(245, 245, 245, 255);
+				c.m_DisabledColor = new Color32(200, 200, 200, 128);
+				c.m_ColorMultiplier = 1f;
+				c.m_FadeDuration = 0.1f;
+				return c;
+			}
+		}
+	}
+
+	public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
+	{
+		public enum Transition
+		{
+			None,
+			ColorTint,
+			SpriteSwap,
+			Animation
+		}
+
+		protected enum SelectionState
+		{
+			Normal,
+			Highlighted,
+			Pressed,
+			Selected,
+			Disabled
+		}
+
+		public Selectable(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		protected Selectable() : base()
+		{
+		}
+
+		public Transition transition
+		{
+			get => Get(Transition.ColorTint, "m_Transition");
+			set => Set(value, "m_Transition");
+		}
+
+		public ColorBlock colors
+		{
+			get => Get(ColorBlock.defaultColorBlock, "m_Colors");
+			set
+			{
+				Set(value, "m_Colors");
+				DoStateTransition(currentSelectionState);
+			}
+		}
+
+		public Graphic targetGraphic
+		{
+			get => Get<Graphic>(null, "m_TargetGraphic");
+			set => Set(value, "m_TargetGraphic");
+		}
+
+		public Image image
+		{
+			get => targetGraphic as Image;
+			set => targetGraphic = value;
+		}
+
+		public bool interactable
+		{
+			get => Get(true, "m_Interactable");
+			set
+			{
+				if (Get(true, "m_Interactable") == value)
+					return;
+				Set(value, "m_Interactable");
+				if (!value && EventSystem.current != null && EventSystem.current.currentSelectedGameObject == gameObject)
+					EventSystem.current.SetSelectedGameObject(null);
+				DoStateTransition(currentSelectionState);
+			}
+		}
+
+		bool isPointerInside
+		{
+			get => Get(false);
+			set => Set(value);
+		}
+
+		bool isPointerDown
+		{
+			get => Get(false);
+			set => Set(value);
+		}
+
+		bool hasSelection
+		{
+			get => Get(false);
+			set => Set(value);
+		}
+
+		/// <summary>Interactable and not inside a CanvasGroup that turns interaction off.</summary>
+		public virtual bool IsInteractable()
+		{
+			if (!interactable)
+				return false;
+			for (Transform t = transform; t != null; t = t.parent)
+			{
+				CanvasGroup group = t.GetComponent<CanvasGroup>();
+				if (group != null && group.enabled)
+				{
+					if (!group.interactable)
+						return false;
+					if (group.ignoreParentGroups)
+						break;
+				}
+			}
+			return true;
+		}
+
+		protected SelectionState currentSelectionState
+		{
+			get
+			{
+				if (!IsInteractable())
+					return SelectionState.Disabled;
+				if (isPointerDown)
+					return SelectionState.Pressed;
+				if (hasSelection)
+					return SelectionState.Selected;
+				if (isPointerInside)
+					return SelectionState.Highlighted;
+				return SelectionState.Normal;
+			}
+		}
+
+		/// <summary>Tints the target graphic with the colour of the state.</summary>
+		protected virtual void DoStateTransition(SelectionState state)
+		{
+			if (transition != Transition.ColorTint || targetGraphic == null)
+				return;
+			ColorBlock c = colors;
+			Color tint = state switch
+			{
+				SelectionState.Highlighted => c.highlightedColor,
+				SelectionState.Pressed => c.pressedColor,
+				SelectionState.Selected => c.selectedColor,
+				SelectionState.Disabled => c.disabledColor,
+				_ => c.normalColor
+			};
+			targetGraphic.CrossFadeColor(tint * c.colorMultiplier, c.fadeDuration, true, true);
+		}
+
+		/// <summary>Makes this control the event system's selection.</summary>
+		public virtual void Select()
+		{
+			EventSystem es = EventSystem.current;
+			if (es == null || es.alreadySelecting)
+				return;
+			es.SetSelectedGameObject(gameObject);
+		}
+
+		public virtual void OnPointerDown(PointerEventData eventData)
+		{
+			if (eventData.button != PointerEventData.InputButton.Left)
+				return;
+			if (IsInteractable() && EventSystem.current != null)
+				EventSystem.current.SetSelectedGameObject(gameObject, eventData);
+			isPointerDown = true;
+			DoStateTransition(currentSelectionState);
+		}
+
+		public virtual void OnPointerUp(PointerEventData eventData)
+		{
+			if (eventData.button != PointerEventData.InputButton.Left)
+				return;
+			isPointerDown = false;
+			DoStateTransition(currentSelectionState);
+		}
+
+		public virtual void OnPointerEnter(PointerEventData eventData)
+		{
+			isPointerInside = true;
+			DoStateTransition(currentSelectionState);
+		}
+
+		public virtual void OnPointerExit(PointerEventData eventData)
+		{
+			isPointerInside = false;
+			DoStateTransition(currentSelectionState);
+		}
+
+		public virtual void OnSelect(BaseEventData eventData)
+		{
+			hasSelection = true;
+			DoStateTransition(currentSelectionState);
+		}
+
+		public virtual void OnDeselect(BaseEventData eventData)
+		{
+			hasSelection = false;
+			DoStateTransition(currentSelectionState);
+		}
+	}
+}
