@@ -122,10 +122,44 @@ namespace UnityEngine.StandIn
 
 		static object Remap(object value, Dictionary<IntPtr, IntPtr> map)
 		{
-			if (value is Il2CppObjectBase o && !o.WasCollected && map.TryGetValue(o.Pointer, out IntPtr copy))
+			if (value is Il2CppObjectBase o)
 			{
+				if (o.WasCollected || !map.TryGetValue(o.Pointer, out IntPtr copy))
+					return value;
 				ComponentState c = Objects.Get<ComponentState>(copy);
 				return c != null ? c.As(o.GetType()) : NativeRuntime.Wrap(o.GetType(), copy);
+			}
+			return CopyValue(value, v => Remap(v, map));
+		}
+
+		/// <summary>A kept setting as a copy owns it: arrays, lists, sets and dictionaries are copied
+		/// (their items through remap), anything else is shared.</summary>
+		internal static object CopyValue(object value, Func<object, object> remap)
+		{
+			switch (value)
+			{
+				case null:
+					return null;
+				case Il2CppObjectBase _:
+					return remap == null ? value : remap(value);
+				case Array array:
+					Array a = (Array)array.Clone();
+					if (remap != null && !array.GetType().GetElementType().IsValueType)
+						for (int i = 0; i < a.Length; i++)
+							a.SetValue(remap(a.GetValue(i)), i);
+					return a;
+				case IList list when value.GetType().IsGenericType:
+					IList l = (IList)Activator.CreateInstance(value.GetType());
+					foreach (object item in list)
+						l.Add(remap == null || item is string ? item : CopyValue(item, remap));
+					return l;
+				case IDictionary dict:
+					IDictionary d = (IDictionary)Activator.CreateInstance(value.GetType());
+					foreach (DictionaryEntry e in dict)
+						d[e.Key] = CopyValue(e.Value, remap);
+					return d;
+				case HashSet<string> set:
+					return new HashSet<string>(set);
 			}
 			return value;
 		}

@@ -83,7 +83,7 @@ namespace UnityEngine.StandIn
 	{
 		internal Vector3 Position;
 		internal Quaternion LocalRotation = Quaternion.identity;
-		internal Vector3 LocalScale = Vector3.one;
+		internal Vector3 Scale = Vector3.one;
 		internal TransformState Parent;
 		internal readonly List<TransformState> Children = new List<TransformState>();
 		internal bool HasChanged = true;
@@ -92,6 +92,12 @@ namespace UnityEngine.StandIn
 		{
 			get => Position;
 			set => Position = value;
+		}
+
+		internal virtual Vector3 LocalScale
+		{
+			get => Scale;
+			set => Scale = value;
 		}
 
 		internal Matrix4x4 LocalMatrix => Matrix4x4.TRS(LocalPosition, LocalRotation, LocalScale);
@@ -131,7 +137,7 @@ namespace UnityEngine.StandIn
 		{
 			Position = other.Position;
 			LocalRotation = other.LocalRotation;
-			LocalScale = other.LocalScale;
+			Scale = other.Scale;
 		}
 	}
 
@@ -147,10 +153,15 @@ namespace UnityEngine.StandIn
 
 		internal Rect ParentRect => Parent is RectTransformState p ? p.Rect : new Rect(0f, 0f, 0f, 0f);
 
+		/// <summary>A root canvas in screen space covers the screen, as the engine drives it.</summary>
+		internal bool DrivenByCanvas => Parent == null && GameObject != null && Canvas.ScreenSpaceCanvas(GameObject) != null;
+
 		internal Vector2 Size
 		{
 			get
 			{
+				if (DrivenByCanvas)
+					return new Vector2(Screen.width, Screen.height) / Canvas.ScreenSpaceCanvas(GameObject).scaleFactor;
 				Rect pr = ParentRect;
 				return Vector2.Scale(pr.size, AnchorMax - AnchorMin) + SizeDelta;
 			}
@@ -175,10 +186,18 @@ namespace UnityEngine.StandIn
 			}
 		}
 
+		internal override Vector3 LocalScale
+		{
+			get => DrivenByCanvas ? Vector3.one * Canvas.ScreenSpaceCanvas(GameObject).scaleFactor : Scale;
+			set => Scale = value;
+		}
+
 		internal override Vector3 LocalPosition
 		{
 			get
 			{
+				if (DrivenByCanvas)
+					return new Vector3(Screen.width * 0.5f, Screen.height * 0.5f, 0f);
 				Vector2 p = AnchorReference + AnchoredPosition;
 				return new Vector3(p.x, p.y, Position.z);
 			}
