@@ -22,7 +22,7 @@ using BinConversion.Attributes;
 using Facepunch.Steamworks;
 using GameplayMenu.Battle;
 using GameplayMenu.Custom;
-using JNoise;
+using SolleRix.Noise;
 using Network.Connections;
 using Network.Serialization.DataTypeSerializers.Custom;
 using TMPro;

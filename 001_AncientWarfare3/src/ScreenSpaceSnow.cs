@@ -30,7 +30,7 @@ using UnhollowerRuntimeLib.XrefScans;
     using BinConversion.Rust;
     using BinConversion.Rust.Serializable;
     using BinConversion.Rust.SerializedState;
-    using JNINoise;
+    using SolleRix.Noise;
     using UnityEngine.AI;
     using UnityEngine.Assertions.Must;
     using UnityEngine.EventSystems;

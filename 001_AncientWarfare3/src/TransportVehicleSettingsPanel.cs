@@ -5,7 +5,7 @@ using MIConvexHull;
 using Analytics;
 using GameDataEditor;
 using InControl;
-using JNINoise;
+using SolleRix.Noise;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

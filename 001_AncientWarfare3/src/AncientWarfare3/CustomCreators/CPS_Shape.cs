@@ -1,6 +1,6 @@
 using System;
 using BinConversion;
-using JNINoise;
+using SolleRix.Noise;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -4,7 +4,7 @@ using AncientWarfare3;
 using AncientWarfare3.VisualScripting;
 using Facepunch.Steamworks;
 using Il2CppSystem.Threading.Tasks;
-using JNoise.Generators;
+using SolleRix.Noise;
 using MIConvexHull;
 using TMPro;
 using Unity.Jobs;

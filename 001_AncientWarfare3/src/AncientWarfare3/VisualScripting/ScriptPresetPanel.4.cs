@@ -13,7 +13,7 @@ using UnhollowerBaseLib.Attributes;
 using System;
 using Il2CppSystem.Runtime.CompilerServices;
 
-using JNINoise;
+using SolleRix.Noise;
 using System.IO.Compression;
 
 namespace AncientWarfare3.VisualScripting

@@ -1,7 +1,7 @@
 using System;
 using BinConversion;
 using Facepunch.Steamworks;
-using JNINoise;
+using SolleRix.Noise;
 using MIConvexHull;
 using TMPro;
 using UnhollowerBaseLib;
