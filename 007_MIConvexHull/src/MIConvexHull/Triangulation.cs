@@ -47,7 +47,7 @@ namespace MIConvexHull
             // Each coordinate array becomes one DefaultVertex, so the output vertices keep the
             // order of the input arrays. All arrays are expected to have the same length, which
             // sets the dimension.
-            var data = points.Select(p => new DefaultVertex(p)).ToList();
+            var data = points.Select(p => new DefaultVertex { _Position_k__BackingField = p }).ToList();
             ConvexHullComputationStd convexHullVertex = new ConvexHullComputationStd();
             // PlaneDistanceTolerance is not passed on, so the computation runs with its own
             // tolerance whatever the caller supplies.
@@ -65,7 +65,7 @@ namespace MIConvexHull
         /// <returns></returns>
         public static ITriangulation<TVertex, TFace> CreateDelaunay<TVertex, TFace>(IList<TVertex> data, double PlaneDistanceTolerance = 1e-10)
             where TVertex : IVertex
-            where TFace : TriangulationFace<TVertex, TFace>
+            where TFace : TriangulationCell<TVertex, TFace>, new()
         {
             ConvexHullComputationStd<TVertex> convexHullVertex = new ConvexHullComputationStd<TVertex>();
             // The face type is passed explicitly so the computation builds TFace objects instead
@@ -84,8 +84,8 @@ namespace MIConvexHull
         /// <returns></returns>
         public static VoronoiMesh<TVertex, TCell, TEdge> CreateVoronoi<TVertex, TCell, TEdge>(IList<TVertex> data, double PlaneDistanceTolerance = 1e-10)
           where TVertex : IVertex, new()
-          where TCell : TriangulationCell<TVertex, TCell>
-          where TEdge : VoronoiEdge<TVertex, TCell>
+          where TCell : TriangulationCell<TVertex, TCell>, new()
+          where TEdge : VoronoiEdge<TVertex, TCell>, new()
         {
             ConvexHullComputationStd<TVertex> convexHullVertex = new ConvexHullComputationStd<TVertex>();
             // The Voronoi mesh is derived from the Delaunay cells, so the triangulation has to be
@@ -123,7 +123,7 @@ namespace MIConvexHull
             ConvexHullComputationStd convexHullVertex = new ConvexHullComputationStd();
             // The Select is passed lazily without ToList, so the vertices are created while
             // GenerateDelaunay enumerates the sequence.
-            var result = convexHullVertex.GenerateDelaunay<DefaultTriangulationCell<DefaultVertex>>(points.Select(p => new DefaultVertex(p)));
+            var result = convexHullVertex.GenerateDelaunay<DefaultTriangulationCell<DefaultVertex>>(points.Select(p => new DefaultVertex { _Position_k__BackingField = p }));
             return ConvertTriangulationToVoronoiMesh<DefaultVertex, DefaultTriangulationCell<DefaultVertex>, VoronoiEdge<DefaultVertex, DefaultTriangulationCell<DefaultVertex>>>(result);
         }
 
@@ -138,7 +138,7 @@ namespace MIConvexHull
         /// <returns></returns>
         public static VoronoiMesh<TVertex, TCell, VoronoiEdge<TVertex, TCell>> CreateVoronoi<TVertex, TCell>(IList<TVertex> data, double PlaneDistanceTolerance = 1e-10)
             where TVertex : IVertex, new()
-            where TCell : TriangulationCell<TVertex, TCell>
+            where TCell : TriangulationCell<TVertex, TCell>, new()
         {
             ConvexHullComputationStd<TVertex> convexHullVertex = new ConvexHullComputationStd<TVertex>();
             var result = convexHullVertex.GenerateDelaunay<TCell>(data);
