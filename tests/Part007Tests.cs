@@ -1,11 +1,12 @@
+extern alias Part007;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MIConvexHull;
+using Part007::MIConvexHull;
 using UnhollowerBaseLib;
 using Xunit;
-using Cell = MIConvexHull.DefaultTriangulationCell<MIConvexHull.DefaultVertex>;
-using Edge = MIConvexHull.VoronoiEdge<MIConvexHull.DefaultVertex, MIConvexHull.DefaultTriangulationCell<MIConvexHull.DefaultVertex>>;
+using Cell = Part007::MIConvexHull.DefaultTriangulationCell<Part007::MIConvexHull.DefaultVertex>;
+using Edge = Part007::MIConvexHull.VoronoiEdge<Part007::MIConvexHull.DefaultVertex, Part007::MIConvexHull.DefaultTriangulationCell<Part007::MIConvexHull.DefaultVertex>>;
 
 public class Part007Tests
 {
