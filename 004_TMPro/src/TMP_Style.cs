@@ -34,11 +34,11 @@ namespace TMPro
             [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707670, XrefRangeEnd = 707681, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                System.IntPtr __exception;
+                System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
                 // A static getter has no instance, so IntPtr.Zero is passed as the target and no
                 // argument array is needed.
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NormalStyle_Public_Static_TMP_Style_0, System.IntPtr.Zero, (void**)__args, out __exception);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NormalStyle_Public_Static_TMP_Style_0, System.IntPtr.Zero, (void**)__args, ref __exception);
                 // A native exception raised during the call comes back through __exception and is
                 // rethrown here as a managed exception. Any code placed after this line runs only
                 // when the native call succeeded.
@@ -61,9 +61,9 @@ namespace TMPro
                 // This first call throws if the wrapper holds no native object, before any invoke
                 // is tried. The same check runs again when the pointer is passed on.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __exception;
+                System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(__ret);
             }
@@ -73,13 +73,13 @@ namespace TMPro
             set
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __exception;
+                System.IntPtr __exception = default;
                 // There is one pointer slot for the single string argument. stackalloc memory is
                 // valid only until this accessor returns, and the invoke finishes before that
                 // happens.
                 System.IntPtr* __args = stackalloc System.IntPtr[1];
                 *__args = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_name_Public_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_name_Public_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -90,9 +90,9 @@ namespace TMPro
             get
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __exception;
+                System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hashCode_Public_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hashCode_Public_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The runtime hands back an int return value boxed as an object. Unboxing gives a
                 // pointer to the raw 32-bit value, which is then read. Reading __ret itself as the
@@ -107,9 +107,9 @@ namespace TMPro
             get
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __exception;
+                System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styleOpeningDefinition_Public_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styleOpeningDefinition_Public_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(__ret);
             }
@@ -121,9 +121,9 @@ namespace TMPro
             get
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __exception;
+                System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styleClosingDefinition_Public_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styleClosingDefinition_Public_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(__ret);
             }
@@ -135,9 +135,9 @@ namespace TMPro
             get
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __exception;
+                System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styleOpeningTagArray_Public_ArrayOf_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styleOpeningTagArray_Public_ArrayOf_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 System.IntPtr __result = __ret;
                 UnhollowerBaseLib.Il2CppStructArray<System.Int32> __result2;
@@ -155,9 +155,9 @@ namespace TMPro
             get
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr __exception;
+                System.IntPtr __exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styleClosingTagArray_Public_ArrayOf_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styleClosingTagArray_Public_ArrayOf_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 System.IntPtr __result = __ret;
                 UnhollowerBaseLib.Il2CppStructArray<System.Int32> __result2;
@@ -171,7 +171,7 @@ namespace TMPro
         [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 707687, RefRangeEnd = 707690, XrefRangeStart = 707682, XrefRangeEnd = 707687, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe TMP_Style(System.String styleName, System.String styleOpeningDefinition, System.String styleClosingDefinition) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<TMP_Style>.NativeClassPtr))
         {
-            System.IntPtr __exception;
+            System.IntPtr __exception = default;
             // The slot order must match the native constructor's parameter order: name, then
             // opening definition, then closing definition. Swapping two slots swaps the stored
             // markup without any error.
@@ -179,7 +179,7 @@ namespace TMPro
             *__args = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(styleName);
             *(__args + 1) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(styleOpeningDefinition);
             *(__args + 2) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(styleClosingDefinition);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -192,9 +192,9 @@ namespace TMPro
         public unsafe void RefreshStyle()
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __exception;
+            System.IntPtr __exception = default;
             System.IntPtr* __args = null;
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshStyle_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshStyle_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -267,6 +267,16 @@ public unsafe partial class TMP_Text : MaskableGraphic
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default(nint);
+			Span<IntPtr> val = stackalloc IntPtr[1];
+			val[0] = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_enableVertexGradient_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)Unsafe.AsPointer(ref val[0]), ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public VertexGradient colorGradient

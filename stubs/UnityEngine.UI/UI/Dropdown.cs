@@ -144,12 +144,6 @@ namespace UnityEngine.UI
 			RefreshShownValue();
 		}
 
-		public void AddOptions(Il2CppSystem.Collections.Generic.List<OptionData> options)
-		{
-			this.options.AddRange(options);
-			RefreshShownValue();
-		}
-
 		public void ClearOptions()
 		{
 			options.Clear();

@@ -74,19 +74,6 @@ namespace UnityEngine.UI
 		protected LayoutGroup() : base()
 		{
 		}
-
-		/// <summary>The group's padding: a RectOffset object that the group keeps, so a change to its fields stays.</summary>
-		public RectOffset padding
-		{
-			get => Made(() => new RectOffset(), "m_Padding");
-			set => Set(value, "m_Padding");
-		}
-
-		public TextAnchor childAlignment
-		{
-			get => Get(TextAnchor.UpperLeft);
-			set => Set(value);
-		}
 	}
 
 	public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup

@@ -35,39 +35,9 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public Font font
-		{
-			get => Get<Font>(null);
-			set
-			{
-				Set(value);
-				SetAllDirty();
-			}
-		}
-
 		public int fontSize
 		{
 			get => Get(14);
-			set
-			{
-				Set(value);
-				SetVerticesDirty();
-			}
-		}
-
-		public FontStyle fontStyle
-		{
-			get => Get(FontStyle.Normal);
-			set
-			{
-				Set(value);
-				SetVerticesDirty();
-			}
-		}
-
-		public TextAnchor alignment
-		{
-			get => Get(TextAnchor.UpperLeft);
 			set
 			{
 				Set(value);

@@ -1,0 +1,93 @@
+// Stand-in for the text library's (Unity.TextMeshPro) smaller types that part 004's TMP_Text names:
+// the interop views of its value types (WordWrapState, TMP_TextProcessingStack<T>, TMP_CharacterInfo,
+// boxed over a native block), its reference types (TMP_TextInfo, TMP_Character, ITextPreprocessor,
+// TMP_SpriteAnimator), the plain structs and enums, and the constants the managed piece reads.
+using System;
+using UnityEngine;
+
+namespace TMPro
+{
+	public sealed class WordWrapState : Il2CppSystem.ValueType
+	{
+		public WordWrapState(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public sealed class TMP_TextProcessingStack<T> : Il2CppSystem.ValueType
+	{
+		public TMP_TextProcessingStack(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public sealed class TMP_CharacterInfo : Il2CppSystem.ValueType
+	{
+		public TMP_CharacterInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class TMP_TextInfo : Il2CppSystem.Object
+	{
+		public TMP_TextInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class TMP_Character : Il2CppSystem.Object
+	{
+		public TMP_Character(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	/// <summary>The interop view of the library's ITextPreprocessor interface: a wrapper over the native object that implements it.</summary>
+	public class ITextPreprocessor : Il2CppSystem.Object
+	{
+		public ITextPreprocessor(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class TMP_SpriteAnimator : MonoBehaviour
+	{
+		public TMP_SpriteAnimator(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public struct VertexGradient
+	{
+		public Color topLeft;
+		public Color topRight;
+		public Color bottomLeft;
+		public Color bottomRight;
+	}
+
+	/// <summary>An attribute of a rich-text tag, kept in the text object's static parse buffer; no member is read here.</summary>
+	public struct RichTextTagAttribute
+	{
+	}
+
+	public enum TextInputSources
+	{
+		TextInputBox = 0,
+		SetText = 1,
+		SetTextArray = 2,
+		TextString = 3
+	}
+
+	public static class TMP_Math
+	{
+		/// <summary>The value of a layout size that is not computed yet.</summary>
+		public const float FLOAT_UNSET = -9999f;
+	}
+
+	public static class ShaderUtilities
+	{
+		public static int ID_StencilID => Shader.PropertyToID("_Stencil");
+
+		public static int ID_MaskCoord => Shader.PropertyToID("_MaskCoord");
+	}
+}
