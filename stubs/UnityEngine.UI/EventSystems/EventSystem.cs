@@ -1,15 +1,14 @@
-// Stand-in for UnityEngine.EventSystems.EventSystem: the current event system, the selected object
-// (which gets OnSelect/OnDeselect when the selection changes), and the raycasts over the raycasters
-// that are enabled. Nothing is drawn, so a raycast finds only what a raycaster itself reports.
+// Stand-in for UnityEngine.EventSystems.EventSystem: the current event system (the first one enabled)
+// and the selected object, which gets OnDeselect and the new one OnSelect when the selection changes.
 using System;
 using System.Collections.Generic;
+using UnhollowerBaseLib.Runtime;
 
 namespace UnityEngine.EventSystems
 {
 	public class EventSystem : UIBehaviour
 	{
 		static readonly List<IntPtr> systems = new List<IntPtr>();
-		static IntPtr current_;
 
 		public EventSystem(IntPtr pointer) : base(pointer)
 		{
@@ -21,75 +20,33 @@ namespace UnityEngine.EventSystems
 
 		public static EventSystem current
 		{
-			get
-			{
-				if (current_ == IntPtr.Zero)
-					return null;
-				EventSystem es = UnhollowerBaseLib.Runtime.NativeRuntime.Wrap<EventSystem>(current_);
-				return es == null ? null : es;
-			}
+			get => systems.Count > 0 ? NativeRuntime.Wrap<EventSystem>(systems[0]) : null;
 			set
 			{
-				IntPtr ptr = (object)value == null ? IntPtr.Zero : value.Pointer;
-				int index = systems.IndexOf(ptr);
-				if (index >= 0)
-				{
-					systems.RemoveAt(index);
-					systems.Insert(0, ptr);
-				}
-				current_ = ptr;
+				if ((object)value == null)
+					return;
+				systems.Remove(value.Pointer);
+				systems.Insert(0, value.Pointer);
 			}
 		}
 
-		protected virtual void OnEnable()
+		void OnEnable()
 		{
 			if (!systems.Contains(Pointer))
 				systems.Add(Pointer);
-			if (current_ == IntPtr.Zero)
-				current_ = Pointer;
 		}
 
-		protected virtual void OnDisable()
-		{
-			systems.Remove(Pointer);
-			if (current_ == Pointer)
-				current_ = systems.Count > 0 ? systems[0] : IntPtr.Zero;
-		}
-
-		public bool sendNavigationEvents
-		{
-			get => Get(true);
-			set => Set(value);
-		}
-
-		public int pixelDragThreshold
-		{
-			get => Get(10);
-			set => Set(value);
-		}
-
-		public GameObject firstSelectedGameObject
-		{
-			get => Get<GameObject>();
-			set => Set(value);
-		}
+		void OnDisable() => systems.Remove(Pointer);
 
 		public GameObject currentSelectedGameObject => Get<GameObject>(null, "m_CurrentSelected");
 
-		public GameObject lastSelectedGameObject => Get<GameObject>(null, "m_LastSelected");
-
-		public BaseInputModule currentInputModule => GetComponent<BaseInputModule>();
-
 		public bool alreadySelecting => Get(false, "m_SelectionGuard");
-
-		public bool isFocused => Application.isFocused;
 
 		public void SetSelectedGameObject(GameObject selected) => SetSelectedGameObject(selected, new BaseEventData(this));
 
-		/// <summary>Selects an object: the old selection gets OnDeselect, the new one OnSelect.</summary>
 		public void SetSelectedGameObject(GameObject selected, BaseEventData pointer)
 		{
-			if (Get(false, "m_SelectionGuard"))
+			if (alreadySelecting)
 			{
 				Debug.LogError("Attempting to select " + selected + "while already selecting an object.");
 				return;
@@ -103,7 +60,6 @@ namespace UnityEngine.EventSystems
 				if (pointer == null)
 					pointer = new BaseEventData(this);
 				ExecuteEvents.Execute(old, pointer, ExecuteEvents.deselectHandler);
-				Set(old, "m_LastSelected");
 				Set(selected, "m_CurrentSelected");
 				ExecuteEvents.Execute(selected, pointer, ExecuteEvents.selectHandler);
 			}
@@ -112,22 +68,5 @@ namespace UnityEngine.EventSystems
 				Set(false, "m_SelectionGuard");
 			}
 		}
-
-		/// <summary>Asks every enabled raycaster for what lies under the pointer, nearest first.</summary>
-		public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults)
-		{
-			raycastResults.Clear();
-			foreach (BaseRaycaster raycaster in RaycasterManager.GetRaycasters())
-				if (raycaster != null && raycaster.IsActive())
-					raycaster.Raycast(eventData, raycastResults);
-			raycastResults.Sort((a, b) => a.distance.CompareTo(b.distance));
-		}
-
-		public bool IsPointerOverGameObject() => IsPointerOverGameObject(-1);
-
-		/// <summary>True when the input module has an object under the pointer; the stand-in's modules track none.</summary>
-		public bool IsPointerOverGameObject(int pointerId) => currentInputModule != null && currentInputModule.IsPointerOverGameObject(pointerId);
-
-		public override string ToString() => "Selected: " + currentSelectedGameObject;
 	}
 }

@@ -32,6 +32,14 @@ namespace UnityEngine.UI
 			}
 		}
 
+		/// <summary>The runtime's delegate that checks a typed character; the files only hold such delegates.</summary>
+		public sealed class OnValidateInput : Il2CppSystem.MulticastDelegate
+		{
+			public OnValidateInput(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
 		public InputField(IntPtr pointer) : base(pointer)
 		{
 		}

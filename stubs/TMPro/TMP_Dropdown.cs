@@ -1,0 +1,97 @@
+// Stand-in for the text library's (Unity.TextMeshPro) TMP_Dropdown: keeps its options and the index
+// of the chosen one, shows the chosen option's text in its caption, and runs onValueChanged when the
+// index changes. The list of options is never drawn, so an option is chosen by setting the value.
+using System;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.StandIn;
+using UnityEngine.UI;
+
+namespace TMPro
+{
+	public class TMP_Dropdown : Selectable
+	{
+		public class OptionData : Il2CppSystem.Object
+		{
+			public OptionData(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public OptionData(string text) : base()
+			{
+				this.text = text;
+			}
+
+			public string text
+			{
+				get => NativeState.Get<string>(Pointer, "m_Text");
+				set => NativeState.Set(Pointer, "m_Text", value);
+			}
+		}
+
+		public class DropdownEvent : UnityEvent<int>
+		{
+			public DropdownEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public DropdownEvent() : base()
+			{
+			}
+		}
+
+		public TMP_Dropdown(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public TMP_Text captionText
+		{
+			get => NativeState.Get<TMP_Text>(Pointer, "m_CaptionText");
+			set
+			{
+				NativeState.Set(Pointer, "m_CaptionText", value);
+				RefreshShownValue();
+			}
+		}
+
+		public Il2CppSystem.Collections.Generic.List<OptionData> options
+		{
+			get => NativeState.GetOrAdd(Pointer, "m_Options", () => new Il2CppSystem.Collections.Generic.List<OptionData>());
+			set
+			{
+				NativeState.Set(Pointer, "m_Options", value ?? new Il2CppSystem.Collections.Generic.List<OptionData>());
+				RefreshShownValue();
+			}
+		}
+
+		public DropdownEvent onValueChanged
+		{
+			get => NativeState.GetOrAdd(Pointer, "m_OnValueChanged", () => new DropdownEvent());
+			set => NativeState.Set(Pointer, "m_OnValueChanged", value);
+		}
+
+		public int value
+		{
+			get => NativeState.Get(Pointer, "m_Value", 0);
+			set
+			{
+				if (value == NativeState.Get(Pointer, "m_Value", 0) || options.Count == 0)
+					return;
+				NativeState.Set(Pointer, "m_Value", Mathf.Clamp(value, 0, options.Count - 1));
+				RefreshShownValue();
+				onValueChanged.Invoke(NativeState.Get(Pointer, "m_Value", 0));
+			}
+		}
+
+		/// <summary>Shows the chosen option's text in the caption.</summary>
+		public void RefreshShownValue()
+		{
+			Il2CppSystem.Collections.Generic.List<OptionData> list = options;
+			TMP_Text caption = captionText;
+			if (caption == null)
+				return;
+			int index = NativeState.Get(Pointer, "m_Value", 0);
+			caption.text = list.Count > 0 ? list[Mathf.Clamp(index, 0, list.Count - 1)].text ?? "" : "";
+		}
+	}
+}
