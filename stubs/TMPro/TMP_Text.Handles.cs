@@ -246,6 +246,12 @@ public partial class TMP_Text : MaskableGraphic
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetMaskingInternal_Protected_Virtual_New_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_m_textAlignment;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_margin;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPreferredValues_Public_Vector2_0;
+
 	static TMP_Text()
 	{
 		Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
@@ -368,6 +374,9 @@ public partial class TMP_Text : MaskableGraphic
 		NativeMethodInfoPtr_GetRenderedHeight_Public_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "GetRenderedHeight", 0);
 		NativeMethodInfoPtr_GetPaddingForMaterial_Protected_Virtual_New_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "GetPaddingForMaterial", 0);
 		NativeMethodInfoPtr_SetMaskingInternal_Protected_Virtual_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "SetMaskingInternal", 0);
+		NativeFieldInfoPtr_m_textAlignment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "m_textAlignment");
+		NativeFieldInfoPtr_m_margin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "m_margin");
+		NativeMethodInfoPtr_GetPreferredValues_Public_Vector2_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "GetPreferredValues", 0);
 	}
 
 	public TMP_Text(IntPtr pointer) : base(pointer)

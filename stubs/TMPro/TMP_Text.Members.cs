@@ -113,6 +113,34 @@ public partial class TMP_Text : MaskableGraphic
 		set => NativeState.Set(Pointer, nameof(m_TextElementVertexLayoutOrder), value);
 	}
 
+	public unsafe TextAlignmentOptions alignment
+	{
+		get => *(TextAlignmentOptions*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_textAlignment));
+		set => *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_textAlignment)) = (int)value;
+	}
+
+	public unsafe Vector4 margin
+	{
+		get => *(Vector4*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_margin));
+		set => *(Vector4*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_margin)) = value;
+	}
+
+	/// <summary>The lines and words of the text. The library fills it in when it lays the text out;
+	/// with nothing drawn here, the text is laid out without wrapping, a line for each line break.</summary>
+	public TMP_TextInfo textInfo => TMP_TextInfo.Lay(text);
+
+	/// <summary>Sets the text, as the text property does.</summary>
+	public void SetText(string sourceText) => text = sourceText;
+
+	public unsafe Vector2 GetPreferredValues()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPreferredValues_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(Vector2*)(nint)IL2CPP.il2cpp_object_unbox(obj);
+	}
+
 	public unsafe float GetPreferredWidth()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -3,7 +3,9 @@
 // boxed over a native block), its reference types (TMP_TextInfo, TMP_Character, ITextPreprocessor,
 // TMP_SpriteAnimator), the plain structs and enums, and the constants the managed piece reads.
 using System;
+using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.StandIn;
 
 namespace TMPro
 {
@@ -28,10 +30,58 @@ namespace TMPro
 		}
 	}
 
+	/// <summary>A word of a laid-out text: the indices of its first and last characters.</summary>
+	public struct TMP_WordInfo
+	{
+		public int firstCharacterIndex;
+		public int lastCharacterIndex;
+	}
+
+	/// <summary>The layout of a text: its words and lines, kept under the native pointer.</summary>
 	public class TMP_TextInfo : Il2CppSystem.Object
 	{
 		public TMP_TextInfo(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		public TMP_TextInfo() : base()
+		{
+		}
+
+		public int lineCount
+		{
+			get => NativeState.Get(Pointer, "lineCount", 0);
+			set => NativeState.Set(Pointer, "lineCount", value);
+		}
+
+		public TMP_WordInfo[] wordInfo
+		{
+			get => NativeState.Get(Pointer, "wordInfo", new TMP_WordInfo[0]);
+			set => NativeState.Set(Pointer, "wordInfo", value);
+		}
+
+		/// <summary>Lays a text out without wrapping: a line for each line break (none for an empty
+		/// text), and a word for each run of letters, digits and apostrophes.</summary>
+		internal static TMP_TextInfo Lay(string text)
+		{
+			text ??= "";
+			TMP_TextInfo info = new TMP_TextInfo();
+			info.lineCount = text.Length == 0 ? 0 : text.Split('\n').Length;
+			List<TMP_WordInfo> words = new List<TMP_WordInfo>();
+			int start = -1;
+			for (int i = 0; i <= text.Length; i++)
+			{
+				bool inWord = i < text.Length && (char.IsLetterOrDigit(text[i]) || text[i] == '\'');
+				if (inWord && start < 0)
+					start = i;
+				else if (!inWord && start >= 0)
+				{
+					words.Add(new TMP_WordInfo { firstCharacterIndex = start, lastCharacterIndex = i - 1 });
+					start = -1;
+				}
+			}
+			info.wordInfo = words.ToArray();
+			return info;
 		}
 	}
 

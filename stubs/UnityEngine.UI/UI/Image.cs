@@ -85,6 +85,16 @@ namespace UnityEngine.UI
 			}
 		}
 
+		public float pixelsPerUnitMultiplier
+		{
+			get => Get(1f, "m_PixelsPerUnitMultiplier");
+			set
+			{
+				Set(Mathf.Max(0.01f, value), "m_PixelsPerUnitMultiplier");
+				SetVerticesDirty();
+			}
+		}
+
 		public bool preserveAspect
 		{
 			get => Get(false);

@@ -180,6 +180,15 @@ namespace UnityEngine.UI
 			targetGraphic.CrossFadeColor(tint * c.colorMultiplier, c.fadeDuration, true, true);
 		}
 
+		/// <summary>A disabled control forgets the pointer and the selection, as it gets no exit events.</summary>
+		protected virtual void OnDisable()
+		{
+			isPointerInside = false;
+			isPointerDown = false;
+			hasSelection = false;
+			DoStateTransition(currentSelectionState);
+		}
+
 		/// <summary>Makes this control the event system's selection.</summary>
 		public virtual void Select()
 		{
