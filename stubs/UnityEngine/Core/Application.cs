@@ -37,18 +37,34 @@ namespace UnityEngine
 
 	public static class Application
 	{
-		public delegate void LogCallback(string condition, string stackTrace, LogType type);
+		/// <summary>The runtime's delegate object for a log callback, made from a managed delegate.</summary>
+		public sealed class LogCallback : Il2CppSystem.MulticastDelegate
+		{
+			public LogCallback(IntPtr pointer) : base(pointer)
+			{
+			}
 
-		public static event LogCallback logMessageReceived;
+			public void Invoke(string condition, string stackTrace, LogType type) => InvokeManaged(condition, stackTrace, type);
 
-		public static event LogCallback logMessageReceivedThreaded;
+			public static implicit operator LogCallback(Action<string, string, LogType> managed) => FromManaged<LogCallback>(managed);
+		}
+
+		static readonly System.Collections.Generic.List<LogCallback> LogCallbacks = new System.Collections.Generic.List<LogCallback>();
+
+		public static void add_logMessageReceived(LogCallback value)
+		{
+			if ((object)value != null)
+				LogCallbacks.Add(value);
+		}
+
+		public static void remove_logMessageReceived(LogCallback value) => LogCallbacks.RemoveAll(c => c.Equals(value) || (c.Managed != null && c.Managed.Equals(value?.Managed)));
 
 		public static event Action quitting;
 
 		internal static void RaiseLog(string message, string stackTrace, LogType type)
 		{
-			logMessageReceived?.Invoke(message, stackTrace, type);
-			logMessageReceivedThreaded?.Invoke(message, stackTrace, type);
+			foreach (LogCallback callback in LogCallbacks.ToArray())
+				callback.Invoke(message, stackTrace, type);
 		}
 
 		public static int targetFrameRate { get; set; } = -1;

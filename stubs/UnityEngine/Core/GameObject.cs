@@ -187,6 +187,42 @@ namespace UnityEngine
 					found.Add(go.Wrapper);
 			return found.ToArray();
 		}
+
+		/// <summary>A GameObject with the engine's mesh and collider for a primitive shape.</summary>
+		public static GameObject CreatePrimitive(PrimitiveType type)
+		{
+			GameObject go = new GameObject(type.ToString());
+			Mesh mesh = Primitives.Mesh(type);
+			go.AddComponent<MeshFilter>().sharedMesh = mesh;
+			go.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Standard")) { name = "Default-Material" };
+			switch (type)
+			{
+				case PrimitiveType.Sphere:
+					go.AddComponent<SphereCollider>();
+					break;
+				case PrimitiveType.Capsule:
+				case PrimitiveType.Cylinder:
+					go.AddComponent<CapsuleCollider>();
+					break;
+				case PrimitiveType.Cube:
+					go.AddComponent<BoxCollider>();
+					break;
+				default:
+					go.AddComponent<MeshCollider>().sharedMesh = mesh;
+					break;
+			}
+			return go;
+		}
+	}
+
+	public enum PrimitiveType
+	{
+		Sphere,
+		Capsule,
+		Cylinder,
+		Cube,
+		Plane,
+		Quad
 	}
 
 	public enum SendMessageOptions

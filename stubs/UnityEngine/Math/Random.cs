@@ -27,6 +27,19 @@ namespace UnityEngine
 
 		public static void InitState(int seed) => current = Seeded(seed);
 
+		[Obsolete("Deprecated. Use InitState() function or Random.state property instead.")]
+		public static int seed
+		{
+			get => (int)current.s0;
+			set => InitState(value);
+		}
+
+		[Obsolete("Use Random.Range instead")]
+		public static float RandomRange(float min, float max) => Range(min, max);
+
+		[Obsolete("Use Random.Range instead")]
+		public static int RandomRange(int min, int max) => Range(min, max);
+
 		public static State state
 		{
 			get => current;

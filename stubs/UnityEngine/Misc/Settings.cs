@@ -207,6 +207,18 @@ namespace UnityEngine
 		}
 
 		public void Unload(bool unloadAllLoadedObjects) => DestroyImmediate(this);
+
+		/// <summary>An asset the bundle holds, by its name.</summary>
+		public Object LoadAsset(string name) => Get<Object>(null, "asset:" + name);
+
+		public T LoadAsset<T>(string name) where T : Object => LoadAsset(name) as T;
+
+		public Object LoadAsset_Internal(string name, Il2CppSystem.Type type)
+		{
+			Object asset = LoadAsset(name);
+			System.Type wanted = type?.NativeClass?.ManagedType;
+			return wanted == null || wanted.IsInstanceOfType(asset) ? asset : null;
+		}
 	}
 
 	public static class GUIUtility

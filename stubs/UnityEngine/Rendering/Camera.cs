@@ -25,6 +25,15 @@ namespace UnityEngine
 		MotionVectors = 4
 	}
 
+	public enum RenderingPath
+	{
+		UsePlayerSettings = -1,
+		VertexLit = 0,
+		Forward = 1,
+		DeferredLighting = 2,
+		DeferredShading = 3
+	}
+
 	public sealed class Camera : Behaviour
 	{
 		public Camera(IntPtr pointer) : base(pointer)
@@ -79,6 +88,15 @@ namespace UnityEngine
 		public bool useOcclusionCulling { get => Get(true); set => Set(value); }
 		public float[] layerCullDistances { get => (float[])Get(new float[32]).Clone(); set => Set((float[])value.Clone()); }
 		public bool layerCullSpherical { get => Get(false); set => Set(value); }
+		public RenderingPath renderingPath { get => Get(RenderingPath.UsePlayerSettings); set => Set(value); }
+
+		/// <summary>Takes every setting of another camera (not its transform or GameObject), as the engine's CopyFrom does.</summary>
+		public void CopyFrom(Camera other)
+		{
+			if ((object)other == null)
+				throw new NullReferenceException("Camera to copy from is null");
+			NativeState.Copy(other.Pointer, Pointer, value => Cloning.CopyValue(value, null));
+		}
 
 		/// <summary>The viewport rectangle, normalised to the screen.</summary>
 		public Rect rect { get => Get(new Rect(0f, 0f, 1f, 1f)); set => Set(value); }
@@ -186,8 +204,8 @@ namespace UnityEngine
 
 		public Ray ScreenPointToRay(Vector3 position) => ViewportPointToRay(ScreenToViewportPoint(position));
 
-		/// <summary>Renders the camera's view; the stand-in draws nothing.</summary>
-		public void Render()
+		/// <summary>Renders the camera's view, with a replacement shader; the stand-in draws nothing.</summary>
+		public void RenderWithShader(Shader shader, string replacementTag)
 		{
 		}
 	}

@@ -458,6 +458,48 @@ namespace UnityEngine
 			set => Set(value);
 		}
 
+		public void BakeMesh(Mesh mesh) => BakeMesh(mesh, Camera.main, false);
+
+		public void BakeMesh(Mesh mesh, bool useTransform) => BakeMesh(mesh, Camera.main, useTransform);
+
+		/// <summary>The line as a strip of quads facing the camera, each point as wide as the width
+		/// at its place along the line.</summary>
+		public void BakeMesh(Mesh mesh, Camera camera, bool useTransform)
+		{
+			List<Vector3> points = new List<Vector3>(Points);
+			Matrix4x4 toWorld = useWorldSpace ? Matrix4x4.identity : transform.localToWorldMatrix;
+			Vector3 view = (object)camera != null ? camera.transform.forward : Vector3.forward;
+			List<Vector3> vertices = new List<Vector3>();
+			List<int> triangles = new List<int>();
+			for (int i = 0; i < points.Count; i++)
+			{
+				Vector3 p = toWorld.MultiplyPoint3x4(points[i]);
+				Vector3 next = toWorld.MultiplyPoint3x4(points[Math.Min(i + 1, points.Count - 1)]);
+				Vector3 prev = toWorld.MultiplyPoint3x4(points[Math.Max(i - 1, 0)]);
+				Vector3 side = Vector3.Cross(next - prev, view).normalized;
+				float along = points.Count > 1 ? (float)i / (points.Count - 1) : 0f;
+				float width = Mathf.Lerp(startWidth, endWidth, along) * widthMultiplier;
+				Vector3 a = p - side * width * 0.5f, b = p + side * width * 0.5f;
+				if (!useTransform)
+				{
+					a = transform.InverseTransformPoint(a);
+					b = transform.InverseTransformPoint(b);
+				}
+				vertices.Add(a);
+				vertices.Add(b);
+				if (i > 0)
+				{
+					int k = vertices.Count - 4;
+					triangles.AddRange(new[] { k, k + 2, k + 1, k + 1, k + 2, k + 3 });
+				}
+			}
+			mesh.Clear();
+			mesh.vertices = vertices.ToArray();
+			mesh.triangles = triangles.ToArray();
+			mesh.RecalculateNormals();
+			mesh.RecalculateBounds();
+		}
+
 		public bool loop
 		{
 			get => Get(false);

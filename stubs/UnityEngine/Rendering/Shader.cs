@@ -243,6 +243,10 @@ namespace UnityEngine
 			Keywords.UnionWith(mat.Keywords);
 		}
 
+		/// <summary>Activates a pass of the shader for immediate drawing; the stand-in draws nothing,
+		/// and every pass index of a shader it has is accepted.</summary>
+		public bool SetPass(int pass) => pass >= 0 && (object)shader != null;
+
 		public void SetOverrideTag(string tag, string val) => NativeState.Set(Pointer, "tag:" + tag, val);
 
 		public string GetTag(string tag, bool searchFallbacks) => NativeState.Get(Pointer, "tag:" + tag, "");

@@ -295,7 +295,8 @@ namespace UnityEngine
 		RGHalf = 13,
 		RFloat = 14,
 		RHalf = 15,
-		R8 = 16
+		R8 = 16,
+		BGRA32 = 20
 	}
 
 	public enum RenderTextureReadWrite

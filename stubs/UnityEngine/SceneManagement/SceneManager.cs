@@ -100,6 +100,14 @@ namespace UnityEngine.SceneManagement
 
 		public static UnityAction<Scene, Scene> activeSceneChanged { get; set; }
 
+		public static void add_sceneLoaded(UnityAction<Scene, LoadSceneMode> value) => sceneLoaded += value;
+
+		public static void remove_sceneLoaded(UnityAction<Scene, LoadSceneMode> value) => sceneLoaded -= value;
+
+		public static void add_activeSceneChanged(UnityAction<Scene, Scene> value) => activeSceneChanged += value;
+
+		public static void remove_activeSceneChanged(UnityAction<Scene, Scene> value) => activeSceneChanged -= value;
+
 		public static int sceneCount => LoadedScenes.Count;
 
 		public static int sceneCountInBuildSettings => BuildScenes.Count;
