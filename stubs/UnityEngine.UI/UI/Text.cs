@@ -35,9 +35,39 @@ namespace UnityEngine.UI
 			}
 		}
 
+		public Font font
+		{
+			get => Get<Font>(null);
+			set
+			{
+				Set(value);
+				SetAllDirty();
+			}
+		}
+
 		public int fontSize
 		{
 			get => Get(14);
+			set
+			{
+				Set(value);
+				SetVerticesDirty();
+			}
+		}
+
+		public FontStyle fontStyle
+		{
+			get => Get(FontStyle.Normal);
+			set
+			{
+				Set(value);
+				SetVerticesDirty();
+			}
+		}
+
+		public TextAnchor alignment
+		{
+			get => Get(TextAnchor.UpperLeft);
 			set
 			{
 				Set(value);
@@ -63,6 +93,32 @@ namespace UnityEngine.UI
 				Set(value);
 				SetVerticesDirty();
 			}
+		}
+	
+		/// <summary>The generator that lays this text out, kept for the text's native object.</summary>
+		public TextGenerator cachedTextGenerator => Made(() => new TextGenerator());
+
+		/// <summary>The settings that lay this text out inside the given extents.</summary>
+		public TextGenerationSettings GetGenerationSettings(Vector2 extents)
+		{
+			TextGenerationSettings settings = new TextGenerationSettings();
+			settings.generationExtents = extents;
+			settings.fontSize = fontSize;
+			settings.textAnchor = alignment;
+			Canvas c = canvas;
+			settings.scaleFactor = c != null ? c.scaleFactor : 1f;
+			settings.color = color;
+			settings.font = font;
+			RectTransform rt = rectTransform;
+			settings.pivot = rt != null ? rt.pivot : new Vector2(0.5f, 0.5f);
+			settings.richText = supportRichText;
+			settings.lineSpacing = 1f;
+			settings.fontStyle = fontStyle;
+			settings.resizeTextForBestFit = resizeTextForBestFit;
+			settings.updateBounds = false;
+			settings.horizontalOverflow = HorizontalWrapMode.Wrap;
+			settings.verticalOverflow = VerticalWrapMode.Truncate;
+			return settings;
 		}
 	}
 }
