@@ -122,7 +122,9 @@ public class UiTests
 
 		second.isOn = false;
 		Assert.True(second.isOn);
-		Assert.Equal(new[] { false, true }, seen);
+		// The group's listener, added first, turns the toggle back on from inside the first call,
+		// so a listener added after it hears the nested true before the false.
+		Assert.Equal(new[] { true, false }, seen);
 
 		group.allowTurnOff = true;
 		second.isOn = false;
