@@ -1,6 +1,6 @@
 // Stand-in for the text library's (Unity.TextMeshPro) TMP_Dropdown: keeps its options and the index
-// of the chosen one, shows the chosen option's text in its caption, and runs onValueChanged when the
-// index changes. The list of options is never drawn, so an option is chosen by setting the value.
+// of the chosen one under its native pointer, and runs onValueChanged when the index changes. The
+// list of options is never drawn, so an option is chosen by setting the value.
 using System;
 using UnityEngine;
 using UnityEngine.Events;
@@ -44,24 +44,10 @@ namespace TMPro
 		{
 		}
 
-		public TMP_Text captionText
-		{
-			get => NativeState.Get<TMP_Text>(Pointer, "m_CaptionText");
-			set
-			{
-				NativeState.Set(Pointer, "m_CaptionText", value);
-				RefreshShownValue();
-			}
-		}
-
 		public Il2CppSystem.Collections.Generic.List<OptionData> options
 		{
 			get => NativeState.GetOrAdd(Pointer, "m_Options", () => new Il2CppSystem.Collections.Generic.List<OptionData>());
-			set
-			{
-				NativeState.Set(Pointer, "m_Options", value ?? new Il2CppSystem.Collections.Generic.List<OptionData>());
-				RefreshShownValue();
-			}
+			set => NativeState.Set(Pointer, "m_Options", value ?? new Il2CppSystem.Collections.Generic.List<OptionData>());
 		}
 
 		public DropdownEvent onValueChanged
@@ -70,6 +56,7 @@ namespace TMPro
 			set => NativeState.Set(Pointer, "m_OnValueChanged", value);
 		}
 
+		/// <summary>The chosen option's index, kept within the options; a change runs onValueChanged.</summary>
 		public int value
 		{
 			get => NativeState.Get(Pointer, "m_Value", 0);
@@ -78,20 +65,8 @@ namespace TMPro
 				if (value == NativeState.Get(Pointer, "m_Value", 0) || options.Count == 0)
 					return;
 				NativeState.Set(Pointer, "m_Value", Mathf.Clamp(value, 0, options.Count - 1));
-				RefreshShownValue();
 				onValueChanged.Invoke(NativeState.Get(Pointer, "m_Value", 0));
 			}
-		}
-
-		/// <summary>Shows the chosen option's text in the caption.</summary>
-		public void RefreshShownValue()
-		{
-			Il2CppSystem.Collections.Generic.List<OptionData> list = options;
-			TMP_Text caption = captionText;
-			if (caption == null)
-				return;
-			int index = NativeState.Get(Pointer, "m_Value", 0);
-			caption.text = list.Count > 0 ? list[Mathf.Clamp(index, 0, list.Count - 1)].text ?? "" : "";
 		}
 	}
 }

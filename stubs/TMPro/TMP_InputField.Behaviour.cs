@@ -1,8 +1,8 @@
 // Part of the stand-in for the text library (Unity.TextMeshPro): what the panels need of part 004's
 // TMP_InputField, whose pieces hold only the wrappers of two nested routines. It keeps its text
-// under its native pointer and shows it in its text component; setting the text runs
-// onValueChanged; an activated field is focused until it is deactivated or loses the selection, and
-// then runs onEndEdit; submitting a focused field runs onSubmit and ends the edit.
+// under its native pointer, and setting the text runs onValueChanged; an activated field is focused
+// until it is deactivated or loses the selection, and then runs onEndEdit; submitting a focused
+// field runs onSubmit and ends the edit.
 using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -35,16 +35,6 @@ public partial class TMP_InputField : Selectable, ISubmitHandler
 		}
 	}
 
-	public TMP_Text textComponent
-	{
-		get => NativeState.Get<TMP_Text>(Pointer, "m_TextComponent");
-		set
-		{
-			NativeState.Set(Pointer, "m_TextComponent", value);
-			UpdateLabel();
-		}
-	}
-
 	public OnChangeEvent onValueChanged
 	{
 		get => NativeState.GetOrAdd(Pointer, "m_OnValueChanged", () => new OnChangeEvent());
@@ -66,26 +56,17 @@ public partial class TMP_InputField : Selectable, ISubmitHandler
 	public string text
 	{
 		get => NativeState.Get(Pointer, "m_Text", "");
-		set => SetText(value, true);
+		set => SetText(value);
 	}
 
-	void SetText(string value, bool sendCallback)
+	void SetText(string value)
 	{
 		if (value == null)
 			value = "";
 		if (NativeState.Get(Pointer, "m_Text", "") == value)
 			return;
 		NativeState.Set(Pointer, "m_Text", value);
-		UpdateLabel();
-		if (sendCallback)
-			onValueChanged.Invoke(value);
-	}
-
-	void UpdateLabel()
-	{
-		TMP_Text label = textComponent;
-		if (label != null)
-			label.text = text;
+		onValueChanged.Invoke(value);
 	}
 
 	public bool isFocused => NativeState.Get(Pointer, "m_AllowInput", false);

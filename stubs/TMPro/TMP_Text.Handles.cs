@@ -252,6 +252,14 @@ public partial class TMP_Text : MaskableGraphic
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetPreferredValues_Public_Vector2_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_m_fontSize;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_fontSizeMax;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_enableAutoSizing;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_enableWordWrapping;
+
 	static TMP_Text()
 	{
 		Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
@@ -377,6 +385,10 @@ public partial class TMP_Text : MaskableGraphic
 		NativeFieldInfoPtr_m_textAlignment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "m_textAlignment");
 		NativeFieldInfoPtr_m_margin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "m_margin");
 		NativeMethodInfoPtr_GetPreferredValues_Public_Vector2_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "GetPreferredValues", 0);
+		NativeFieldInfoPtr_m_fontSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "m_fontSize");
+		NativeFieldInfoPtr_m_fontSizeMax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "m_fontSizeMax");
+		NativeFieldInfoPtr_m_enableAutoSizing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "m_enableAutoSizing");
+		NativeFieldInfoPtr_m_enableWordWrapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "m_enableWordWrapping");
 	}
 
 	public TMP_Text(IntPtr pointer) : base(pointer)

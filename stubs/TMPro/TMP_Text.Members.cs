@@ -113,6 +113,65 @@ public partial class TMP_Text : MaskableGraphic
 		set => NativeState.Set(Pointer, nameof(m_TextElementVertexLayoutOrder), value);
 	}
 
+	unsafe ref T Field<T>(IntPtr field) where T : unmanaged
+		=> ref *(T*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(field));
+
+	/// <summary>Marks the text for a new layout, as a change of its font settings does.</summary>
+	void FontSettingChanged()
+	{
+		havePropertiesChanged = true;
+		SetVerticesDirty();
+		SetLayoutDirty();
+	}
+
+	public float fontSize
+	{
+		get => Field<float>(NativeFieldInfoPtr_m_fontSize);
+		set
+		{
+			if (Field<float>(NativeFieldInfoPtr_m_fontSize) == value)
+				return;
+			Field<float>(NativeFieldInfoPtr_m_fontSize) = value;
+			FontSettingChanged();
+		}
+	}
+
+	public float fontSizeMax
+	{
+		get => Field<float>(NativeFieldInfoPtr_m_fontSizeMax);
+		set
+		{
+			if (Field<float>(NativeFieldInfoPtr_m_fontSizeMax) == value)
+				return;
+			Field<float>(NativeFieldInfoPtr_m_fontSizeMax) = value;
+			FontSettingChanged();
+		}
+	}
+
+	public bool enableAutoSizing
+	{
+		get => Field<bool>(NativeFieldInfoPtr_m_enableAutoSizing);
+		set
+		{
+			if (Field<bool>(NativeFieldInfoPtr_m_enableAutoSizing) == value)
+				return;
+			Field<bool>(NativeFieldInfoPtr_m_enableAutoSizing) = value;
+			FontSettingChanged();
+		}
+	}
+
+	public bool enableWordWrapping
+	{
+		get => Field<bool>(NativeFieldInfoPtr_m_enableWordWrapping);
+		set
+		{
+			if (Field<bool>(NativeFieldInfoPtr_m_enableWordWrapping) == value)
+				return;
+			Field<bool>(NativeFieldInfoPtr_m_enableWordWrapping) = value;
+			FontSettingChanged();
+		}
+	}
+
 	public unsafe TextAlignmentOptions alignment
 	{
 		get => *(TextAlignmentOptions*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_textAlignment));

@@ -18,17 +18,7 @@ namespace UnityEngine.EventSystems
 		{
 		}
 
-		public static EventSystem current
-		{
-			get => systems.Count > 0 ? NativeRuntime.Wrap<EventSystem>(systems[0]) : null;
-			set
-			{
-				if ((object)value == null)
-					return;
-				systems.Remove(value.Pointer);
-				systems.Insert(0, value.Pointer);
-			}
-		}
+		public static EventSystem current => systems.Count > 0 ? NativeRuntime.Wrap<EventSystem>(systems[0]) : null;
 
 		void OnEnable()
 		{

@@ -20,7 +20,5 @@ namespace UnityEngine.EventSystems
 		public abstract Camera eventCamera { get; }
 
 		public virtual int sortOrderPriority => int.MinValue;
-
-		public virtual int renderOrderPriority => int.MinValue;
 	}
 }

@@ -20,7 +20,5 @@ namespace UnityEngine.EventSystems
 		internal T Made<T>(Func<T> create, [CallerMemberName] string key = null) => NativeState.GetOrAdd(Pointer, key, create);
 
 		public virtual bool IsActive() => isActiveAndEnabled;
-
-		public bool IsDestroyed() => this == null;
 	}
 }

@@ -1,12 +1,12 @@
-// Stand-in for UnityEngine.UI.Button: a click (OnPointerClick with the left button, or OnSubmit)
-// on an active, interactable button runs the listeners of its onClick event.
+// Stand-in for UnityEngine.UI.Button: a left click (OnPointerClick) on an active, interactable
+// button runs the listeners of its onClick event.
 using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public class Button : Selectable, IPointerClickHandler, ISubmitHandler
+	public class Button : Selectable, IPointerClickHandler
 	{
 		public class ButtonClickedEvent : UnityEvent
 		{
@@ -33,20 +33,11 @@ namespace UnityEngine.UI
 			set => Set(value);
 		}
 
-		void Press()
+		public virtual void OnPointerClick(PointerEventData eventData)
 		{
-			if (!IsActive() || !IsInteractable())
+			if (eventData.button != PointerEventData.InputButton.Left || !IsActive() || !IsInteractable())
 				return;
 			onClick.Invoke();
 		}
-
-		public virtual void OnPointerClick(PointerEventData eventData)
-		{
-			if (eventData.button != PointerEventData.InputButton.Left)
-				return;
-			Press();
-		}
-
-		public virtual void OnSubmit(BaseEventData eventData) => Press();
 	}
 }

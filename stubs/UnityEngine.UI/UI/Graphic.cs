@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.UI.Graphic and MaskableGraphic, the base of the UI's visible elements:
-// colour, material and raycast target kept under the native pointer, and the dirty flags that the
-// canvas would rebuild from. Nothing is drawn.
+// colour, material and raycast target kept under the native pointer, and the dirty flags from which
+// the canvas would rebuild the element. Nothing is drawn.
 using System;
 using UnityEngine.EventSystems;
 
@@ -8,6 +8,8 @@ namespace UnityEngine.UI
 {
 	public abstract class Graphic : UIBehaviour
 	{
+		static Material s_DefaultUI;
+
 		public Graphic(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -34,7 +36,16 @@ namespace UnityEngine.UI
 			set => Set(value, "m_RaycastTarget");
 		}
 
-		public virtual Material defaultMaterial => null;
+		/// <summary>The material of a graphic that has none of its own: one shared by all UI elements.</summary>
+		public virtual Material defaultMaterial
+		{
+			get
+			{
+				if (s_DefaultUI == null)
+					s_DefaultUI = new Material(Shader.Find("UI/Default")) { name = "Default UI Material" };
+				return s_DefaultUI;
+			}
+		}
 
 		public virtual Material material
 		{
@@ -48,7 +59,8 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public virtual Texture mainTexture => null;
+		/// <summary>The texture the graphic shows: a plain white one unless a kind of graphic has its own.</summary>
+		public virtual Texture mainTexture => Texture2D.whiteTexture;
 
 		public Canvas canvas => GetComponentInParent<Canvas>();
 
@@ -63,11 +75,6 @@ namespace UnityEngine.UI
 
 		public RectTransform rectTransform => GetComponent<RectTransform>();
 
-		/// <summary>True while the vertices (or the material, or the layout) wait for the canvas to rebuild them.</summary>
-		internal bool VerticesDirty => Get(false, "m_VertsDirty");
-
-		internal bool MaterialDirty => Get(false, "m_MaterialDirty");
-
 		public virtual void SetAllDirty()
 		{
 			SetLayoutDirty();
@@ -81,16 +88,29 @@ namespace UnityEngine.UI
 
 		public virtual void SetMaterialDirty() => Set(true, "m_MaterialDirty");
 
+		/// <summary>Fills the mesh that the canvas shows for this graphic: a quad over its rectangle, in its colour.</summary>
+		public virtual void OnPopulateMesh(VertexHelper vh)
+		{
+			RectTransform rt = rectTransform;
+			Rect r = rt != null ? rt.rect : new Rect(0f, 0f, 0f, 0f);
+			Vector4 v = new Vector4(r.x, r.y, r.x + r.width, r.y + r.height);
+			Color32 color32 = color;
+			vh.Clear();
+			vh.AddVert(new Vector3(v.x, v.y), color32, new Vector2(0f, 0f));
+			vh.AddVert(new Vector3(v.x, v.w), color32, new Vector2(0f, 1f));
+			vh.AddVert(new Vector3(v.z, v.w), color32, new Vector2(1f, 1f));
+			vh.AddVert(new Vector3(v.z, v.y), color32, new Vector2(1f, 0f));
+			vh.AddTriangle(0, 1, 2);
+			vh.AddTriangle(2, 3, 0);
+		}
+
 		/// <summary>Fades the colour that the canvas renderer shows; with nothing drawn, the end colour is set at once.</summary>
 		public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha)
 		{
-			Color c = canvasRenderer.GetColor();
 			if (!useAlpha)
-				targetColor.a = c.a;
+				targetColor.a = canvasRenderer.GetColor().a;
 			canvasRenderer.SetColor(targetColor);
 		}
-
-		public virtual void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) => canvasRenderer.SetAlpha(alpha);
 	}
 
 	public abstract class MaskableGraphic : Graphic
@@ -101,18 +121,6 @@ namespace UnityEngine.UI
 
 		protected MaskableGraphic() : base()
 		{
-		}
-
-		public bool maskable
-		{
-			get => Get(true, "m_Maskable");
-			set
-			{
-				if (value == Get(true, "m_Maskable"))
-					return;
-				Set(value, "m_Maskable");
-				SetMaterialDirty();
-			}
 		}
 	}
 }

@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.UI.Image and RawImage: the sprite or texture shown and how it fills its
-// rectangle, kept under the native pointer. Nothing is drawn.
+// Stand-in for UnityEngine.UI.Image and RawImage: the sprite shown and how it fills its rectangle,
+// kept under the native pointer. Nothing is drawn.
 using System;
 
 namespace UnityEngine.UI
@@ -12,15 +12,6 @@ namespace UnityEngine.UI
 			Sliced,
 			Tiled,
 			Filled
-		}
-
-		public enum FillMethod
-		{
-			Horizontal,
-			Vertical,
-			Radial90,
-			Radial180,
-			Radial360
 		}
 
 		public Image(IntPtr pointer) : base(pointer)
@@ -43,31 +34,9 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public Sprite overrideSprite
-		{
-			get => Get<Sprite>(null, "m_OverrideSprite") ?? sprite;
-			set
-			{
-				Set(value, "m_OverrideSprite");
-				SetAllDirty();
-			}
-		}
-
-		public override Texture mainTexture => overrideSprite == null ? null : overrideSprite.texture;
-
 		public Type type
 		{
 			get => Get(Type.Simple);
-			set
-			{
-				Set(value);
-				SetVerticesDirty();
-			}
-		}
-
-		public FillMethod fillMethod
-		{
-			get => Get(FillMethod.Radial360);
 			set
 			{
 				Set(value);
@@ -94,16 +63,6 @@ namespace UnityEngine.UI
 				SetVerticesDirty();
 			}
 		}
-
-		public bool preserveAspect
-		{
-			get => Get(false);
-			set
-			{
-				Set(value);
-				SetVerticesDirty();
-			}
-		}
 	}
 
 	public class RawImage : MaskableGraphic
@@ -114,31 +73,6 @@ namespace UnityEngine.UI
 
 		public RawImage() : base()
 		{
-		}
-
-		public Texture texture
-		{
-			get => Get<Texture>(null, "m_Texture");
-			set
-			{
-				if (Get<Texture>(null, "m_Texture") == value)
-					return;
-				Set(value, "m_Texture");
-				SetVerticesDirty();
-				SetMaterialDirty();
-			}
-		}
-
-		public override Texture mainTexture => texture;
-
-		public Rect uvRect
-		{
-			get => Get(new Rect(0f, 0f, 1f, 1f), "m_UVRect");
-			set
-			{
-				Set(value, "m_UVRect");
-				SetVerticesDirty();
-			}
 		}
 	}
 }

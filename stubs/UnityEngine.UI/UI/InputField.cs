@@ -1,14 +1,13 @@
-// Stand-in for UnityEngine.UI.InputField: keeps its text (cut to the character limit) and shows it
-// in its text component; setting the text runs onValueChanged; a field that is activated is focused
-// until it is deactivated or loses the selection, and then runs onEndEdit; submitting a focused
-// field runs onSubmit and ends the edit.
+// Stand-in for UnityEngine.UI.InputField: keeps its text under its native pointer, and setting the
+// text runs onValueChanged; a field that is activated is focused until it is deactivated or loses
+// the selection, and then runs onEndEdit; submitting a focused field runs onSubmit and ends the edit.
 using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public class InputField : Selectable, ISubmitHandler, ISelectHandler, IDeselectHandler
+	public class InputField : Selectable, ISubmitHandler
 	{
 		public class OnChangeEvent : UnityEvent<string>
 		{
@@ -48,38 +47,6 @@ namespace UnityEngine.UI
 		{
 		}
 
-		public Text textComponent
-		{
-			get => Get<Text>(null, "m_TextComponent");
-			set
-			{
-				Set(value, "m_TextComponent");
-				UpdateLabel();
-			}
-		}
-
-		public Graphic placeholder
-		{
-			get => Get<Graphic>(null, "m_Placeholder");
-			set => Set(value, "m_Placeholder");
-		}
-
-		public int characterLimit
-		{
-			get => Get(0, "m_CharacterLimit");
-			set
-			{
-				Set(Math.Max(0, value), "m_CharacterLimit");
-				SetText(text, true);
-			}
-		}
-
-		public bool readOnly
-		{
-			get => Get(false, "m_ReadOnly");
-			set => Set(value, "m_ReadOnly");
-		}
-
 		public OnChangeEvent onValueChanged
 		{
 			get => Made(() => new OnChangeEvent());
@@ -101,41 +68,24 @@ namespace UnityEngine.UI
 		public string text
 		{
 			get => Get("", "m_Text");
-			set => SetText(value, true);
+			set => SetText(value);
 		}
 
-		public void SetTextWithoutNotify(string input) => SetText(input, false);
-
-		void SetText(string value, bool sendCallback)
+		void SetText(string value)
 		{
 			if (value == null)
 				value = "";
-			int limit = characterLimit;
-			if (limit > 0 && value.Length > limit)
-				value = value.Substring(0, limit);
 			if (Get("", "m_Text") == value)
 				return;
 			Set(value, "m_Text");
-			UpdateLabel();
-			if (sendCallback)
-				onValueChanged.Invoke(value);
-		}
-
-		void UpdateLabel()
-		{
-			Text label = textComponent;
-			if (label != null)
-				label.text = text;
-			Graphic ph = placeholder;
-			if (ph != null)
-				ph.enabled = string.IsNullOrEmpty(text);
+			onValueChanged.Invoke(value);
 		}
 
 		public bool isFocused => Get(false, "m_AllowInput");
 
 		public void ActivateInputField()
 		{
-			if (textComponent == null || !IsActive() || !IsInteractable())
+			if (!IsActive() || !IsInteractable())
 				return;
 			Set(true, "m_AllowInput");
 		}

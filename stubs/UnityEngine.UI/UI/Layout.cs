@@ -1,6 +1,6 @@
-// Stand-in for UnityEngine.UI's layout components (LayoutElement, LayoutGroup and its horizontal,
-// vertical and grid kinds, and CanvasScaler): their settings, kept under the native pointer. The
-// stand-in lays nothing out.
+// Stand-in for UnityEngine.UI's layout components (LayoutElement, the vertical and grid layout
+// groups and their bases, and CanvasScaler), with the settings that the files read and write, kept
+// under the native pointer. The stand-in lays nothing out.
 using System;
 using UnityEngine.EventSystems;
 
@@ -14,54 +14,6 @@ namespace UnityEngine.UI
 
 		public LayoutElement() : base()
 		{
-		}
-
-		public virtual bool ignoreLayout
-		{
-			get => Get(false);
-			set => Set(value);
-		}
-
-		public virtual float minWidth
-		{
-			get => Get(-1f);
-			set => Set(value);
-		}
-
-		public virtual float minHeight
-		{
-			get => Get(-1f);
-			set => Set(value);
-		}
-
-		public virtual float preferredWidth
-		{
-			get => Get(-1f);
-			set => Set(value);
-		}
-
-		public virtual float preferredHeight
-		{
-			get => Get(-1f);
-			set => Set(value);
-		}
-
-		public virtual float flexibleWidth
-		{
-			get => Get(-1f);
-			set => Set(value);
-		}
-
-		public virtual float flexibleHeight
-		{
-			get => Get(-1f);
-			set => Set(value);
-		}
-
-		public virtual int layoutPriority
-		{
-			get => Get(1);
-			set => Set(value);
 		}
 	}
 
@@ -85,23 +37,6 @@ namespace UnityEngine.UI
 		protected HorizontalOrVerticalLayoutGroup() : base()
 		{
 		}
-
-		public float spacing
-		{
-			get => Get(0f);
-			set => Set(value);
-		}
-	}
-
-	public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup
-	{
-		public HorizontalLayoutGroup(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public HorizontalLayoutGroup() : base()
-		{
-		}
 	}
 
 	public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup
@@ -117,57 +52,12 @@ namespace UnityEngine.UI
 
 	public class GridLayoutGroup : LayoutGroup
 	{
-		public enum Corner
-		{
-			UpperLeft,
-			UpperRight,
-			LowerLeft,
-			LowerRight
-		}
-
-		public enum Axis
-		{
-			Horizontal,
-			Vertical
-		}
-
-		public enum Constraint
-		{
-			Flexible,
-			FixedColumnCount,
-			FixedRowCount
-		}
-
 		public GridLayoutGroup(IntPtr pointer) : base(pointer)
 		{
 		}
 
 		public GridLayoutGroup() : base()
 		{
-		}
-
-		public Vector2 cellSize
-		{
-			get => Get(new Vector2(100f, 100f));
-			set => Set(value);
-		}
-
-		public Vector2 spacing
-		{
-			get => Get(Vector2.zero);
-			set => Set(value);
-		}
-
-		public Constraint constraint
-		{
-			get => Get(Constraint.Flexible);
-			set => Set(value);
-		}
-
-		public int constraintCount
-		{
-			get => Get(2);
-			set => Set(Mathf.Max(1, value));
 		}
 	}
 

@@ -1,25 +1,12 @@
-// Stand-in for UnityEngine.UI.ScrollRect: its content and viewport, and the normalised scroll
-// position, which moves the content inside the viewport as the engine's does and runs
-// onValueChanged.
+// Stand-in for UnityEngine.UI.ScrollRect: its content, and the normalised scroll position, which
+// moves the content inside the scroll rectangle as the engine's does.
 using System;
-using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
 	public class ScrollRect : UIBehaviour
 	{
-		public class ScrollRectEvent : UnityEvent<Vector2>
-		{
-			public ScrollRectEvent(IntPtr pointer) : base(pointer)
-			{
-			}
-
-			public ScrollRectEvent() : base()
-			{
-			}
-		}
-
 		public ScrollRect(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -34,41 +21,16 @@ namespace UnityEngine.UI
 			set => Set(value, "m_Content");
 		}
 
-		public RectTransform viewport
-		{
-			get => Get<RectTransform>(null, "m_Viewport");
-			set => Set(value, "m_Viewport");
-		}
-
-		RectTransform viewRect
-		{
-			get
-			{
-				RectTransform v = viewport;
-				return v != null ? v : (RectTransform)transform;
-			}
-		}
-
-		public ScrollRectEvent onValueChanged
-		{
-			get => Made(() => new ScrollRectEvent());
-			set => Set(value);
-		}
+		RectTransform viewRect => (RectTransform)transform;
 
 		public Vector2 normalizedPosition
 		{
-			get => new Vector2(horizontalNormalizedPosition, verticalNormalizedPosition);
+			get => new Vector2(GetNormalizedPosition(0), GetNormalizedPosition(1));
 			set
 			{
 				SetNormalizedPosition(value.x, 0);
 				SetNormalizedPosition(value.y, 1);
 			}
-		}
-
-		public float horizontalNormalizedPosition
-		{
-			get => GetNormalizedPosition(0);
-			set => SetNormalizedPosition(value, 0);
 		}
 
 		public float verticalNormalizedPosition
@@ -77,7 +39,7 @@ namespace UnityEngine.UI
 			set => SetNormalizedPosition(value, 1);
 		}
 
-		/// <summary>Where the content's rectangle lies in the viewport along an axis: 0 at its start, 1 at its end.</summary>
+		/// <summary>Where the content lies in the scroll rectangle along an axis: 0 at its start, 1 at its end.</summary>
 		float GetNormalizedPosition(int axis)
 		{
 			RectTransform c = content;
@@ -99,18 +61,16 @@ namespace UnityEngine.UI
 			Bounds view = new Bounds(viewRect.rect.center, viewRect.rect.size);
 			Bounds bounds = ContentBounds(c);
 			float hidden = bounds.size[axis] - view.size[axis];
-			float contentBoundsMinPosition = view.min[axis] - value * hidden;
-			float offset = contentBoundsMinPosition - bounds.min[axis];
-			Vector3 localPosition = c.localPosition;
+			float offset = view.min[axis] - value * hidden - bounds.min[axis];
 			if (Mathf.Abs(offset) > 0.01f)
 			{
+				Vector3 localPosition = c.localPosition;
 				localPosition[axis] += offset;
 				c.localPosition = localPosition;
-				onValueChanged.Invoke(normalizedPosition);
 			}
 		}
 
-		/// <summary>The content's rectangle in the viewport's space.</summary>
+		/// <summary>The content's rectangle in the scroll rectangle's space.</summary>
 		Bounds ContentBounds(RectTransform c)
 		{
 			Vector3[] corners = new Vector3[4];

@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.UI.Selectable, the base of the UI's controls, with its ColorBlock,
 // SpriteState and Navigation: whether the control is interactable, its target graphic and colours,
-// and selection through the current event system.
+// selection through the current event system, and the tint of its graphic for its state.
 using System;
 using UnityEngine.EventSystems;
 
@@ -43,14 +43,6 @@ namespace UnityEngine.UI
 
 	public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
 	{
-		public enum Transition
-		{
-			None,
-			ColorTint,
-			SpriteSwap,
-			Animation
-		}
-
 		protected enum SelectionState
 		{
 			Normal,
@@ -68,12 +60,6 @@ namespace UnityEngine.UI
 		{
 		}
 
-		public Transition transition
-		{
-			get => Get(Transition.ColorTint, "m_Transition");
-			set => Set(value, "m_Transition");
-		}
-
 		public ColorBlock colors
 		{
 			get => Get(ColorBlock.defaultColorBlock, "m_Colors");
@@ -84,16 +70,11 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public Graphic targetGraphic
-		{
-			get => Get<Graphic>(null, "m_TargetGraphic");
-			set => Set(value, "m_TargetGraphic");
-		}
-
+		/// <summary>The graphic that the control tints with the colour of its state.</summary>
 		public Image image
 		{
-			get => targetGraphic as Image;
-			set => targetGraphic = value;
+			get => Get<Graphic>(null, "m_TargetGraphic") as Image;
+			set => Set<Graphic>(value, "m_TargetGraphic");
 		}
 
 		public bool interactable
@@ -166,7 +147,8 @@ namespace UnityEngine.UI
 		/// <summary>Tints the target graphic with the colour of the state.</summary>
 		protected virtual void DoStateTransition(SelectionState state)
 		{
-			if (transition != Transition.ColorTint || targetGraphic == null)
+			Graphic target = Get<Graphic>(null, "m_TargetGraphic");
+			if (target == null)
 				return;
 			ColorBlock c = colors;
 			Color tint = state switch
@@ -177,7 +159,14 @@ namespace UnityEngine.UI
 				SelectionState.Disabled => c.disabledColor,
 				_ => c.normalColor
 			};
-			targetGraphic.CrossFadeColor(tint * c.colorMultiplier, c.fadeDuration, true, true);
+			target.CrossFadeColor(tint * c.colorMultiplier, c.fadeDuration, true, true);
+		}
+
+		/// <summary>A control without a graphic to tint takes the one on its own object.</summary>
+		public virtual void Awake()
+		{
+			if (Get<Graphic>(null, "m_TargetGraphic") == null)
+				Set(GetComponent<Graphic>(), "m_TargetGraphic");
 		}
 
 		/// <summary>A disabled control forgets the pointer and the selection, as it gets no exit events.</summary>

@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.UI.Slider and Scrollbar: the value is kept clamped to its range (and
-// rounded for whole numbers), and setting it runs the listeners of onValueChanged when it changes.
+// Stand-in for UnityEngine.UI.Slider and Scrollbar: a slider's value is kept clamped to its range
+// (and rounded for whole numbers), and setting it runs the listeners of onValueChanged when it
+// changes; a scrollbar keeps the position of its handle.
 using System;
 using UnityEngine.Events;
 
@@ -7,14 +8,6 @@ namespace UnityEngine.UI
 {
 	public class Slider : Selectable
 	{
-		public enum Direction
-		{
-			LeftToRight,
-			RightToLeft,
-			BottomToTop,
-			TopToBottom
-		}
-
 		public class SliderEvent : UnityEvent<float>
 		{
 			public SliderEvent(IntPtr pointer) : base(pointer)
@@ -32,12 +25,6 @@ namespace UnityEngine.UI
 
 		public Slider() : base()
 		{
-		}
-
-		public Direction direction
-		{
-			get => Get(Direction.LeftToRight);
-			set => Set(value);
 		}
 
 		public float minValue
@@ -76,12 +63,6 @@ namespace UnityEngine.UI
 			set => SetValue(value, true);
 		}
 
-		public float normalizedValue
-		{
-			get => Mathf.Approximately(minValue, maxValue) ? 0f : Mathf.InverseLerp(minValue, maxValue, value);
-			set => this.value = Mathf.Lerp(minValue, maxValue, value);
-		}
-
 		public SliderEvent onValueChanged
 		{
 			get => Made(() => new SliderEvent());
@@ -109,25 +90,6 @@ namespace UnityEngine.UI
 
 	public class Scrollbar : Selectable
 	{
-		public enum Direction
-		{
-			LeftToRight,
-			RightToLeft,
-			BottomToTop,
-			TopToBottom
-		}
-
-		public class ScrollEvent : UnityEvent<float>
-		{
-			public ScrollEvent(IntPtr pointer) : base(pointer)
-			{
-			}
-
-			public ScrollEvent() : base()
-			{
-			}
-		}
-
 		public Scrollbar(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -136,55 +98,11 @@ namespace UnityEngine.UI
 		{
 		}
 
-		public Direction direction
-		{
-			get => Get(Direction.LeftToRight);
-			set => Set(value);
-		}
-
+		/// <summary>The position of the handle, from 0 to 1.</summary>
 		public float value
 		{
-			get
-			{
-				float v = Get(0f, "m_Value");
-				int steps = numberOfSteps;
-				return steps > 1 ? Mathf.Round(v * (steps - 1)) / (steps - 1) : v;
-			}
-			set => SetValue(value, true);
-		}
-
-		public float size
-		{
-			get => Get(0.2f, "m_Size");
-			set => Set(Mathf.Clamp01(value), "m_Size");
-		}
-
-		public int numberOfSteps
-		{
-			get => Get(0, "m_NumberOfSteps");
-			set
-			{
-				Set(value, "m_NumberOfSteps");
-				SetValue(Get(0f, "m_Value"), true);
-			}
-		}
-
-		public ScrollEvent onValueChanged
-		{
-			get => Made(() => new ScrollEvent());
-			set => Set(value);
-		}
-
-		public virtual void SetValueWithoutNotify(float input) => SetValue(input, false);
-
-		void SetValue(float input, bool sendCallback)
-		{
-			float old = value;
-			Set(Mathf.Clamp01(input), "m_Value");
-			if (old == value)
-				return;
-			if (sendCallback)
-				onValueChanged.Invoke(value);
+			get => Get(0f, "m_Value");
+			set => Set(Mathf.Clamp01(value), "m_Value");
 		}
 	}
 }

@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.UI.Text: keeps its string, font settings and alignment under its native
-// pointer; a change of text marks the graphic for rebuilding. Nothing is drawn.
+// Stand-in for UnityEngine.UI.Text: keeps its string, font size and alignment under its native
+// pointer and lays its text out with the engine's text generator; a change of text marks the
+// graphic for rebuilding. Nothing is drawn.
 using System;
 
 namespace UnityEngine.UI
@@ -35,29 +36,9 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public Font font
-		{
-			get => Get<Font>(null);
-			set
-			{
-				Set(value);
-				SetAllDirty();
-			}
-		}
-
 		public int fontSize
 		{
 			get => Get(14);
-			set
-			{
-				Set(value);
-				SetVerticesDirty();
-			}
-		}
-
-		public FontStyle fontStyle
-		{
-			get => Get(FontStyle.Normal);
 			set
 			{
 				Set(value);
@@ -85,16 +66,6 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public bool supportRichText
-		{
-			get => Get(true);
-			set
-			{
-				Set(value);
-				SetVerticesDirty();
-			}
-		}
-	
 		/// <summary>The generator that lays this text out, kept for the text's native object.</summary>
 		public TextGenerator cachedTextGenerator => Made(() => new TextGenerator());
 
@@ -108,12 +79,11 @@ namespace UnityEngine.UI
 			Canvas c = canvas;
 			settings.scaleFactor = c != null ? c.scaleFactor : 1f;
 			settings.color = color;
-			settings.font = font;
 			RectTransform rt = rectTransform;
 			settings.pivot = rt != null ? rt.pivot : new Vector2(0.5f, 0.5f);
-			settings.richText = supportRichText;
+			settings.richText = true;
 			settings.lineSpacing = 1f;
-			settings.fontStyle = fontStyle;
+			settings.fontStyle = FontStyle.Normal;
 			settings.resizeTextForBestFit = resizeTextForBestFit;
 			settings.updateBounds = false;
 			settings.horizontalOverflow = HorizontalWrapMode.Wrap;
