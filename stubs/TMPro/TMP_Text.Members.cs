@@ -1,7 +1,8 @@
 // Part of the stand-in for the text library (Unity.TextMeshPro): the members of TMP_Text that part
-// 004's managed piece (TMP_Text.2.cs) reads and that none of its pieces holds. The fields are the
-// object's native fields, read and written in place as the other pieces' fields are; the methods
-// that lay out and mask the text are the library's native code, called as the other pieces call it.
+// 004's managed piece (TMP_Text.2.cs) and part 001's files use and that none of part 004's pieces
+// holds. The fields and the settings over them are the object's native fields, read and written in
+// place as the other pieces' fields are; the methods that lay out, measure and mask the text are the
+// library's native code, called as the other pieces call it (the text info is laid out here).
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;

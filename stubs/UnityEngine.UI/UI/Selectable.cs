@@ -1,6 +1,6 @@
-// Stand-in for UnityEngine.UI.Selectable, the base of the UI's controls, with its ColorBlock,
-// SpriteState and Navigation: whether the control is interactable, its target graphic and colours,
-// selection through the current event system, and the tint of its graphic for its state.
+// Stand-in for UnityEngine.UI.Selectable, the base of the UI's controls, with its ColorBlock: whether
+// the control is interactable, its target graphic and colours, selection through the current event
+// system, and the tint of its graphic for the state it is in (pointer over it, pressed, selected).
 using System;
 using UnityEngine.EventSystems;
 
