@@ -123,6 +123,6 @@ public class EngineTests
 		InputFeed.PressKey(KeyCode.J);
 		Engine.Step(0.02f);
 		Assert.Equal(new Vector3(-1f, 0f, 1f), renderer.GetPosition(0));
-		Assert.Equal(0f, renderer.widthCurve.Evaluate(1f), 3);
+		Assert.Equal(0f, renderer.widthCurve.keys[1].value);
 	}
 }

@@ -17,20 +17,6 @@ namespace UnityEngine
 		Trigger = 9
 	}
 
-	public enum AnimatorCullingMode
-	{
-		AlwaysAnimate,
-		CullUpdateTransforms,
-		CullCompletely
-	}
-
-	public enum AnimatorUpdateMode
-	{
-		Normal,
-		AnimatePhysics,
-		UnscaledTime
-	}
-
 	public class Motion : Object
 	{
 		public Motion(IntPtr pointer) : base(pointer)
@@ -53,7 +39,6 @@ namespace UnityEngine
 		}
 
 		public float length { get => Get(0f); set => Set(value); }
-		public float frameRate { get => Get(60f); set => Set(value); }
 		public bool legacy { get => Get(false); set => Set(value); }
 		public WrapMode wrapMode { get => Get(WrapMode.Default); set => Set(value); }
 	}
@@ -67,8 +52,6 @@ namespace UnityEngine
 		protected RuntimeAnimatorController() : base()
 		{
 		}
-
-		public AnimationClip[] animationClips => (AnimationClip[])NativeState.Get(Pointer, "animationClips", new AnimationClip[0]).Clone();
 	}
 
 	public sealed class Avatar : Object
@@ -78,8 +61,6 @@ namespace UnityEngine
 		}
 
 		public bool isValid => true;
-
-		public bool isHuman => NativeState.Get(Pointer, "isHuman", false);
 	}
 
 	public abstract class StateMachineBehaviour : ScriptableObject
@@ -119,20 +100,9 @@ namespace UnityEngine
 			m_Loop = 0;
 		}
 
-		public bool IsName(string name)
-		{
-			int hash = Animator.StringToHash(name);
-			return hash == m_FullPath || hash == m_Name || hash == m_Path;
-		}
-
-		public int fullPathHash => m_FullPath;
-		public int shortNameHash => m_Name;
 		public float normalizedTime => m_NormalizedTime;
 		public float length => m_Length;
 		public float speed => m_Speed;
-		public float speedMultiplier => m_SpeedMultiplier;
-		public int tagHash => m_Tag;
-		public bool IsTag(string tag) => Animator.StringToHash(tag) == m_Tag;
 		public bool loop => m_Loop != 0;
 	}
 
@@ -168,36 +138,12 @@ namespace UnityEngine
 		public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
 		public float GetFloat(string name) => Param(StringToHash(name), 0f);
 		public float GetFloat(int id) => Param(id, 0f);
-		public void SetBool(string name, bool value) => Parameters[StringToHash(name)] = value;
-		public void SetBool(int id, bool value) => Parameters[id] = value;
 		public bool GetBool(string name) => Param(StringToHash(name), false);
 		public bool GetBool(int id) => Param(id, false);
-		public void SetInteger(string name, int value) => Parameters[StringToHash(name)] = value;
-		public void SetInteger(int id, int value) => Parameters[id] = value;
-		public int GetInteger(string name) => Param(StringToHash(name), 0);
-		public int GetInteger(int id) => Param(id, 0);
 		public void SetTrigger(string name) => SetTrigger(StringToHash(name));
 		public void SetTrigger(int id) => Parameters[id] = "trigger";
-		public void ResetTrigger(string name) => ResetTrigger(StringToHash(name));
-		public void ResetTrigger(int id) => Parameters.Remove(id);
-		public bool IsParameterControlledByCurve(string name) => false;
-
-		public RuntimeAnimatorController runtimeAnimatorController { get => Get<RuntimeAnimatorController>(null); set => Set(value); }
 		public Avatar avatar { get => Get<Avatar>(null); set => Set(value); }
 		public float speed { get => Get(1f); set => Set(value); }
-		public bool applyRootMotion { get => Get(false); set => Set(value); }
-		public AnimatorCullingMode cullingMode { get => Get(AnimatorCullingMode.AlwaysAnimate); set => Set(value); }
-		public AnimatorUpdateMode updateMode { get => Get(AnimatorUpdateMode.Normal); set => Set(value); }
-		public bool keepAnimatorControllerStateOnDisable { get => Get(false); set => Set(value); }
-		public bool fireEvents { get => Get(true); set => Set(value); }
-		public bool isHuman => (object)avatar != null && avatar.isHuman;
-		public bool isInitialized => (object)runtimeAnimatorController != null;
-		public bool hasBoundPlayables => (object)runtimeAnimatorController != null;
-		public int layerCount => Get(1);
-
-		public float GetLayerWeight(int layerIndex) => Get(layerIndex == 0 ? 1f : 0f, "layerWeight" + layerIndex);
-		public void SetLayerWeight(int layerIndex, float weight) => Set(weight, "layerWeight" + layerIndex);
-
 		public void Play(string stateName) => Play(stateName, -1, float.NegativeInfinity);
 		public void Play(string stateName, int layer) => Play(stateName, layer, float.NegativeInfinity);
 		public void Play(string stateName, int layer, float normalizedTime) => Play(StringToHash(stateName), layer, normalizedTime);
@@ -210,41 +156,6 @@ namespace UnityEngine
 			Set(stateNameHash, "state" + l);
 			Set(float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime, "stateTime" + l);
 		}
-
-		public void CrossFade(string stateName, float normalizedTransitionDuration) => Play(stateName);
-		public void CrossFade(string stateName, float normalizedTransitionDuration, int layer) => Play(stateName, layer);
-		public void CrossFade(string stateName, float normalizedTransitionDuration, int layer, float normalizedTimeOffset) => Play(stateName, layer, normalizedTimeOffset);
-		public void CrossFade(int stateHashName, float normalizedTransitionDuration) => Play(stateHashName);
-		public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration) => Play(stateName);
-		public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer) => Play(stateName, layer);
-
-		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
-		{
-			int state = Get(0, "state" + layerIndex);
-			return new AnimatorStateInfo(state, state, Get(0f, "stateTime" + layerIndex), 0f, speed);
-		}
-
-		public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) => default;
-
-		public bool IsInTransition(int layerIndex) => false;
-
-		public bool HasState(int layerIndex, int stateID) => Get(0, "state" + layerIndex) == stateID;
-
-		public Transform GetBoneTransform(HumanBodyBones humanBoneId) => Get<Transform>(null, "bone" + (int)humanBoneId);
-
-		public void Rebind() => Parameters.Clear();
-
-		/// <summary>Steps the animator by hand; the stand-in animates nothing, so only its parameters stand.</summary>
-		public void Update(float deltaTime)
-		{
-		}
-	}
-
-	public enum HumanBodyBones
-	{
-		Hips, LeftUpperLeg, RightUpperLeg, LeftLowerLeg, RightLowerLeg, LeftFoot, RightFoot, Spine, Chest, Neck, Head,
-		LeftShoulder, RightShoulder, LeftUpperArm, RightUpperArm, LeftLowerArm, RightLowerArm, LeftHand, RightHand,
-		LeftToes, RightToes, LeftEye, RightEye, Jaw, UpperChest = 54, LastBone = 55
 	}
 
 	public enum PlayMode
@@ -279,26 +190,10 @@ namespace UnityEngine
 		Dictionary<string, AnimationState> States => NativeState.GetOrAdd(Pointer, "states", () => new Dictionary<string, AnimationState>());
 
 		public AnimationClip clip { get => Get<AnimationClip>(null); set => Set(value); }
-		public bool playAutomatically { get => Get(true); set => Set(value); }
 		public WrapMode wrapMode { get => Get(WrapMode.Default); set => Set(value); }
-		public bool animatePhysics { get => Get(false); set => Set(value); }
-		public AnimationCullingType cullingType { get => Get(AnimationCullingType.AlwaysAnimate); set => Set(value); }
-
 		public AnimationState this[string name] => States.TryGetValue(name, out AnimationState s) ? s : null;
 
-		public void AddClip(AnimationClip clip, string newName)
-		{
-			AnimationState s = new AnimationState(Objects.Allocate(typeof(AnimationState)));
-			NativeState.Set(s.Pointer, "name", newName);
-			NativeState.Set(s.Pointer, "clip", clip);
-			States[newName] = s;
-		}
-
-		public void RemoveClip(string clipName) => States.Remove(clipName);
-
 		public AnimationClip GetClip(string name) => this[name]?.clip;
-
-		public int GetClipCount() => States.Count;
 
 		/// <summary>A clip plays for its length (or for ever when it loops), measured in game time.</summary>
 		public bool isPlaying
@@ -342,10 +237,6 @@ namespace UnityEngine
 			return true;
 		}
 
-		public void CrossFade(string animation) => Play(animation);
-
-		public void CrossFade(string animation, float fadeLength) => Play(animation);
-
 		public void Stop()
 		{
 			foreach (AnimationState s in States.Values)
@@ -359,22 +250,6 @@ namespace UnityEngine
 				s.enabled = false;
 		}
 
-		public void Rewind()
-		{
-			foreach (AnimationState s in States.Values)
-				s.time = 0f;
-		}
-
-		public void Sample()
-		{
-		}
-
 		public IEnumerator GetEnumerator() => States.Values.GetEnumerator();
-	}
-
-	public enum AnimationCullingType
-	{
-		AlwaysAnimate,
-		BasedOnRenderers
 	}
 }

@@ -67,7 +67,6 @@ namespace UnityEngine
 		public float outTangent { get => m_OutTangent; set => m_OutTangent = value; }
 		public float inWeight { get => m_InWeight; set => m_InWeight = value; }
 		public float outWeight { get => m_OutWeight; set => m_OutWeight = value; }
-		public WeightedMode weightedMode { get => (WeightedMode)m_WeightedMode; set => m_WeightedMode = (int)value; }
 	}
 
 	public class AnimationCurve : Il2CppSystem.Object
@@ -132,32 +131,6 @@ namespace UnityEngine
 			}
 		}
 
-		public float Evaluate(float time)
-		{
-			List<Keyframe> k = Keys;
-			if (k.Count == 0)
-				return 0f;
-			if (k.Count == 1)
-				return k[0].value;
-			float start = k[0].time, end = k[k.Count - 1].time;
-			if (time < start)
-				time = Wrap(time, start, end, preWrapMode);
-			else if (time > end)
-				time = Wrap(time, start, end, postWrapMode);
-			int i = 0;
-			while (i < k.Count - 2 && time > k[i + 1].time)
-				i++;
-			Keyframe k0 = k[i], k1 = k[i + 1];
-			float dt = k1.time - k0.time;
-			if (dt <= 0f)
-				return k1.value;
-			float m0 = k0.outTangent * dt, m1 = k1.inTangent * dt;
-			if (float.IsInfinity(m0) || float.IsInfinity(m1))
-				return k0.value;
-			float s = (time - k0.time) / dt, s2 = s * s, s3 = s2 * s;
-			return (2f * s3 - 3f * s2 + 1f) * k0.value + (s3 - 2f * s2 + s) * m0 + (-2f * s3 + 3f * s2) * k1.value + (s3 - s2) * m1;
-		}
-
 		public int AddKey(float time, float value) => AddKey(new Keyframe(time, value));
 
 		/// <summary>Adds a key in time order; none is added where a key already stands at that time.</summary>
@@ -173,29 +146,6 @@ namespace UnityEngine
 			return index;
 		}
 
-		public int MoveKey(int index, Keyframe key)
-		{
-			List<Keyframe> k = Keys;
-			k.RemoveAt(index);
-			int added = AddKey(key);
-			return added;
-		}
-
-		public void RemoveKey(int index) => Keys.RemoveAt(index);
-
-		/// <summary>Sets a key's tangents to the slope between its neighbours (a smooth curve).</summary>
-		public void SmoothTangents(int index, float weight)
-		{
-			List<Keyframe> k = Keys;
-			Keyframe key = k[index];
-			float slope = 0f;
-			if (index > 0 && index < k.Count - 1)
-				slope = (k[index + 1].value - k[index - 1].value) / (k[index + 1].time - k[index - 1].time);
-			key.inTangent = slope;
-			key.outTangent = slope;
-			k[index] = key;
-		}
-
 		public static AnimationCurve Constant(float timeStart, float timeEnd, float value) => new AnimationCurve(new Keyframe(timeStart, value), new Keyframe(timeEnd, value));
 
 		public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
@@ -204,13 +154,6 @@ namespace UnityEngine
 				return new AnimationCurve(new Keyframe(timeStart, valueStart));
 			float tangent = (valueEnd - valueStart) / (timeEnd - timeStart);
 			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
-		}
-
-		public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
-		{
-			if (timeStart == timeEnd)
-				return new AnimationCurve(new Keyframe(timeStart, valueStart));
-			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
 		}
 	}
 
@@ -288,45 +231,6 @@ namespace UnityEngine
 		{
 			this.colorKeys = colorKeys;
 			this.alphaKeys = alphaKeys;
-		}
-
-		public Color Evaluate(float time)
-		{
-			GradientColorKey[] ck = colorKeys;
-			GradientAlphaKey[] ak = alphaKeys;
-			bool fixedMode = mode == GradientMode.Fixed;
-			Color c = Color.white;
-			if (ck.Length > 0)
-			{
-				c = ck[ck.Length - 1].color;
-				if (time <= ck[0].time)
-					c = ck[0].color;
-				else
-					for (int i = 0; i < ck.Length - 1; i++)
-						if (time <= ck[i + 1].time)
-						{
-							float span = ck[i + 1].time - ck[i].time;
-							c = fixedMode ? ck[i + 1].color : Color.LerpUnclamped(ck[i].color, ck[i + 1].color, span <= 0f ? 1f : (time - ck[i].time) / span);
-							break;
-						}
-			}
-			float a = 1f;
-			if (ak.Length > 0)
-			{
-				a = ak[ak.Length - 1].alpha;
-				if (time <= ak[0].time)
-					a = ak[0].alpha;
-				else
-					for (int i = 0; i < ak.Length - 1; i++)
-						if (time <= ak[i + 1].time)
-						{
-							float span = ak[i + 1].time - ak[i].time;
-							a = fixedMode ? ak[i + 1].alpha : Mathf.LerpUnclamped(ak[i].alpha, ak[i + 1].alpha, span <= 0f ? 1f : (time - ak[i].time) / span);
-							break;
-						}
-			}
-			c.a = a;
-			return c;
 		}
 	}
 }

@@ -1,34 +1,11 @@
-// Stand-in for UnityEngine.AudioClip, AudioSource and AudioListener (and UnityEngine.Audio's mixer
-// types): clips keep their samples, sources keep their settings and their playing state (a clip
-// that is not looping stops once its length has passed); nothing is heard.
+// Stand-in for UnityEngine.AudioClip, AudioSource and AudioListener: clips keep their samples,
+// sources keep their settings and their playing state (a clip that is not looping stops once its
+// length has passed); nothing is heard.
 using System;
-using UnityEngine.Audio;
 using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public enum AudioDataLoadState
-	{
-		Unloaded,
-		Loading,
-		Loaded,
-		Failed
-	}
-
-	public enum AudioRolloffMode
-	{
-		Logarithmic,
-		Linear,
-		Custom
-	}
-
-	public enum AudioVelocityUpdateMode
-	{
-		Auto,
-		Fixed,
-		Dynamic
-	}
-
 	public sealed class AudioClip : Object
 	{
 		public AudioClip(IntPtr pointer) : base(pointer)
@@ -53,14 +30,6 @@ namespace UnityEngine
 		public int frequency => Get(44100);
 
 		public float length => frequency == 0 ? 0f : (float)samples / frequency;
-
-		public AudioDataLoadState loadState => AudioDataLoadState.Loaded;
-
-		public bool preloadAudioData => true;
-
-		public bool LoadAudioData() => true;
-
-		public bool UnloadAudioData() => true;
 
 		public bool GetData(float[] data, int offsetSamples)
 		{
@@ -91,25 +60,10 @@ namespace UnityEngine
 		public float volume { get => Get(1f); set => Set(Mathf.Clamp01(value)); }
 		public float pitch { get => Get(1f); set => Set(value); }
 		public bool loop { get => Get(false); set => Set(value); }
-		public bool mute { get => Get(false); set => Set(value); }
 		public bool playOnAwake { get => Get(true); set => Set(value); }
-		public float spatialBlend { get => Get(0f); set => Set(Mathf.Clamp01(value)); }
-		public float spread { get => Get(0f); set => Set(value); }
-		public float panStereo { get => Get(0f); set => Set(value); }
-		public float dopplerLevel { get => Get(1f); set => Set(value); }
 		public int priority { get => Get(128); set => Set(value); }
 		public float minDistance { get => Get(1f); set => Set(value); }
 		public float maxDistance { get => Get(500f); set => Set(value); }
-		public float reverbZoneMix { get => Get(1f); set => Set(value); }
-		public bool bypassEffects { get => Get(false); set => Set(value); }
-		public bool bypassListenerEffects { get => Get(false); set => Set(value); }
-		public bool bypassReverbZones { get => Get(false); set => Set(value); }
-		public bool ignoreListenerPause { get => Get(false); set => Set(value); }
-		public bool ignoreListenerVolume { get => Get(false); set => Set(value); }
-		public AudioRolloffMode rolloffMode { get => Get(AudioRolloffMode.Logarithmic); set => Set(value); }
-		public AudioVelocityUpdateMode velocityUpdateMode { get => Get(AudioVelocityUpdateMode.Auto); set => Set(value); }
-		public AudioMixerGroup outputAudioMixerGroup { get => Get<AudioMixerGroup>(null); set => Set(value); }
-
 		float PlayedSince => Get(0f, "startTime");
 
 		/// <summary>The playing position in seconds: how long the clip has played, wrapped when it loops.</summary>
@@ -172,8 +126,6 @@ namespace UnityEngine
 			Set(Time.time + delay, "startTime");
 		}
 
-		public void PlayScheduled(double time) => PlayDelayed((float)Math.Max(0.0, time - AudioSettings.dspTime));
-
 		public void Stop()
 		{
 			Set(false, "playing");
@@ -199,46 +151,6 @@ namespace UnityEngine
 			Set(true, "playing");
 			Set(Time.time - at / Math.Max(0.0001f, Math.Abs(pitch)), "startTime");
 		}
-
-		/// <summary>Plays a clip over the source's own; the stand-in only counts the shots.</summary>
-		public void PlayOneShot(AudioClip clip) => PlayOneShot(clip, 1f);
-
-		public void PlayOneShot(AudioClip clip, float volumeScale)
-		{
-			if ((object)clip == null)
-				return;
-			Set(Get(0, "oneShots") + 1, "oneShots");
-		}
-
-		/// <summary>Plays a clip at a point: as the engine does, a temporary object with a source,
-		/// destroyed once the clip has played.</summary>
-		public static void PlayClipAtPoint(AudioClip clip, Vector3 position) => PlayClipAtPoint(clip, position, 1f);
-
-		public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)
-		{
-			GameObject go = new GameObject("One shot audio");
-			go.transform.position = position;
-			AudioSource source = go.AddComponent<AudioSource>();
-			source.clip = clip;
-			source.spatialBlend = 1f;
-			source.volume = volume;
-			source.Play();
-			Destroy(go, clip.length * (Time.timeScale < 0.01f ? 0.01f : Time.timeScale));
-		}
-
-		public void GetOutputData(float[] samples, int channel) => Array.Clear(samples, 0, samples.Length);
-
-		public void GetSpectrumData(float[] samples, int channel, FFTWindow window) => Array.Clear(samples, 0, samples.Length);
-	}
-
-	public enum FFTWindow
-	{
-		Rectangular,
-		Triangle,
-		Hamming,
-		Hanning,
-		Blackman,
-		BlackmanHarris
 	}
 
 	public sealed class AudioListener : Behaviour
@@ -258,61 +170,8 @@ namespace UnityEngine
 		{
 		}
 
-		public float dryMix { get => Get(0.5f); set => Set(value); }
-		public float wetMix1 { get => Get(0.5f); set => Set(value); }
-		public float wetMix2 { get => Get(0.5f); set => Set(value); }
-		public float wetMix3 { get => Get(0.5f); set => Set(value); }
 		public float delay { get => Get(40f); set => Set(value); }
 		public float rate { get => Get(0.8f); set => Set(value); }
 		public float depth { get => Get(0.03f); set => Set(value); }
-	}
-
-	public static class AudioSettings
-	{
-		/// <summary>The audio clock, in seconds: the stand-in's follows the unscaled frame time.</summary>
-		public static double dspTime => Time.unscaledTime;
-
-		public static int outputSampleRate => 48000;
-	}
-}
-
-namespace UnityEngine.Audio
-{
-	public class AudioMixer : Object
-	{
-		public AudioMixer(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public bool SetFloat(string name, float value)
-		{
-			NativeState.Set(Pointer, "param:" + name, value);
-			return true;
-		}
-
-		public bool GetFloat(string name, out float value)
-		{
-			bool known = NativeState.Has(Pointer, "param:" + name);
-			value = NativeState.Get(Pointer, "param:" + name, 0f);
-			return known;
-		}
-
-		public bool ClearFloat(string name)
-		{
-			bool known = NativeState.Has(Pointer, "param:" + name);
-			NativeState.Set<object>(Pointer, "param:" + name, null);
-			return known;
-		}
-
-		public AudioMixerGroup[] FindMatchingGroups(string subPath) => new AudioMixerGroup[0];
-	}
-
-	public class AudioMixerGroup : Object
-	{
-		public AudioMixerGroup(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public AudioMixer audioMixer => NativeState.Get<AudioMixer>(Pointer, "audioMixer");
 	}
 }

@@ -19,22 +19,6 @@ namespace UnityEngine
 		WebGLPlayer = 17
 	}
 
-	public enum NetworkReachability
-	{
-		NotReachable,
-		ReachableViaCarrierDataNetwork,
-		ReachableViaLocalAreaNetwork
-	}
-
-	public enum SystemLanguage
-	{
-		Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch, English, Estonian, Faroese, Finnish,
-		French, German, Greek, Hebrew, Hugarian, Icelandic, Indonesian, Italian, Japanese, Korean, Latvian, Lithuanian, Norwegian,
-		Polish, Portuguese, Romanian, Russian, SerboCroatian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish, Ukrainian,
-		Vietnamese, ChineseSimplified, ChineseTraditional, Unknown,
-		Hungarian = 18
-	}
-
 	public static class Application
 	{
 		/// <summary>The runtime's delegate object for a log callback, made from a managed delegate.</summary>
@@ -59,8 +43,6 @@ namespace UnityEngine
 
 		public static void remove_logMessageReceived(LogCallback value) => LogCallbacks.RemoveAll(c => c.Equals(value) || (c.Managed != null && c.Managed.Equals(value?.Managed)));
 
-		public static event Action quitting;
-
 		internal static void RaiseLog(string message, string stackTrace, LogType type)
 		{
 			foreach (LogCallback callback in LogCallbacks.ToArray())
@@ -69,17 +51,11 @@ namespace UnityEngine
 
 		public static int targetFrameRate { get; set; } = -1;
 
-		public static bool runInBackground { get; set; }
-
 		public static bool isPlaying => true;
 
 		public static bool isEditor => false;
 
 		public static bool isFocused { get; internal set; } = true;
-
-		public static bool isBatchMode => false;
-
-		public static bool isMobilePlatform => false;
 
 		public static bool isDebugBuild => false;
 
@@ -95,40 +71,13 @@ namespace UnityEngine
 			}
 		}
 
-		public static SystemLanguage systemLanguage { get; internal set; } = SystemLanguage.English;
-
-		public static NetworkReachability internetReachability { get; internal set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
-
-		public static string productName { get; internal set; } = "";
-
-		public static string companyName { get; internal set; } = "";
-
 		public static string version { get; internal set; } = "";
 
 		public static string identifier { get; internal set; } = "";
 
-		public static string unityVersion => "2019.4.0f1";
-
 		public static string dataPath { get; internal set; } = Path.Combine(AppContext.BaseDirectory, "Data");
 
-		public static string streamingAssetsPath => Path.Combine(dataPath, "StreamingAssets");
-
 		public static string persistentDataPath { get; internal set; } = Path.Combine(Path.GetTempPath(), "unity-stand-in", "persistent");
-
-		public static string temporaryCachePath { get; internal set; } = Path.Combine(Path.GetTempPath(), "unity-stand-in", "cache");
-
-		/// <summary>Set once a script asks the application to quit; the host ends the run.</summary>
-		internal static bool QuitRequested { get; private set; }
-
-		public static void Quit() => Quit(0);
-
-		public static void Quit(int exitCode)
-		{
-			if (QuitRequested)
-				return;
-			QuitRequested = true;
-			quitting?.Invoke();
-		}
 
 		/// <summary>The last address a script asked to open; the stand-in opens nothing.</summary>
 		internal static string LastOpenedURL { get; private set; }
@@ -137,7 +86,6 @@ namespace UnityEngine
 
 		internal static void Reset()
 		{
-			QuitRequested = false;
 			LastOpenedURL = null;
 		}
 	}

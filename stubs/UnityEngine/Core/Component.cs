@@ -108,9 +108,6 @@ namespace UnityEngine
 		public void BroadcastMessage(string methodName, object parameter) => gameObject?.BroadcastMessage(methodName, parameter);
 
 		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) => gameObject?.BroadcastMessage(methodName, parameter, options);
-
-		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-			=> gameObject?.SendMessageUpwards(methodName, value, options);
 	}
 
 	public class Behaviour : Component
@@ -134,8 +131,6 @@ namespace UnityEngine
 					Set(value);
 			}
 		}
-
-		public bool isActiveAndEnabled => State?.ActiveAndEnabled ?? false;
 	}
 
 	public class MonoBehaviour : Behaviour
@@ -183,8 +178,6 @@ namespace UnityEngine
 		public void StopAllCoroutines() => Coroutines.StopAll(State);
 
 		public void Invoke(string methodName, float time) => PlayerLoop.ScheduleInvoke(State, methodName, time, -1f);
-
-		public void InvokeRepeating(string methodName, float time, float repeatRate) => PlayerLoop.ScheduleInvoke(State, methodName, time, repeatRate);
 
 		public void CancelInvoke() => PlayerLoop.CancelInvoke(State, null);
 

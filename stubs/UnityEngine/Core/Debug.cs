@@ -29,8 +29,6 @@ namespace UnityEngine
 
 		public static void Log(object message, Object context) => Write(LogType.Log, Text(message), null);
 
-		public static void LogFormat(string format, params object[] args) => Write(LogType.Log, string.Format(format, args), null);
-
 		public static void LogWarning(object message) => Write(LogType.Warning, Text(message), null);
 
 		public static void LogWarning(object message, Object context) => Write(LogType.Warning, Text(message), null);
@@ -41,13 +39,9 @@ namespace UnityEngine
 
 		public static void LogError(object message, Object context) => Write(LogType.Error, Text(message), null);
 
-		public static void LogErrorFormat(string format, params object[] args) => Write(LogType.Error, string.Format(format, args), null);
-
 		public static void LogException(Exception exception) => Write(LogType.Exception, exception.GetType().FullName + ": " + exception.Message, exception.StackTrace);
 
 		public static void LogException(Exception exception, Object context) => LogException(exception);
-
-		public static void LogAssertion(object message) => Write(LogType.Assert, Text(message), null);
 
 		public static void Assert(bool condition)
 		{
@@ -61,31 +55,8 @@ namespace UnityEngine
 				Write(LogType.Assert, Text(message), null);
 		}
 
-		public static void DrawLine(Vector3 start, Vector3 end)
-		{
-		}
-
-		public static void DrawLine(Vector3 start, Vector3 end, Color color)
-		{
-		}
-
-		public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration)
-		{
-		}
-
-		public static void DrawRay(Vector3 start, Vector3 dir)
-		{
-		}
-
-		public static void DrawRay(Vector3 start, Vector3 dir, Color color)
-		{
-		}
-
+		/// <summary>Draws a line in the scene view; the stand-in draws nothing.</summary>
 		public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration)
-		{
-		}
-
-		public static void Break()
 		{
 		}
 	}

@@ -159,34 +159,9 @@ namespace UnityEngine
 				Lifecycle.SendMessage(t.GameObject, methodName, parameter, SendMessageOptions.DontRequireReceiver);
 		}
 
-		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			for (TransformState t = State.Transform; t != null; t = t.Parent)
-				Lifecycle.SendMessage(t.GameObject, methodName, value, SendMessageOptions.DontRequireReceiver);
-		}
-
 		// ---- finding ----
 
 		public static GameObject Find(string name) => Lifecycle.FindByPath(name)?.Wrapper;
-
-		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
-		public static GameObject FindGameObjectWithTag(string tag)
-		{
-			foreach (GameObjectState go in Objects.GameObjects)
-				if (!go.Destroyed && go.Tag == tag && go.ActiveInHierarchy)
-					return go.Wrapper;
-			return null;
-		}
-
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			List<GameObject> found = new List<GameObject>();
-			foreach (GameObjectState go in Objects.GameObjects)
-				if (!go.Destroyed && go.Tag == tag && go.ActiveInHierarchy)
-					found.Add(go.Wrapper);
-			return found.ToArray();
-		}
 
 		/// <summary>A GameObject with the engine's mesh and collider for a primitive shape.</summary>
 		public static GameObject CreatePrimitive(PrimitiveType type)

@@ -37,10 +37,6 @@ namespace UnityEngine
 			MouseAtLastFrame = MousePosition;
 		}
 
-		internal static void EndFrame()
-		{
-		}
-
 		internal static void Reset()
 		{
 			Held.Clear();
@@ -73,27 +69,13 @@ namespace UnityEngine
 
 		public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
 
-		public static bool anyKey => Held.Count > 0 || down.Count > 0;
-
-		public static bool anyKeyDown => down.Count > 0;
-
 		public static string inputString { get; private set; } = "";
 
 		public static Vector3 mousePosition => MousePosition;
 
 		public static Vector2 mouseScrollDelta { get; private set; }
 
-		public static bool mousePresent => true;
-
 		public static bool touchSupported => false;
-
-		public static int touchCount => 0;
-
-		public static string compositionString => "";
-
-		public static Vector2 compositionCursorPos { get; set; }
-
-		public static IMECompositionMode imeCompositionMode { get; set; }
 
 		/// <summary>A fed axis, else the engine's default axes: Horizontal and Vertical from the arrow
 		/// and WASD keys, Mouse X/Y from the mouse's movement, Mouse ScrollWheel from the scroll.</summary>
@@ -119,12 +101,6 @@ namespace UnityEngine
 		}
 
 		public static float GetAxis(string axisName) => GetAxisRaw(axisName);
-
-		public static bool GetButton(string buttonName) => GetKey(ButtonKey(buttonName));
-
-		public static bool GetButtonDown(string buttonName) => GetKeyDown(ButtonKey(buttonName));
-
-		public static bool GetButtonUp(string buttonName) => GetKeyUp(ButtonKey(buttonName));
 
 		static KeyCode ButtonKey(string buttonName)
 		{
@@ -190,12 +166,5 @@ namespace UnityEngine
 				return KeyCode.F1 + (f - 1);
 			throw new ArgumentException("Input Key named: " + name + " is unknown");
 		}
-	}
-
-	public enum IMECompositionMode
-	{
-		Auto,
-		On,
-		Off
 	}
 }

@@ -43,8 +43,6 @@ namespace UnityEngine
 
 		public static int height { get; internal set; } = 1080;
 
-		public static float dpi => 96f;
-
 		public static FullScreenMode fullScreenMode { get; set; } = FullScreenMode.FullScreenWindow;
 
 		public static bool fullScreen

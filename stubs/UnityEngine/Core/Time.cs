@@ -14,7 +14,6 @@ namespace UnityEngine
 		public static float fixedUnscaledTime { get; private set; }
 		public static float timeSinceLevelLoad { get; private set; }
 		public static float realtimeSinceStartup { get; private set; }
-		public static double timeAsDouble => time;
 		public static int frameCount { get; private set; }
 		public static float fixedDeltaTime { get; set; } = 0.02f;
 		public static float maximumDeltaTime { get; set; } = 0.3333333f;
@@ -34,8 +33,6 @@ namespace UnityEngine
 		}
 
 		public static float fixedUnscaledDeltaTime => timeScaleValue == 0f ? fixedDeltaTime : fixedDeltaTime / timeScaleValue;
-
-		public static bool inFixedTimeStep => StandIn.PlayerLoop.CurrentPhase == StandIn.Phase.Fixed;
 
 		internal static void Advance(float frameDelta)
 		{

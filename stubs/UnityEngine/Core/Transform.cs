@@ -121,13 +121,6 @@ namespace UnityEngine
 
 		public Matrix4x4 worldToLocalMatrix => T.LocalToWorld.inverse;
 
-		public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-		{
-			T.SetWorldPosition(position);
-			T.SetRotation(rotation);
-			Changed();
-		}
-
 		public void Translate(Vector3 translation) => Translate(translation, Space.Self);
 
 		public void Translate(Vector3 translation, Space relativeTo)
@@ -175,13 +168,6 @@ namespace UnityEngine
 				rotation = Quaternion.AngleAxis(angle, axis) * rotation;
 		}
 
-		public void RotateAround(Vector3 point, Vector3 axis, float angle)
-		{
-			Quaternion q = Quaternion.AngleAxis(angle, axis);
-			position = point + q * (position - point);
-			rotation = q * rotation;
-		}
-
 		public void LookAt(Transform target) => LookAt(target.position, Vector3.up);
 
 		public void LookAt(Transform target, Vector3 worldUp) => LookAt(target.position, worldUp);
@@ -210,10 +196,6 @@ namespace UnityEngine
 		public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
 
 		public Vector3 InverseTransformDirection(float x, float y, float z) => InverseTransformDirection(new Vector3(x, y, z));
-
-		public Vector3 TransformVector(Vector3 vector) => T.LocalToWorld.MultiplyVector(vector);
-
-		public Vector3 InverseTransformVector(Vector3 vector) => T.LocalToWorld.inverse.MultiplyVector(vector);
 
 		// ---- hierarchy ----
 
@@ -256,28 +238,7 @@ namespace UnityEngine
 
 		public Transform FindChild(string n) => Find(n);
 
-		public void DetachChildren()
-		{
-			foreach (TransformState child in T.Children.ToArray())
-				Lifecycle.SetParent(child, null, true);
-		}
-
 		public bool IsChildOf(Transform parent) => (object)parent != null && T.IsChildOf(parent.T);
-
-		public int GetSiblingIndex() => T.Parent == null ? Lifecycle.RootIndex(T) : T.Parent.Children.IndexOf(T);
-
-		public void SetSiblingIndex(int index)
-		{
-			if (T.Parent == null)
-				return;
-			List<TransformState> siblings = T.Parent.Children;
-			siblings.Remove(T);
-			siblings.Insert(Mathf.Clamp(index, 0, siblings.Count), T);
-		}
-
-		public void SetAsFirstSibling() => SetSiblingIndex(0);
-
-		public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
 
 		public IEnumerator GetEnumerator()
 		{
@@ -370,54 +331,6 @@ namespace UnityEngine
 				R.SizeDelta += offset;
 				R.AnchoredPosition += Vector2.Scale(offset, R.Pivot);
 			}
-		}
-
-		public void SetSizeWithCurrentAnchors(Axis axis, float size) => R.SetSize((int)axis, size);
-
-		public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
-		{
-			int axis = edge == Edge.Top || edge == Edge.Bottom ? 1 : 0;
-			bool end = edge == Edge.Top || edge == Edge.Right;
-			float anchor = end ? 1f : 0f;
-			Vector2 v = R.AnchorMin;
-			v[axis] = anchor;
-			R.AnchorMin = v;
-			v = R.AnchorMax;
-			v[axis] = anchor;
-			R.AnchorMax = v;
-			Vector2 sd = R.SizeDelta;
-			sd[axis] = size;
-			R.SizeDelta = sd;
-			Vector2 ap = R.AnchoredPosition;
-			ap[axis] = end ? -inset - size * (1f - R.Pivot[axis]) : inset + size * R.Pivot[axis];
-			R.AnchoredPosition = ap;
-		}
-
-		public void GetLocalCorners(Vector3[] fourCornersArray)
-		{
-			if (fourCornersArray == null || fourCornersArray.Length < 4)
-			{
-				Debug.LogError("Calling GetLocalCorners with an array that is null or has less than 4 elements.");
-				return;
-			}
-			Rect r = rect;
-			fourCornersArray[0] = new Vector3(r.x, r.y, 0f);
-			fourCornersArray[1] = new Vector3(r.x, r.yMax, 0f);
-			fourCornersArray[2] = new Vector3(r.xMax, r.yMax, 0f);
-			fourCornersArray[3] = new Vector3(r.xMax, r.y, 0f);
-		}
-
-		public void GetWorldCorners(Vector3[] fourCornersArray)
-		{
-			if (fourCornersArray == null || fourCornersArray.Length < 4)
-			{
-				Debug.LogError("Calling GetWorldCorners with an array that is null or has less than 4 elements.");
-				return;
-			}
-			GetLocalCorners(fourCornersArray);
-			Matrix4x4 m = localToWorldMatrix;
-			for (int i = 0; i < 4; i++)
-				fourCornersArray[i] = m.MultiplyPoint(fourCornersArray[i]);
 		}
 	}
 }

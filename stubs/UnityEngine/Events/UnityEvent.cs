@@ -27,16 +27,6 @@ namespace UnityEngine.Events
 				Listeners.Add(d);
 		}
 
-		internal void RemoveCall(Delegate d)
-		{
-			if (d == null)
-				return;
-			List<Delegate> listeners = Listeners;
-			int index = listeners.LastIndexOf(d);
-			if (index >= 0)
-				listeners.RemoveAt(index);
-		}
-
 		public void RemoveAllListeners() => Listeners.Clear();
 
 		/// <summary>Runs a listener that is not of the event's own delegate type.</summary>
@@ -67,10 +57,6 @@ namespace UnityEngine.Events
 
 		public void AddListener(System.Action call) => AddCall(call);
 
-		public void RemoveListener(UnityAction call) => RemoveCall(call?.Managed);
-
-		public void RemoveListener(System.Action call) => RemoveCall(call);
-
 		public void Invoke()
 		{
 			foreach (Delegate d in Listeners.ToArray())
@@ -99,10 +85,6 @@ namespace UnityEngine.Events
 		public void AddListener(UnityAction<T0> call) => AddCall(call?.Managed);
 
 		public void AddListener(System.Action<T0> call) => AddCall(call);
-
-		public void RemoveListener(UnityAction<T0> call) => RemoveCall(call?.Managed);
-
-		public void RemoveListener(System.Action<T0> call) => RemoveCall(call);
 
 		public void Invoke(T0 arg0)
 		{
@@ -133,10 +115,6 @@ namespace UnityEngine.Events
 
 		public void AddListener(System.Action<T0, T1> call) => AddCall(call);
 
-		public void RemoveListener(UnityAction<T0, T1> call) => RemoveCall(call?.Managed);
-
-		public void RemoveListener(System.Action<T0, T1> call) => RemoveCall(call);
-
 		public void Invoke(T0 arg0, T1 arg1)
 		{
 			foreach (Delegate d in Listeners.ToArray())
@@ -165,10 +143,6 @@ namespace UnityEngine.Events
 		public void AddListener(UnityAction<T0, T1, T2> call) => AddCall(call?.Managed);
 
 		public void AddListener(System.Action<T0, T1, T2> call) => AddCall(call);
-
-		public void RemoveListener(UnityAction<T0, T1, T2> call) => RemoveCall(call?.Managed);
-
-		public void RemoveListener(System.Action<T0, T1, T2> call) => RemoveCall(call);
 
 		public void Invoke(T0 arg0, T1 arg1, T2 arg2)
 		{

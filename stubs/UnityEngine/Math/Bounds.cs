@@ -69,9 +69,6 @@ namespace UnityEngine
 
 		public void Expand(Vector3 amount) => extents += amount * 0.5f;
 
-		public bool Intersects(Bounds bounds)
-			=> min.x <= bounds.max.x && max.x >= bounds.min.x && min.y <= bounds.max.y && max.y >= bounds.min.y && min.z <= bounds.max.z && max.z >= bounds.min.z;
-
 		public bool Contains(Vector3 point)
 		{
 			Vector3 lo = min, hi = max;
@@ -79,50 +76,6 @@ namespace UnityEngine
 		}
 
 		public Vector3 ClosestPoint(Vector3 point) => Vector3.Max(min, Vector3.Min(max, point));
-
-		public float SqrDistance(Vector3 point) => (ClosestPoint(point) - point).sqrMagnitude;
-
-		public bool IntersectRay(Ray ray) => IntersectRay(ray, out float _);
-
-		public bool IntersectRay(Ray ray, out float distance)
-		{
-			float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
-			Vector3 lo = min, hi = max;
-			for (int i = 0; i < 3; i++)
-			{
-				float o = ray.origin[i], d = ray.direction[i];
-				if (Math.Abs(d) < 1E-08f)
-				{
-					if (o < lo[i] || o > hi[i])
-					{
-						distance = 0f;
-						return false;
-					}
-					continue;
-				}
-				float t1 = (lo[i] - o) / d, t2 = (hi[i] - o) / d;
-				if (t1 > t2)
-				{
-					float t = t1;
-					t1 = t2;
-					t2 = t;
-				}
-				tmin = Math.Max(tmin, t1);
-				tmax = Math.Min(tmax, t2);
-				if (tmin > tmax)
-				{
-					distance = 0f;
-					return false;
-				}
-			}
-			if (tmax < 0f)
-			{
-				distance = 0f;
-				return false;
-			}
-			distance = tmin < 0f ? 0f : tmin;
-			return true;
-		}
 
 		public static bool operator ==(Bounds lhs, Bounds rhs) => lhs.center == rhs.center && lhs.extents == rhs.extents;
 		public static bool operator !=(Bounds lhs, Bounds rhs) => !(lhs == rhs);
@@ -224,20 +177,6 @@ namespace UnityEngine
 			get => m_Distance;
 			set => m_Distance = value;
 		}
-
-		public void SetNormalAndPosition(Vector3 inNormal, Vector3 inPoint)
-		{
-			m_Normal = inNormal.normalized;
-			m_Distance = -Vector3.Dot(m_Normal, inPoint);
-		}
-
-		public float GetDistanceToPoint(Vector3 point) => Vector3.Dot(m_Normal, point) + m_Distance;
-
-		public bool GetSide(Vector3 point) => Vector3.Dot(m_Normal, point) + m_Distance > 0f;
-
-		public bool SameSide(Vector3 inPt0, Vector3 inPt1) => GetSide(inPt0) == GetSide(inPt1);
-
-		public Vector3 ClosestPointOnPlane(Vector3 point) => point - m_Normal * GetDistanceToPoint(point);
 
 		public bool Raycast(Ray ray, out float enter)
 		{

@@ -21,6 +21,5 @@ namespace UnityEngine.AI
 		public Vector3 size { get => Get(Vector3.one); set => Set(value); }
 		public float radius { get => Get(0.5f); set => Set(value); }
 		public float height { get => Get(2f); set => Set(value); }
-		public bool carving { get => Get(false); set => Set(value); }
 	}
 }

@@ -43,15 +43,6 @@ namespace UnityEngine
 			return target;
 		}
 
-		public static void FromJsonOverwrite(string json, object objectToOverwrite)
-		{
-			if (string.IsNullOrEmpty(json))
-				return;
-			if (objectToOverwrite == null)
-				throw new ArgumentNullException(nameof(objectToOverwrite));
-			Overwrite(json, objectToOverwrite);
-		}
-
 		static void Overwrite(string json, object target)
 		{
 			using (JsonDocument doc = JsonDocument.Parse(json))
@@ -92,7 +83,7 @@ namespace UnityEngine
 				return found;
 			List<Member> members = new List<Member>();
 			List<Type> chain = new List<Type>();
-			for (Type t = type; t != null && t != typeof(object) && t.Assembly != typeof(Object).Assembly && t.Assembly != typeof(Il2CppObjectBase).Assembly && t.Assembly != typeof(Il2CppSystem.Object).Assembly; t = t.BaseType)
+			for (Type t = type; t != null && t != typeof(object) && t != typeof(ValueType) && (t.IsValueType || t.Assembly != typeof(Object).Assembly) && t.Assembly != typeof(Il2CppObjectBase).Assembly && t.Assembly != typeof(Il2CppSystem.Object).Assembly; t = t.BaseType)
 				chain.Insert(0, t);
 			foreach (Type t in chain)
 			{

@@ -34,6 +34,7 @@ namespace Unity.Profiling
 }
 
 // Namespaces that the files import and call nothing from.
+namespace UnityEngine.Audio { public static class AudioVersion { } }
 namespace UnityEngine.XR { public static class XRVersion { } }
 namespace UnityEngine.XR.WSA { public static class WSAVersion { } }
 namespace UnityEngine.Playables { public static class PlayablesVersion { } }

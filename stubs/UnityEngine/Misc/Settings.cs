@@ -1,5 +1,5 @@
-// Stand-in for the engine's settings and services: QualitySettings and SystemInfo keep what is set
-// and answer from this machine; PlayerPrefs keeps its keys (saved to a file under the persistent
+// Stand-in for the engine's settings and services: QualitySettings keeps what is set; SystemInfo
+// answers for the stand-in; PlayerPrefs keeps its keys (saved to a file under the persistent
 // data path on Save, read back from it); Resources answers with the assets that the host adds
 // (Engine.AddResource), since the game's asset files are not here; AssetBundle finds no bundle it
 // can read; GUIUtility keeps the clipboard text; GL and Gizmos draw nothing.
@@ -33,31 +33,11 @@ namespace UnityEngine
 		public static ShadowQuality shadows { get; set; } = ShadowQuality.All;
 		public static ShadowResolution shadowResolution { get; set; } = ShadowResolution.Medium;
 		public static float shadowDistance { get; set; } = 150f;
-		public static float lodBias { get; set; } = 1f;
-		public static int pixelLightCount { get; set; } = 4;
-		public static int masterTextureLimit { get; set; }
 		public static string[] names => new[] { "Very Low", "Low", "Medium", "High", "Very High", "Ultra" };
-
-		static int level = 5;
-
-		public static int GetQualityLevel() => level;
-
-		public static void SetQualityLevel(int index) => SetQualityLevel(index, true);
-
-		public static void SetQualityLevel(int index, bool applyExpensiveChanges) => level = Mathf.Clamp(index, 0, names.Length - 1);
 	}
 
 	public static class SystemInfo
 	{
-		public static string operatingSystem => Environment.OSVersion.ToString();
-		public static int processorCount => Environment.ProcessorCount;
-		public static string deviceName => Environment.MachineName;
-		public static string deviceUniqueIdentifier => Environment.MachineName.GetHashCode().ToString("x8");
-		public static int systemMemorySize => (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
-		public static string graphicsDeviceName => "Null Device";
-		public static int graphicsMemorySize => 0;
-		public static bool supportsComputeShaders => false;
-
 		/// <summary>The stand-in keeps render textures of every format.</summary>
 		public static bool SupportsRenderTextureFormat(RenderTextureFormat format) => Enum.IsDefined(typeof(RenderTextureFormat), format);
 	}
@@ -95,17 +75,11 @@ namespace UnityEngine
 			}
 		}
 
-		public static void SetInt(string key, int value) => Values[key] = value;
 		public static void SetFloat(string key, float value) => Values[key] = value;
-		public static void SetString(string key, string value) => Values[key] = value ?? "";
-		public static int GetInt(string key) => GetInt(key, 0);
-		public static int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
 		public static float GetFloat(string key) => GetFloat(key, 0f);
 		public static float GetFloat(string key, float defaultValue) => Values.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
 		public static string GetString(string key) => GetString(key, "");
 		public static string GetString(string key, string defaultValue) => Values.TryGetValue(key, out object v) && v is string s ? s : defaultValue;
-		public static bool HasKey(string key) => Values.ContainsKey(key);
-		public static void DeleteKey(string key) => Values.Remove(key);
 		public static void DeleteAll() => Values.Clear();
 
 		public static void Save()
@@ -149,17 +123,6 @@ namespace UnityEngine
 		}
 
 		public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
-
-		public static void UnloadAsset(Object assetToUnload)
-		{
-		}
-
-		public static AsyncOperation UnloadUnusedAssets()
-		{
-			AsyncOperation op = new AsyncOperation();
-			op.Complete();
-			return op;
-		}
 	}
 
 	public class AssetBundleCreateRequest : AsyncOperation
@@ -224,19 +187,13 @@ namespace UnityEngine
 	public static class GUIUtility
 	{
 		public static int keyboardControl { get; set; }
-		public static int hotControl { get; set; }
 		public static string systemCopyBuffer { get; set; } = "";
 	}
 
 	/// <summary>Immediate-mode drawing; the stand-in draws nothing.</summary>
 	public static class GL
 	{
-		public const int TRIANGLES = 4;
-		public const int TRIANGLE_STRIP = 5;
-		public const int QUADS = 7;
 		public const int LINES = 1;
-		public const int LINE_STRIP = 2;
-
 		public static void Begin(int mode)
 		{
 		}
@@ -249,23 +206,7 @@ namespace UnityEngine
 		{
 		}
 
-		public static void Vertex3(float x, float y, float z)
-		{
-		}
-
 		public static void Color(Color c)
-		{
-		}
-
-		public static void PushMatrix()
-		{
-		}
-
-		public static void PopMatrix()
-		{
-		}
-
-		public static void MultMatrix(Matrix4x4 m)
 		{
 		}
 	}
@@ -278,22 +219,6 @@ namespace UnityEngine
 		public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
 
 		public static void DrawWireSphere(Vector3 center, float radius)
-		{
-		}
-
-		public static void DrawSphere(Vector3 center, float radius)
-		{
-		}
-
-		public static void DrawLine(Vector3 from, Vector3 to)
-		{
-		}
-
-		public static void DrawWireCube(Vector3 center, Vector3 size)
-		{
-		}
-
-		public static void DrawCube(Vector3 center, Vector3 size)
 		{
 		}
 	}

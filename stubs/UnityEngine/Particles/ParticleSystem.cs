@@ -27,8 +27,6 @@ namespace UnityEngine
 
 		public bool isStopped => !Get(false, nameof(isPlaying));
 
-		public bool isEmitting => isPlaying && emission.enabled;
-
 		public void Play() => Play(true);
 
 		public void Play(bool withChildren)
@@ -64,9 +62,6 @@ namespace UnityEngine
 			foreach (ParticleSystem ps in Systems(withChildren))
 				ps.Set(0, nameof(particleCount));
 		}
-
-		/// <summary>Emits particles at once; the stand-in only counts them.</summary>
-		public void Emit(int count) => Set(particleCount + count, nameof(particleCount));
 
 		public int particleCount => Get(0);
 
@@ -120,25 +115,7 @@ namespace UnityEngine
 			public float constantMax { get => NativeState.Get(Data, "constantMax", 0f); set => NativeState.Set(Data, "constantMax", value); }
 			public float curveMultiplier { get => NativeState.Get(Data, "curveMultiplier", 1f); set => NativeState.Set(Data, "curveMultiplier", value); }
 			public AnimationCurve curve { get => curveMax; set => curveMax = value; }
-			public AnimationCurve curveMin { get => NativeState.Get<AnimationCurve>(Data, "curveMin"); set => NativeState.Set(Data, "curveMin", value); }
 			public AnimationCurve curveMax { get => NativeState.Get<AnimationCurve>(Data, "curveMax"); set => NativeState.Set(Data, "curveMax", value); }
-
-			public float Evaluate(float time) => Evaluate(time, 1f);
-
-			public float Evaluate(float time, float lerpFactor)
-			{
-				switch (mode)
-				{
-					case ParticleSystemCurveMode.Constant:
-						return constantMax;
-					case ParticleSystemCurveMode.TwoConstants:
-						return Mathf.Lerp(constantMin, constantMax, lerpFactor);
-					case ParticleSystemCurveMode.Curve:
-						return (curveMax?.Evaluate(time) ?? 0f) * curveMultiplier;
-					default:
-						return Mathf.Lerp(curveMin?.Evaluate(time) ?? 0f, curveMax?.Evaluate(time) ?? 0f, lerpFactor) * curveMultiplier;
-				}
-			}
 
 			public static implicit operator MinMaxCurve(float constant) => new MinMaxCurve(constant);
 		}
@@ -174,25 +151,7 @@ namespace UnityEngine
 			public Color colorMin { get => NativeState.Get(Data, "colorMin", Color.black); set => NativeState.Set(Data, "colorMin", value); }
 			public Color colorMax { get => NativeState.Get(Data, "colorMax", Color.black); set => NativeState.Set(Data, "colorMax", value); }
 			public Gradient gradient { get => gradientMax; set => gradientMax = value; }
-			public Gradient gradientMin { get => NativeState.Get<Gradient>(Data, "gradientMin"); set => NativeState.Set(Data, "gradientMin", value); }
 			public Gradient gradientMax { get => NativeState.Get<Gradient>(Data, "gradientMax"); set => NativeState.Set(Data, "gradientMax", value); }
-
-			public Color Evaluate(float time) => Evaluate(time, 1f);
-
-			public Color Evaluate(float time, float lerpFactor)
-			{
-				switch (mode)
-				{
-					case ParticleSystemGradientMode.Color:
-						return colorMax;
-					case ParticleSystemGradientMode.TwoColors:
-						return Color.Lerp(colorMin, colorMax, lerpFactor);
-					case ParticleSystemGradientMode.TwoGradients:
-						return Color.Lerp(gradientMin?.Evaluate(time) ?? Color.white, gradientMax?.Evaluate(time) ?? Color.white, lerpFactor);
-					default:
-						return gradientMax?.Evaluate(time) ?? Color.white;
-				}
-			}
 
 			public static implicit operator MinMaxGradient(Color color) => new MinMaxGradient(color);
 
@@ -403,11 +362,6 @@ namespace UnityEngine
 
 		public ParticleSystemRenderMode renderMode { get => Get(ParticleSystemRenderMode.Billboard); set => Set(value); }
 		public Mesh mesh { get => Get<Mesh>(null); set => Set(value); }
-		public Material trailMaterial { get => Get<Material>(null); set => Set(value); }
-		public float lengthScale { get => Get(2f); set => Set(value); }
-		public float velocityScale { get => Get(0f); set => Set(value); }
-		public float minParticleSize { get => Get(0f); set => Set(value); }
-		public float maxParticleSize { get => Get(0.5f); set => Set(value); }
 	}
 
 	/// <summary>A particle's collision. The stand-in simulates no particles, so the engine makes none itself.</summary>
@@ -422,6 +376,5 @@ namespace UnityEngine
 		public Vector3 intersection => NativeState.Get(Data, "intersection", Vector3.zero);
 		public Vector3 normal => NativeState.Get(Data, "normal", Vector3.zero);
 		public Vector3 velocity => NativeState.Get(Data, "velocity", Vector3.zero);
-		public Component colliderComponent => NativeState.Get<Component>(Data, "colliderComponent");
 	}
 }

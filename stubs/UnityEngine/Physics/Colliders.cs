@@ -8,14 +8,6 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public enum PhysicMaterialCombine
-	{
-		Average = 0,
-		Minimum = 2,
-		Multiply = 1,
-		Maximum = 3
-	}
-
 	public class PhysicMaterial : Object
 	{
 		public PhysicMaterial(IntPtr pointer) : base(pointer)
@@ -34,8 +26,6 @@ namespace UnityEngine
 		public float dynamicFriction { get => Get(0.6f); set => Set(value); }
 		public float staticFriction { get => Get(0.6f); set => Set(value); }
 		public float bounciness { get => Get(0f); set => Set(value); }
-		public PhysicMaterialCombine frictionCombine { get => Get(PhysicMaterialCombine.Average); set => Set(value); }
-		public PhysicMaterialCombine bounceCombine { get => Get(PhysicMaterialCombine.Average); set => Set(value); }
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
@@ -43,16 +33,12 @@ namespace UnityEngine
 	{
 		internal Vector3 m_Point;
 		internal Vector3 m_Normal;
-		internal uint m_FaceID;
 		internal float m_Distance;
-		internal Vector2 m_UV;
 		internal IntPtr m_Collider;
 
 		public Vector3 point { get => m_Point; set => m_Point = value; }
 		public Vector3 normal { get => m_Normal; set => m_Normal = value; }
 		public float distance { get => m_Distance; set => m_Distance = value; }
-		public int triangleIndex => (int)m_FaceID;
-		public Vector2 textureCoord => m_UV;
 		public Collider collider => m_Collider == IntPtr.Zero ? null : (Collider)Objects.Get<ComponentState>(m_Collider)?.As(typeof(Collider));
 		public Rigidbody rigidbody => collider?.attachedRigidbody;
 		public Transform transform
@@ -63,22 +49,6 @@ namespace UnityEngine
 				return (object)body != null ? body.transform : collider?.transform;
 			}
 		}
-	}
-
-	[StructLayout(LayoutKind.Sequential)]
-	public struct ContactPoint
-	{
-		internal Vector3 m_Point;
-		internal Vector3 m_Normal;
-		internal IntPtr m_ThisCollider;
-		internal IntPtr m_OtherCollider;
-		internal float m_Separation;
-
-		public Vector3 point => m_Point;
-		public Vector3 normal => m_Normal;
-		public float separation => m_Separation;
-		public Collider thisCollider => m_ThisCollider == IntPtr.Zero ? null : (Collider)Objects.Get<ComponentState>(m_ThisCollider)?.As(typeof(Collider));
-		public Collider otherCollider => m_OtherCollider == IntPtr.Zero ? null : (Collider)Objects.Get<ComponentState>(m_OtherCollider)?.As(typeof(Collider));
 	}
 
 	/// <summary>What a collision message carries. The stand-in simulates no physics, so the engine
@@ -100,12 +70,6 @@ namespace UnityEngine
 		public Vector3 relativeVelocity => NativeState.Get(Pointer, "m_RelativeVelocity", Vector3.zero);
 
 		public Vector3 impulse => NativeState.Get(Pointer, "m_Impulse", Vector3.zero);
-
-		public ContactPoint[] contacts => (ContactPoint[])NativeState.Get(Pointer, "m_Contacts", new ContactPoint[0]).Clone();
-
-		public int contactCount => NativeState.Get(Pointer, "m_Contacts", new ContactPoint[0]).Length;
-
-		public ContactPoint GetContact(int index) => NativeState.Get(Pointer, "m_Contacts", new ContactPoint[0])[index];
 	}
 
 	public class Collider : Component
@@ -195,8 +159,6 @@ namespace UnityEngine
 			Matrix4x4 m = transform.localToWorldMatrix;
 			return m.MultiplyPoint3x4(LocalClosestPoint(m.inverse.MultiplyPoint3x4(position)));
 		}
-
-		public Vector3 ClosestPointOnBounds(Vector3 position) => bounds.ClosestPoint(position);
 	}
 
 	public class BoxCollider : Collider
@@ -344,14 +306,8 @@ namespace UnityEngine
 		public Vector3 center { get => Get(Vector3.zero); set => Set(value); }
 		public float radius { get => Get(0.5f); set => Set(value); }
 		public float height { get => Get(2f); set => Set(value); }
-		public float slopeLimit { get => Get(45f); set => Set(value); }
-		public float stepOffset { get => Get(0.3f); set => Set(value); }
-		public float skinWidth { get => Get(0.08f); set => Set(value); }
-		public bool detectCollisions { get => Get(true); set => Set(value); }
 		public bool isGrounded => Get(false);
 		public Vector3 velocity => Get(Vector3.zero);
-		public CollisionFlags collisionFlags => Get(CollisionFlags.None);
-
 		/// <summary>Moves by the motion; with no physics world to collide with, the whole motion is made.</summary>
 		public CollisionFlags Move(Vector3 motion)
 		{
@@ -361,12 +317,6 @@ namespace UnityEngine
 			Set(dt > 0f ? motion / dt : Vector3.zero, nameof(velocity));
 			Set(false, nameof(isGrounded));
 			return CollisionFlags.None;
-		}
-
-		public bool SimpleMove(Vector3 speed)
-		{
-			Move(new Vector3(speed.x, 0f, speed.z) * Time.deltaTime);
-			return isGrounded;
 		}
 
 		internal override Bounds LocalBox => new Bounds(center, new Vector3(radius * 2f, Math.Max(height, radius * 2f), radius * 2f));
@@ -392,18 +342,12 @@ namespace UnityEngine
 	{
 		internal Vector3 m_Point;
 		internal Vector3 m_Normal;
-		internal Vector3 m_ForwardDir;
-		internal Vector3 m_SidewaysDir;
 		internal float m_Force;
-		internal float m_ForwardSlip;
-		internal float m_SidewaysSlip;
 		internal IntPtr m_Collider;
 
 		public Vector3 point => m_Point;
 		public Vector3 normal => m_Normal;
 		public float force => m_Force;
-		public float forwardSlip => m_ForwardSlip;
-		public float sidewaysSlip => m_SidewaysSlip;
 		public Collider collider => m_Collider == IntPtr.Zero ? null : (Collider)Objects.Get<ComponentState>(m_Collider)?.As(typeof(Collider));
 	}
 
@@ -416,12 +360,7 @@ namespace UnityEngine
 		public Vector3 center { get => Get(Vector3.zero); set => Set(value); }
 		public float radius { get => Get(0.5f); set => Set(value); }
 		public float suspensionDistance { get => Get(0.3f); set => Set(value); }
-		public float forceAppPointDistance { get => Get(0f); set => Set(value); }
 		public float mass { get => Get(20f); set => Set(value); }
-		public float wheelDampingRate { get => Get(0.25f); set => Set(value); }
-		public float motorTorque { get => Get(0f); set => Set(value); }
-		public float brakeTorque { get => Get(0f); set => Set(value); }
-		public float steerAngle { get => Get(0f); set => Set(value); }
 		public float rpm => Get(0f);
 		public bool isGrounded => GetGroundHit(out WheelHit _);
 
@@ -437,14 +376,6 @@ namespace UnityEngine
 			hit.m_Normal = ray.normal;
 			hit.m_Collider = ray.m_Collider;
 			return true;
-		}
-
-		/// <summary>The wheel's place and turn: at its centre, turned by its steer angle.</summary>
-		public void GetWorldPose(out Vector3 pos, out Quaternion quat)
-		{
-			Transform t = transform;
-			pos = t.TransformPoint(center);
-			quat = t.rotation * Quaternion.Euler(0f, steerAngle, 0f);
 		}
 
 		internal override Bounds LocalBox => new Bounds(center, new Vector3(0f, radius * 2f, radius * 2f));

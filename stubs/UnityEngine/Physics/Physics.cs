@@ -60,13 +60,10 @@ namespace UnityEngine
 		}
 
 		public Vector3 velocity { get => Get(Vector3.zero); set => Set(value); }
-		public Vector3 angularVelocity { get => Get(Vector3.zero); set => Set(value); }
 		public float mass { get => Get(1f); set => Set(value); }
 		public float drag { get => Get(0f); set => Set(value); }
 		public float angularDrag { get => Get(0.05f); set => Set(value); }
 		public bool useGravity { get => Get(true); set => Set(value); }
-		public bool isKinematic { get => Get(false); set => Set(value); }
-		public bool detectCollisions { get => Get(true); set => Set(value); }
 		public bool freezeRotation
 		{
 			get => (constraints & RigidbodyConstraints.FreezeRotation) == RigidbodyConstraints.FreezeRotation;
@@ -74,15 +71,6 @@ namespace UnityEngine
 		}
 		public RigidbodyConstraints constraints { get => Get(RigidbodyConstraints.None); set => Set(value); }
 		public RigidbodyInterpolation interpolation { get => Get(RigidbodyInterpolation.None); set => Set(value); }
-		public CollisionDetectionMode collisionDetectionMode { get => Get(CollisionDetectionMode.Discrete); set => Set(value); }
-		public float maxAngularVelocity { get => Get(7f); set => Set(value); }
-		public float maxDepenetrationVelocity { get => Get(1E+32f); set => Set(value); }
-		public float sleepThreshold { get => Get(0.005f); set => Set(value); }
-		public int solverIterations { get => Get(6); set => Set(value); }
-		public int solverVelocityIterations { get => Get(1); set => Set(value); }
-		public Vector3 inertiaTensor { get => Get(Vector3.one); set => Set(value); }
-		public Quaternion inertiaTensorRotation { get => Get(Quaternion.identity); set => Set(value); }
-
 		public Vector3 centerOfMass
 		{
 			get => Get(LocalCentreOfColliders());
@@ -100,10 +88,6 @@ namespace UnityEngine
 			return transform.InverseTransformPoint(sum / colliders.Length);
 		}
 
-		public void ResetCenterOfMass() => NativeState.Set<object>(Pointer, nameof(centerOfMass), null);
-
-		public Vector3 worldCenterOfMass => transform.TransformPoint(centerOfMass);
-
 		public Vector3 position
 		{
 			get => transform.position;
@@ -115,21 +99,6 @@ namespace UnityEngine
 			get => transform.rotation;
 			set => transform.rotation = value;
 		}
-
-		public void MovePosition(Vector3 position) => transform.position = position;
-
-		public void MoveRotation(Quaternion rot) => transform.rotation = rot;
-
-		public bool IsSleeping() => Get(false, "sleeping");
-
-		public void Sleep()
-		{
-			Set(true, "sleeping");
-			velocity = Vector3.zero;
-			angularVelocity = Vector3.zero;
-		}
-
-		public void WakeUp() => Set(false, "sleeping");
 
 		/// <summary>The change a force makes to a velocity in one fixed step, by its mode.</summary>
 		Vector3 Change(Vector3 force, ForceMode mode)
@@ -147,76 +116,10 @@ namespace UnityEngine
 					return force / m * Time.fixedDeltaTime;
 			}
 		}
-
-		public void AddForce(Vector3 force) => AddForce(force, ForceMode.Force);
-
-		public void AddForce(Vector3 force, ForceMode mode)
-		{
-			if (isKinematic)
-				return;
-			WakeUp();
-			velocity += Change(force, mode);
-		}
-
-		public void AddForce(float x, float y, float z) => AddForce(new Vector3(x, y, z));
-
-		public void AddForce(float x, float y, float z, ForceMode mode) => AddForce(new Vector3(x, y, z), mode);
-
-		public void AddRelativeForce(Vector3 force) => AddForce(transform.TransformDirection(force));
-
-		public void AddRelativeForce(Vector3 force, ForceMode mode) => AddForce(transform.TransformDirection(force), mode);
-
-		public void AddTorque(Vector3 torque) => AddTorque(torque, ForceMode.Force);
-
-		public void AddTorque(Vector3 torque, ForceMode mode)
-		{
-			if (isKinematic)
-				return;
-			WakeUp();
-			Vector3 change = Change(torque, mode);
-			Vector3 inertia = inertiaTensor;
-			if (mode == ForceMode.Force || mode == ForceMode.Impulse)
-				change = new Vector3(inertia.x == 0f ? 0f : change.x * mass / inertia.x, inertia.y == 0f ? 0f : change.y * mass / inertia.y, inertia.z == 0f ? 0f : change.z * mass / inertia.z);
-			angularVelocity = Vector3.ClampMagnitude(angularVelocity + change, maxAngularVelocity);
-		}
-
-		public void AddRelativeTorque(Vector3 torque) => AddTorque(transform.TransformDirection(torque));
-
-		public void AddRelativeTorque(Vector3 torque, ForceMode mode) => AddTorque(transform.TransformDirection(torque), mode);
-
-		public void AddForceAtPosition(Vector3 force, Vector3 position) => AddForceAtPosition(force, position, ForceMode.Force);
-
-		public void AddForceAtPosition(Vector3 force, Vector3 position, ForceMode mode)
-		{
-			AddForce(force, mode);
-			AddTorque(Vector3.Cross(position - worldCenterOfMass, force), mode);
-		}
-
-		/// <summary>An explosion's push: away from its centre, weaker with distance, none beyond the radius.</summary>
-		public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius) => AddExplosionForce(explosionForce, explosionPosition, explosionRadius, 0f, ForceMode.Force);
-
-		public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier) => AddExplosionForce(explosionForce, explosionPosition, explosionRadius, upwardsModifier, ForceMode.Force);
-
-		public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier, ForceMode mode)
-		{
-			Vector3 centre = worldCenterOfMass;
-			Vector3 from = explosionPosition - Vector3.up * upwardsModifier;
-			Vector3 dir = centre - from;
-			float distance = (centre - explosionPosition).magnitude;
-			if (explosionRadius > 0f && distance > explosionRadius)
-				return;
-			float falloff = explosionRadius > 0f ? 1f - distance / explosionRadius : 1f;
-			AddForce(dir.normalized * explosionForce * falloff, mode);
-		}
-
-		public Vector3 GetPointVelocity(Vector3 worldPoint) => velocity + Vector3.Cross(angularVelocity, worldPoint - worldCenterOfMass);
-
-		public Vector3 GetRelativePointVelocity(Vector3 relativePoint) => GetPointVelocity(transform.TransformPoint(relativePoint));
 	}
 
 	public static class Physics
 	{
-		public const int IgnoreRaycastLayer = 4;
 		public const int DefaultRaycastLayers = -5;
 		public const int AllLayers = -1;
 
@@ -224,53 +127,8 @@ namespace UnityEngine
 		public static bool queriesHitTriggers { get; set; } = true;
 		public static bool queriesHitBackfaces { get; set; }
 		public static bool autoSimulation { get; set; } = true;
-		public static bool autoSyncTransforms { get; set; }
-		public static float defaultContactOffset { get; set; } = 0.01f;
-		public static float bounceThreshold { get; set; } = 2f;
-		public static int defaultSolverIterations { get; set; } = 6;
-
 		static readonly HashSet<(int, int)> IgnoredLayers = new HashSet<(int, int)>();
 		static readonly HashSet<(IntPtr, IntPtr)> IgnoredPairs = new HashSet<(IntPtr, IntPtr)>();
-
-		public static void IgnoreLayerCollision(int layer1, int layer2) => IgnoreLayerCollision(layer1, layer2, true);
-
-		public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore)
-		{
-			(int, int) key = layer1 < layer2 ? (layer1, layer2) : (layer2, layer1);
-			if (ignore)
-				IgnoredLayers.Add(key);
-			else
-				IgnoredLayers.Remove(key);
-		}
-
-		public static bool GetIgnoreLayerCollision(int layer1, int layer2) => IgnoredLayers.Contains(layer1 < layer2 ? (layer1, layer2) : (layer2, layer1));
-
-		public static void IgnoreCollision(Collider collider1, Collider collider2) => IgnoreCollision(collider1, collider2, true);
-
-		public static void IgnoreCollision(Collider collider1, Collider collider2, bool ignore)
-		{
-			IntPtr a = collider1.Pointer, b = collider2.Pointer;
-			(IntPtr, IntPtr) key = a.ToInt64() < b.ToInt64() ? (a, b) : (b, a);
-			if (ignore)
-				IgnoredPairs.Add(key);
-			else
-				IgnoredPairs.Remove(key);
-		}
-
-		public static bool GetIgnoreCollision(Collider collider1, Collider collider2)
-		{
-			IntPtr a = collider1.Pointer, b = collider2.Pointer;
-			return IgnoredPairs.Contains(a.ToInt64() < b.ToInt64() ? (a, b) : (b, a));
-		}
-
-		/// <summary>Runs a physics step by hand; with nothing simulated, bodies keep their state.</summary>
-		public static void Simulate(float step)
-		{
-		}
-
-		public static void SyncTransforms()
-		{
-		}
 
 		// ---- which colliders a query sees ----
 
@@ -351,10 +209,6 @@ namespace UnityEngine
 
 		public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance, int layerMask) => RaycastAll(new Ray(origin, direction), maxDistance, layerMask);
 
-		public static int RaycastNonAlloc(Ray ray, RaycastHit[] results, float maxDistance, int layerMask) => Fill(RaycastAll(ray, maxDistance, layerMask), results);
-
-		public static int RaycastNonAlloc(Vector3 origin, Vector3 direction, RaycastHit[] results, float maxDistance, int layerMask) => Fill(RaycastAll(origin, direction, maxDistance, layerMask), results);
-
 		static int Fill(RaycastHit[] hits, RaycastHit[] results)
 		{
 			int n = Math.Min(hits.Length, results.Length);
@@ -376,25 +230,6 @@ namespace UnityEngine
 
 		// ---- sphere casts ----
 
-		public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance) => SphereCast(origin, radius, direction, out hitInfo, maxDistance, DefaultRaycastLayers);
-
-		public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask) => SphereCast(origin, radius, direction, out hitInfo, maxDistance, layerMask, QueryTriggerInteraction.UseGlobal);
-
-		public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
-		{
-			RaycastHit[] hits = CastAll(new Ray(origin, direction), radius, maxDistance, layerMask, queryTriggerInteraction);
-			hitInfo = hits.Length > 0 ? hits[0] : default;
-			return hits.Length > 0;
-		}
-
-		public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float maxDistance) => SphereCast(ray.origin, radius, ray.direction, out hitInfo, maxDistance);
-
-		public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float maxDistance, int layerMask) => SphereCast(ray.origin, radius, ray.direction, out hitInfo, maxDistance, layerMask);
-
-		public static RaycastHit[] SphereCastAll(Vector3 origin, float radius, Vector3 direction, float maxDistance, int layerMask) => CastAll(new Ray(origin, direction), radius, maxDistance, layerMask, QueryTriggerInteraction.UseGlobal);
-
-		public static RaycastHit[] SphereCastAll(Ray ray, float radius, float maxDistance, int layerMask) => CastAll(ray, radius, maxDistance, layerMask, QueryTriggerInteraction.UseGlobal);
-
 		// ---- overlaps ----
 
 		public static Collider[] OverlapSphere(Vector3 position, float radius) => OverlapSphere(position, radius, AllLayers, QueryTriggerInteraction.UseGlobal);
@@ -409,44 +244,6 @@ namespace UnityEngine
 					found.Add(c);
 			return found.ToArray();
 		}
-
-		public static int OverlapSphereNonAlloc(Vector3 position, float radius, Collider[] results, int layerMask)
-		{
-			Collider[] all = OverlapSphere(position, radius, layerMask);
-			int n = Math.Min(all.Length, results.Length);
-			Array.Copy(all, results, n);
-			return n;
-		}
-
-		public static bool CheckSphere(Vector3 position, float radius) => OverlapSphere(position, radius).Length > 0;
-
-		public static bool CheckSphere(Vector3 position, float radius, int layerMask) => OverlapSphere(position, radius, layerMask).Length > 0;
-
-		public static bool CheckSphere(Vector3 position, float radius, int layerMask, QueryTriggerInteraction queryTriggerInteraction) => OverlapSphere(position, radius, layerMask, queryTriggerInteraction).Length > 0;
-
-		public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents) => OverlapBox(center, halfExtents, Quaternion.identity, AllLayers);
-
-		public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation) => OverlapBox(center, halfExtents, orientation, AllLayers);
-
-		public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask) => OverlapBox(center, halfExtents, orientation, layerMask, QueryTriggerInteraction.UseGlobal);
-
-		public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
-		{
-			List<Collider> found = new List<Collider>();
-			Quaternion inverse = Quaternion.Inverse(orientation);
-			Bounds box = new Bounds(Vector3.zero, halfExtents * 2f);
-			foreach (Collider c in Candidates(layerMask, queryTriggerInteraction))
-			{
-				Vector3 nearest = c.ClosestPoint(center);
-				if (box.Contains(inverse * (nearest - center)))
-					found.Add(c);
-			}
-			return found.ToArray();
-		}
-
-		public static bool CheckBox(Vector3 center, Vector3 halfExtents) => OverlapBox(center, halfExtents).Length > 0;
-
-		public static bool CheckBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layermask) => OverlapBox(center, halfExtents, orientation, layermask).Length > 0;
 
 		public static Vector3 ClosestPoint(Vector3 point, Collider collider, Vector3 position, Quaternion rotation)
 		{

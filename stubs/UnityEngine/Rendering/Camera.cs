@@ -68,8 +68,6 @@ namespace UnityEngine
 			}
 		}
 
-		public static int allCamerasCount => allCameras.Length;
-
 		public float fieldOfView { get => Get(60f); set => Set(value); }
 		public float nearClipPlane { get => Get(0.3f); set => Set(value); }
 		public float farClipPlane { get => Get(1000f); set => Set(value); }
@@ -81,13 +79,6 @@ namespace UnityEngine
 		public CameraClearFlags clearFlags { get => Get(CameraClearFlags.Skybox); set => Set(value); }
 		public Color backgroundColor { get => Get(new Color(0.19215687f, 0.3019608f, 0.4745098f, 0f)); set => Set(value); }
 		public RenderTexture targetTexture { get => Get<RenderTexture>(null); set => Set(value); }
-		public int targetDisplay { get => Get(0); set => Set(value); }
-		public DepthTextureMode depthTextureMode { get => Get(DepthTextureMode.None); set => Set(value); }
-		public bool allowHDR { get => Get(true); set => Set(value); }
-		public bool allowMSAA { get => Get(true); set => Set(value); }
-		public bool useOcclusionCulling { get => Get(true); set => Set(value); }
-		public float[] layerCullDistances { get => (float[])Get(new float[32]).Clone(); set => Set((float[])value.Clone()); }
-		public bool layerCullSpherical { get => Get(false); set => Set(value); }
 		public RenderingPath renderingPath { get => Get(RenderingPath.UsePlayerSettings); set => Set(value); }
 
 		/// <summary>Takes every setting of another camera (not its transform or GameObject), as the engine's CopyFrom does.</summary>
@@ -125,8 +116,6 @@ namespace UnityEngine
 			set => Set(value);
 		}
 
-		public void ResetAspect() => NativeState.Set<object>(Pointer, nameof(aspect), null);
-
 		public Matrix4x4 projectionMatrix
 		{
 			get
@@ -144,12 +133,8 @@ namespace UnityEngine
 			set => Set(value);
 		}
 
-		public void ResetProjectionMatrix() => Set(Matrix4x4.zero, nameof(projectionMatrix));
-
 		/// <summary>World to camera space: the engine's camera looks down its negative z.</summary>
 		public Matrix4x4 worldToCameraMatrix => Matrix4x4.Scale(new Vector3(1f, 1f, -1f)) * transform.worldToLocalMatrix;
-
-		public Matrix4x4 cameraToWorldMatrix => worldToCameraMatrix.inverse;
 
 		public Vector3 WorldToViewportPoint(Vector3 position)
 		{
@@ -186,14 +171,6 @@ namespace UnityEngine
 			Rect p = pixelRect;
 			return new Vector3((position.x - p.x) / p.width, (position.y - p.y) / p.height, position.z);
 		}
-
-		public Vector3 ViewportToScreenPoint(Vector3 position)
-		{
-			Rect p = pixelRect;
-			return new Vector3(p.x + position.x * p.width, p.y + position.y * p.height, position.z);
-		}
-
-		public Vector3 ScreenToWorldPoint(Vector3 position) => ViewportToWorldPoint(ScreenToViewportPoint(position));
 
 		public Ray ViewportPointToRay(Vector3 position)
 		{
@@ -245,15 +222,9 @@ namespace UnityEngine
 		public float intensity { get => Get(1f); set => Set(value); }
 		public float range { get => Get(10f); set => Set(value); }
 		public float spotAngle { get => Get(30f); set => Set(value); }
-		public float bounceIntensity { get => Get(1f); set => Set(value); }
-		public float colorTemperature { get => Get(6570f); set => Set(value); }
 		public LightShadows shadows { get => Get(LightShadows.None); set => Set(value); }
-		public float shadowStrength { get => Get(1f); set => Set(value); }
-		public float shadowBias { get => Get(0.05f); set => Set(value); }
-		public float shadowNormalBias { get => Get(0.4f); set => Set(value); }
 		public int cullingMask { get => Get(-1); set => Set(value); }
 		public LightRenderMode renderMode { get => Get(LightRenderMode.Auto); set => Set(value); }
-		public Texture cookie { get => Get<Texture>(null); set => Set(value); }
 		public Flare flare { get => Get<Flare>(null); set => Set(value); }
 	}
 

@@ -27,8 +27,6 @@ namespace UnityEngine
 			}
 		}
 
-		public bool isVisible => false;
-
 		public Material[] sharedMaterials
 		{
 			get => (Material[])Get(new Material[0]).Clone();
@@ -148,17 +146,6 @@ namespace UnityEngine
 
 		public void SetPropertyBlock(MaterialPropertyBlock properties) => Set(properties == null ? null : new Dictionary<string, object>(properties.Properties), "propertyBlock");
 
-		public void GetPropertyBlock(MaterialPropertyBlock dest)
-		{
-			dest.Clear();
-			Dictionary<string, object> kept = Get<Dictionary<string, object>>(null, "propertyBlock");
-			if (kept != null)
-				foreach (KeyValuePair<string, object> kv in kept)
-					dest.Properties[kv.Key] = kv.Value;
-		}
-
-		public bool HasPropertyBlock() => Get<Dictionary<string, object>>(null, "propertyBlock") != null;
-
 		internal virtual Bounds LocalBounds
 		{
 			get
@@ -260,10 +247,6 @@ namespace UnityEngine
 		}
 
 		internal override Bounds LocalBounds => localBounds;
-
-		public float GetBlendShapeWeight(int index) => Get(0f, "blendShape" + index);
-
-		public void SetBlendShapeWeight(int index, float value) => Set(value, "blendShape" + index);
 
 		/// <summary>The mesh in its current pose; the stand-in animates nothing, so that is the shared mesh's bind pose.</summary>
 		public void BakeMesh(Mesh mesh)
@@ -397,12 +380,6 @@ namespace UnityEngine
 
 		[Obsolete("Use positionCount instead")]
 		public void SetVertexCount(int count) => positionCount = count;
-
-		public void SetWidth(float start, float end)
-		{
-			startWidth = start;
-			endWidth = end;
-		}
 
 		public void SetColors(Color start, Color end)
 		{

@@ -60,35 +60,7 @@ namespace UnityEngine
 
 		public static void SetGlobalFloat(int nameID, float value) => Globals[nameID] = value;
 
-		public static void SetGlobalInt(string name, int value) => Globals[PropertyToID(name)] = (float)value;
-
-		public static void SetGlobalColor(string name, Color value) => Globals[PropertyToID(name)] = value;
-
-		public static void SetGlobalColor(int nameID, Color value) => Globals[nameID] = value;
-
-		public static void SetGlobalVector(string name, Vector4 value) => Globals[PropertyToID(name)] = value;
-
-		public static void SetGlobalVector(int nameID, Vector4 value) => Globals[nameID] = value;
-
-		public static void SetGlobalMatrix(string name, Matrix4x4 value) => Globals[PropertyToID(name)] = value;
-
-		public static void SetGlobalTexture(string name, Texture value) => Globals[PropertyToID(name)] = value;
-
-		public static void SetGlobalTexture(int nameID, Texture value) => Globals[nameID] = value;
-
-		public static float GetGlobalFloat(string name) => Globals.TryGetValue(PropertyToID(name), out object v) && v is float f ? f : 0f;
-
-		public static Color GetGlobalColor(string name) => Globals.TryGetValue(PropertyToID(name), out object v) && v is Color c ? c : default;
-
-		public static Vector4 GetGlobalVector(string name) => Globals.TryGetValue(PropertyToID(name), out object v) && v is Vector4 c ? c : default;
-
 		public static void EnableKeyword(string keyword) => GlobalKeywords.Add(keyword);
-
-		public static void DisableKeyword(string keyword) => GlobalKeywords.Remove(keyword);
-
-		public static bool IsKeywordEnabled(string keyword) => GlobalKeywords.Contains(keyword);
-
-		public static int globalMaximumLOD { get; set; } = int.MaxValue;
 	}
 
 	public class Material : Object
@@ -179,14 +151,6 @@ namespace UnityEngine
 
 		public float GetFloat(int nameID) => GetFloat(Shader.NameOf(nameID));
 
-		public void SetInt(string name, int value) => SetFloat(name, value);
-
-		public void SetInt(int nameID, int value) => SetFloat(nameID, value);
-
-		public int GetInt(string name) => (int)GetFloat(name);
-
-		public int GetInt(int nameID) => (int)GetFloat(nameID);
-
 		public void SetColor(string name, Color value) => Properties[name] = value;
 
 		public void SetColor(int nameID, Color value) => SetColor(Shader.NameOf(nameID), value);
@@ -194,18 +158,6 @@ namespace UnityEngine
 		public Color GetColor(string name) => Property(name, default(Color));
 
 		public Color GetColor(int nameID) => GetColor(Shader.NameOf(nameID));
-
-		public void SetVector(string name, Vector4 value) => Properties[name] = value;
-
-		public void SetVector(int nameID, Vector4 value) => SetVector(Shader.NameOf(nameID), value);
-
-		public Vector4 GetVector(string name) => Properties.TryGetValue(name, out object v) ? (v is Color c ? (Vector4)c : v is Vector4 vec ? vec : default) : default;
-
-		public Vector4 GetVector(int nameID) => GetVector(Shader.NameOf(nameID));
-
-		public void SetMatrix(string name, Matrix4x4 value) => Properties[name] = value;
-
-		public Matrix4x4 GetMatrix(string name) => Property(name, Matrix4x4.identity);
 
 		public void SetTexture(string name, Texture value) => Properties[name] = value;
 
@@ -223,35 +175,11 @@ namespace UnityEngine
 
 		public Vector2 GetTextureScale(string name) => Property(name + "_ST.scale", Vector2.one);
 
-		public void SetFloatArray(string name, float[] values) => Properties[name] = values == null ? null : (float[])values.Clone();
-
-		public void SetVectorArray(string name, Vector4[] values) => Properties[name] = values == null ? null : (Vector4[])values.Clone();
-
-		public void SetColorArray(string name, Color[] values) => Properties[name] = values == null ? null : (Color[])values.Clone();
-
 		public void EnableKeyword(string keyword) => Keywords.Add(keyword);
-
-		public void DisableKeyword(string keyword) => Keywords.Remove(keyword);
-
-		public bool IsKeywordEnabled(string keyword) => Keywords.Contains(keyword);
-
-		public void CopyPropertiesFromMaterial(Material mat)
-		{
-			foreach (KeyValuePair<string, object> kv in mat.Properties)
-				Properties[kv.Key] = kv.Value;
-			Keywords.Clear();
-			Keywords.UnionWith(mat.Keywords);
-		}
 
 		/// <summary>Activates a pass of the shader for immediate drawing; the stand-in draws nothing,
 		/// and every pass index of a shader it has is accepted.</summary>
 		public bool SetPass(int pass) => pass >= 0 && (object)shader != null;
-
-		public void SetOverrideTag(string tag, string val) => NativeState.Set(Pointer, "tag:" + tag, val);
-
-		public string GetTag(string tag, bool searchFallbacks) => NativeState.Get(Pointer, "tag:" + tag, "");
-
-		public string GetTag(string tag, bool searchFallbacks, string defaultValue) => NativeState.Get(Pointer, "tag:" + tag, defaultValue);
 	}
 
 	/// <summary>Per-renderer property values; kept like a material's.</summary>
@@ -267,8 +195,6 @@ namespace UnityEngine
 
 		internal Dictionary<string, object> Properties => NativeState.GetOrAdd(Pointer, "properties", () => new Dictionary<string, object>());
 
-		public bool isEmpty => Properties.Count == 0;
-
 		public void Clear() => Properties.Clear();
 
 		public void SetFloat(string name, float value) => Properties[name] = value;
@@ -279,8 +205,6 @@ namespace UnityEngine
 
 		public float GetFloat(int nameID) => GetFloat(Shader.NameOf(nameID));
 
-		public void SetInt(string name, int value) => SetFloat(name, value);
-
 		public void SetColor(string name, Color value) => Properties[name] = value;
 
 		public void SetColor(int nameID, Color value) => SetColor(Shader.NameOf(nameID), value);
@@ -289,22 +213,10 @@ namespace UnityEngine
 
 		public Color GetColor(int nameID) => GetColor(Shader.NameOf(nameID));
 
-		public void SetVector(string name, Vector4 value) => Properties[name] = value;
-
-		public void SetVector(int nameID, Vector4 value) => SetVector(Shader.NameOf(nameID), value);
-
-		public Vector4 GetVector(string name) => Properties.TryGetValue(name, out object v) && v is Vector4 c ? c : default;
-
 		public void SetTexture(string name, Texture value) => Properties[name] = value;
 
 		public void SetTexture(int nameID, Texture value) => SetTexture(Shader.NameOf(nameID), value);
 
 		public Texture GetTexture(string name) => Properties.TryGetValue(name, out object v) ? v as Texture : null;
-
-		public void SetMatrix(string name, Matrix4x4 value) => Properties[name] = value;
-
-		public void SetFloatArray(string name, float[] values) => Properties[name] = values == null ? null : (float[])values.Clone();
-
-		public void SetVectorArray(string name, Vector4[] values) => Properties[name] = values == null ? null : (Vector4[])values.Clone();
 	}
 }

@@ -82,8 +82,6 @@ namespace UnityEngine
 			get => Get(1);
 			set => Set(value);
 		}
-
-		public Vector2 texelSize => new Vector2(width == 0 ? 0f : 1f / width, height == 0 ? 0f : 1f / height);
 	}
 
 	public sealed class Texture2D : Texture
@@ -117,10 +115,6 @@ namespace UnityEngine
 
 		public TextureFormat format => Get(TextureFormat.RGBA32);
 
-		public int mipmapCount => Get(false, "mipChain") ? 1 + (int)Math.Floor(Math.Log(Math.Max(1, Math.Max(width, height)), 2)) : 1;
-
-		public bool isReadable => true;
-
 		static Texture2D Filled(string name, Color32 c)
 		{
 			Texture2D t = new Texture2D(4, 4, TextureFormat.RGBA32, false);
@@ -130,12 +124,6 @@ namespace UnityEngine
 			t.name = name;
 			return t;
 		}
-
-		public static Texture2D whiteTexture => Filled("UnityWhite", new Color32(255, 255, 255, 255));
-
-		public static Texture2D blackTexture => Filled("UnityBlack", new Color32(0, 0, 0, 255));
-
-		public static Texture2D normalTexture => Filled("UnityNormalMap", new Color32(128, 128, 255, 255));
 
 		int Index(int x, int y)
 		{
@@ -168,34 +156,6 @@ namespace UnityEngine
 			return i >= 0 ? (Color)Pixels[i] : default;
 		}
 
-		public Color GetPixelBilinear(float u, float v)
-		{
-			float x = u * width - 0.5f, y = v * height - 0.5f;
-			int x0 = Mathf.FloorToInt(x), y0 = Mathf.FloorToInt(y);
-			float fx = x - x0, fy = y - y0;
-			Color a = Color.LerpUnclamped(GetPixel(x0, y0), GetPixel(x0 + 1, y0), fx);
-			Color b = Color.LerpUnclamped(GetPixel(x0, y0 + 1), GetPixel(x0 + 1, y0 + 1), fx);
-			return Color.LerpUnclamped(a, b, fy);
-		}
-
-		public Color[] GetPixels()
-		{
-			Color32[] p = Pixels;
-			Color[] result = new Color[p.Length];
-			for (int i = 0; i < p.Length; i++)
-				result[i] = p[i];
-			return result;
-		}
-
-		public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight)
-		{
-			Color[] result = new Color[blockWidth * blockHeight];
-			for (int j = 0; j < blockHeight; j++)
-				for (int i = 0; i < blockWidth; i++)
-					result[j * blockWidth + i] = GetPixel(x + i, y + j);
-			return result;
-		}
-
 		public void SetPixels(Color[] colors)
 		{
 			Color32[] p = Pixels;
@@ -214,56 +174,14 @@ namespace UnityEngine
 
 		public Color32[] GetPixels32() => (Color32[])Pixels.Clone();
 
-		public void SetPixels32(Color32[] colors)
-		{
-			if (colors.Length != Pixels.Length)
-				throw new ArgumentException("Array size must be at least width*height");
-			Pixels = (Color32[])colors.Clone();
-		}
-
+		/// <summary>Uploads the pixels to the graphics card; the stand-in has none, and its pixels
+		/// read back as set.</summary>
 		public void Apply()
 		{
 		}
 
 		public void Apply(bool updateMipmaps)
 		{
-		}
-
-		public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
-		{
-		}
-
-		public bool Resize(int width, int height)
-		{
-			Set(width, nameof(width));
-			Set(height, nameof(height));
-			Pixels = new Color32[width * height];
-			return true;
-		}
-
-		public bool Reinitialize(int width, int height) => Resize(width, height);
-
-		public byte[] GetRawTextureData()
-		{
-			Color32[] p = Pixels;
-			byte[] data = new byte[p.Length * 4];
-			for (int i = 0; i < p.Length; i++)
-			{
-				data[i * 4] = p[i].r;
-				data[i * 4 + 1] = p[i].g;
-				data[i * 4 + 2] = p[i].b;
-				data[i * 4 + 3] = p[i].a;
-			}
-			return data;
-		}
-
-		public void LoadRawTextureData(byte[] data)
-		{
-			Color32[] p = Pixels;
-			if (data.Length < p.Length * 4)
-				throw new UnityException("LoadRawTextureData: not enough data provided (will result in overread).");
-			for (int i = 0; i < p.Length; i++)
-				p[i] = new Color32(data[i * 4], data[i * 4 + 1], data[i * 4 + 2], data[i * 4 + 3]);
 		}
 
 		/// <summary>Copies pixels from the active render texture; the stand-in draws nothing, so it reads clear pixels.</summary>
@@ -370,10 +288,6 @@ namespace UnityEngine
 
 		public bool IsCreated() => Get(false, "created");
 
-		public void DiscardContents()
-		{
-		}
-
 		/// <summary>The stand-in renders nothing: every pixel of a render texture is clear.</summary>
 		internal Color ReadPixel(int x, int y) => Color.clear;
 
@@ -432,10 +346,6 @@ namespace UnityEngine
 		public Texture2D texture => Get<Texture2D>(null);
 
 		public Rect rect => Get(default(Rect));
-
-		public Rect textureRect => rect;
-
-		public Vector2 textureRectOffset => Vector2.zero;
 
 		/// <summary>The pivot in pixels from the rect's bottom left corner.</summary>
 		public Vector2 pivot => Get(Vector2.zero);

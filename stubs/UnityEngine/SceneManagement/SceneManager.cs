@@ -37,25 +37,6 @@ namespace UnityEngine.SceneManagement
 
 		public int buildIndex => State?.BuildIndex ?? -1;
 
-		public bool isLoaded => State?.IsLoaded ?? false;
-
-		public int rootCount => GetRootGameObjects().Length;
-
-		public GameObject[] GetRootGameObjects()
-		{
-			List<GameObject> roots = new List<GameObject>();
-			GetRootGameObjects(roots);
-			return roots.ToArray();
-		}
-
-		public void GetRootGameObjects(List<GameObject> rootGameObjects)
-		{
-			rootGameObjects.Clear();
-			foreach (GameObjectState go in Objects.GameObjects)
-				if (!go.Destroyed && go.SceneHandle == m_Handle && go.Transform.Parent == null)
-					rootGameObjects.Add(go.Wrapper);
-		}
-
 		public static bool operator ==(Scene lhs, Scene rhs) => lhs.m_Handle == rhs.m_Handle;
 		public static bool operator !=(Scene lhs, Scene rhs) => lhs.m_Handle != rhs.m_Handle;
 		public bool Equals(Scene other) => m_Handle == other.m_Handle;
@@ -100,68 +81,9 @@ namespace UnityEngine.SceneManagement
 
 		public static UnityAction<Scene, Scene> activeSceneChanged { get; set; }
 
-		public static void add_sceneLoaded(UnityAction<Scene, LoadSceneMode> value) => sceneLoaded += value;
-
-		public static void remove_sceneLoaded(UnityAction<Scene, LoadSceneMode> value) => sceneLoaded -= value;
-
 		public static void add_activeSceneChanged(UnityAction<Scene, Scene> value) => activeSceneChanged += value;
 
-		public static void remove_activeSceneChanged(UnityAction<Scene, Scene> value) => activeSceneChanged -= value;
-
-		public static int sceneCount => LoadedScenes.Count;
-
-		public static int sceneCountInBuildSettings => BuildScenes.Count;
-
 		public static Scene GetActiveScene() => new Scene(active.Handle);
-
-		public static bool SetActiveScene(Scene scene)
-		{
-			SceneState s = StateOf(scene.handle);
-			if (s == null || !s.IsLoaded || s.Handle == DontDestroyOnLoadHandle)
-				return false;
-			SceneState old = active;
-			active = s;
-			if (old != s)
-				activeSceneChanged?.Invoke(new Scene(old.Handle), scene);
-			return true;
-		}
-
-		public static Scene GetSceneAt(int index) => new Scene(LoadedScenes[index].Handle);
-
-		public static Scene GetSceneByName(string name)
-		{
-			foreach (SceneState s in LoadedScenes)
-				if (s.Name == name || s.Path == name)
-					return new Scene(s.Handle);
-			return default;
-		}
-
-		public static Scene GetSceneByBuildIndex(int buildIndex)
-		{
-			foreach (SceneState s in LoadedScenes)
-				if (s.BuildIndex == buildIndex)
-					return new Scene(s.Handle);
-			return default;
-		}
-
-		public static Scene CreateScene(string sceneName)
-		{
-			SceneState s = NewScene(sceneName, -1);
-			return new Scene(s.Handle);
-		}
-
-		public static void MoveGameObjectToScene(GameObject go, Scene scene)
-		{
-			if ((object)go == null || StateOf(scene.handle) == null)
-				return;
-			TransformState t = go.State.Transform;
-			if (t.Parent != null)
-			{
-				Debug.LogError("Gameobject is not a root in a scene");
-				return;
-			}
-			Lifecycle.SetScene(t, scene.handle);
-		}
 
 		public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
 
@@ -178,21 +100,6 @@ namespace UnityEngine.SceneManagement
 		public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) => LoadAsync(Find(sceneName), mode, sceneName);
 
 		public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode) => LoadAsync(Find(sceneBuildIndex), mode, "#" + sceneBuildIndex);
-
-		public static AsyncOperation UnloadSceneAsync(Scene scene)
-		{
-			SceneState s = StateOf(scene.handle);
-			if (s == null || !s.IsLoaded || LoadedScenes.Count <= 1)
-				return null;
-			Unload(s);
-			AsyncOperation op = new AsyncOperation();
-			op.Complete();
-			return op;
-		}
-
-		public static AsyncOperation UnloadSceneAsync(string sceneName) => UnloadSceneAsync(GetSceneByName(sceneName));
-
-		public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) => UnloadSceneAsync(GetSceneByBuildIndex(sceneBuildIndex));
 
 		static BuildScene Find(string name)
 		{

@@ -277,19 +277,6 @@ namespace UnityEngine.StandIn
 					t.GameObject.SceneHandle = handle;
 		}
 
-		internal static int RootIndex(TransformState t)
-		{
-			int index = 0;
-			foreach (GameObjectState go in Objects.GameObjects)
-			{
-				if (go.Transform == t)
-					return index;
-				if (go.Transform.Parent == null && t.GameObject != null && go.SceneHandle == t.GameObject.SceneHandle)
-					index++;
-			}
-			return 0;
-		}
-
 		internal static TransformState FindChild(TransformState t, string path)
 		{
 			if (path == null)

@@ -55,10 +55,6 @@ namespace UnityEngine.StandIn
 
 		internal bool IsMonoBehaviour => typeof(MonoBehaviour).IsAssignableFrom(Type);
 
-		internal bool IsBehaviour => typeof(Behaviour).IsAssignableFrom(Type);
-
-		internal bool ActiveAndEnabled => !Destroyed && Enabled && GameObject != null && GameObject.ActiveInHierarchy;
-
 		/// <summary>The managed object behind the component: the registered one, or a wrapper of its type.</summary>
 		internal object Instance
 		{
@@ -206,15 +202,6 @@ namespace UnityEngine.StandIn
 				AnchoredPosition = (Vector2)value - AnchorReference;
 				Position = new Vector3(0f, 0f, value.z);
 			}
-		}
-
-		/// <summary>Sets the size along one axis, keeping the anchors (SetSizeWithCurrentAnchors).</summary>
-		internal void SetSize(int axis, float size)
-		{
-			Rect pr = ParentRect;
-			Vector2 sd = SizeDelta;
-			sd[axis] = size - pr.size[axis] * (AnchorMax[axis] - AnchorMin[axis]);
-			SizeDelta = sd;
 		}
 
 		internal override void CopyFrom(TransformState other)

@@ -68,7 +68,6 @@ namespace UnityEngine.StandIn
 			finally
 			{
 				CurrentPhase = Phase.None;
-				Input.EndFrame();
 				InFrame = false;
 			}
 		}
@@ -163,15 +162,15 @@ namespace UnityEngine.StandIn
 		public static void AddScene(string name, Action<SceneManagement.Scene> populate)
 			=> SceneManagement.SceneManager.BuildScenes.Add(new SceneManagement.SceneManager.BuildScene { Name = name, Populate = populate });
 
+		/// <summary>Puts an asset where Resources.Load finds it (the game's asset files are not here).</summary>
+		public static void AddResource(string path, Object asset) => Resources.Assets[path] = asset;
+
 		/// <summary>Where Application.dataPath and persistentDataPath point.</summary>
 		public static void SetPaths(string dataPath, string persistentDataPath)
 		{
 			Application.dataPath = dataPath;
 			Application.persistentDataPath = persistentDataPath;
 		}
-
-		/// <summary>True once a script has called Application.Quit.</summary>
-		public static bool QuitRequested => Application.QuitRequested;
 
 		/// <summary>The last address a script asked Application.OpenURL to open (nothing is opened).</summary>
 		public static string OpenedURL => Application.LastOpenedURL;
@@ -189,6 +188,7 @@ namespace UnityEngine.StandIn
 			InputFeed.Reset();
 			SceneManagement.SceneManager.Reset();
 			Application.Reset();
+			PlayerPrefs.Reset();
 		}
 	}
 }
