@@ -42,14 +42,14 @@ namespace UnityEngine
 		{
 			get
 			{
-				ObjState s = Objects.GetOrCreate(Pointer);
+				ObjState s = this is GameObject ? Objects.GameObjectOf(Pointer) : Objects.GetOrCreate(Pointer);
 				if (s is ComponentState c && c.GameObject != null)
 					return c.GameObject.Name;
 				return s.Name;
 			}
 			set
 			{
-				ObjState s = Objects.GetOrCreate(Pointer);
+				ObjState s = this is GameObject ? Objects.GameObjectOf(Pointer) : Objects.GetOrCreate(Pointer);
 				if (s is ComponentState c && c.GameObject != null)
 					c.GameObject.Name = value ?? "";
 				else
