@@ -64,7 +64,7 @@ namespace MIConvexHull
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)il2cpp.Il2CppObjectBaseToPtrNotNull(this) + (int)il2cpp.il2cpp_field_get_offset(ConvexFace<TVertex, TFace>.NativeFieldInfoPtr__Adjacency_k__BackingField));
-                return Il2CppArrayBase<TFace>.WrapNativeGenericArrayPointer(intPtr);
+                return Il2CppArrayBase<TFace>.WrapNativeGenericArrayPointer(*(IntPtr*)intPtr);
             }
             set
             {
@@ -80,7 +80,7 @@ namespace MIConvexHull
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)il2cpp.Il2CppObjectBaseToPtrNotNull(this) + (int)il2cpp.il2cpp_field_get_offset(ConvexFace<TVertex, TFace>.NativeFieldInfoPtr__Vertices_k__BackingField));
-                return Il2CppArrayBase<TVertex>.WrapNativeGenericArrayPointer(intPtr);
+                return Il2CppArrayBase<TVertex>.WrapNativeGenericArrayPointer(*(IntPtr*)intPtr);
             }
             set
             {
