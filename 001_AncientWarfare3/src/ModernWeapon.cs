@@ -325,70 +325,6 @@ public partial class ModernWeapon : Weapon
 
 	private static readonly IntPtr NativeFieldInfoPtr_externalAmmoSourceConnectionPoint;
 
-	private static readonly IntPtr NativeFieldInfoPtr_externalAmmoSource;
-
-	private static readonly IntPtr NativeFieldInfoPtr_fpsCameraLocalPosition;
-
-	private static readonly IntPtr NativeFieldInfoPtr_fpsCameraTransform;
-
-	private static readonly IntPtr NativeFieldInfoPtr_additionalAimDistance;
-
-	private static readonly IntPtr NativeFieldInfoPtr_ergonomics;
-
-	private static readonly IntPtr NativeFieldInfoPtr_recoilSettings;
-
-	private static readonly IntPtr NativeFieldInfoPtr_scopeSize;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allowTopSightMod;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allowSideSightMod;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponSightPosition;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponSightSidePosition;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponSightScale;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allowBarrelCustomization;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponBarrelPosition;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponBarrelScale;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allowModificationCustomization;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponModificationPosition;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponModificationRotation;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponModificationScale;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allowGripCustomization;
-
-	private static readonly IntPtr NativeFieldInfoPtr_gripPosition;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponGripScale;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allowBayonetCustomization;
-
-	private static readonly IntPtr NativeFieldInfoPtr_bayonetPosition;
-
-	private static readonly IntPtr NativeFieldInfoPtr_bayonetRotation;
-
-	private static readonly IntPtr NativeFieldInfoPtr_weaponBayonetScale;
-
-	private static readonly IntPtr NativeFieldInfoPtr_attachmentPositions;
-
-	private static readonly IntPtr NativeFieldInfoPtr_forbitBulletModification;
-
-	private static readonly IntPtr NativeFieldInfoPtr_currentWeaponSight;
-
-	private static readonly IntPtr NativeFieldInfoPtr_currentWeaponBarrel;
-
-	private static readonly IntPtr NativeFieldInfoPtr_currentWeaponModification;
-
-	private static readonly IntPtr NativeFieldInfoPtr_currentWeaponGrip;
-
 	private static readonly IntPtr NativeFieldInfoPtr_currentBayonet;
 
 	private static readonly IntPtr NativeFieldInfoPtr_attachmentStartData;
@@ -575,60 +511,7 @@ public partial class ModernWeapon : Weapon
 
 	private static readonly IntPtr NativeMethodInfoPtr_ShootGL_Public_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_PlaySimpleShotSound_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PlayEmptyShotSound_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PlayDropMagazineSound_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PlayInsertMagazineSound_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PlayRepeatReloadSound_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_ResetWeapon_Public_Virtual_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
-
 	private static readonly IntPtr NativeMethodInfoPtr_SetAutomaticRocketData_Public_Void_Transform_Vector3_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_get_Holder_Public_Virtual_Final_New_IReceivableObjectHolder_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_set_Holder_Public_Virtual_Final_New_Void_IReceivableObjectHolder_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CanBeReceived_Public_Virtual_Final_New_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetReceivableObjectType_Public_Virtual_Final_New_IReceivableObjectType_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetPosition_Public_Virtual_Final_New_Vector3_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetGameObject_Public_Virtual_Final_New_GameObject_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_Register_Public_Virtual_Final_New_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_Unregister_Public_Virtual_Final_New_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_InteractionDescription_Public_Virtual_Final_New_String_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_NotificationPosition_Public_Virtual_Final_New_Vector3_0;
-
 	private static readonly IntPtr NativeMethodInfoPtr_FireModeToAmount_Public_Static_Int32_Firemode_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CopyAimPosition_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PasteAimPosition_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CanGetAmmoFrom_Public_Virtual_Final_New_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetAmmo_Public_Virtual_Final_New_Tuple_2_Caliber_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_IsRaycastOnly_Public_Virtual_Final_New_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CopyAttachmentPositionsFrom_Private_Void_0;
-
-	/// <summary>
-	/// Handle for the native parameterless constructor.
-	/// </summary>
-	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr__Start_b__173_0_Private_AudioSource_0;
 }

@@ -9,8 +9,6 @@ using UnityEngine;
 using Object = System.Object;
 using String = System.String;
 
-namespace Il2Cpp
-{
     public partial class ModernWeapon : Weapon
     {
         [Serializable]
@@ -479,4 +477,3 @@ namespace Il2Cpp
             }
         }
     }
-}
