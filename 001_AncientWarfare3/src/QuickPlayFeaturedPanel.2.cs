@@ -593,28 +593,6 @@ public partial class QuickPlayFeaturedPanel : MonoBehaviour
 
     public partial class QuickPlayBundleItemData : UI_ListView.UI_ListViewItemData
     {
-        /// <summary>
-        /// Not a field read: the getter calls the native method through il2cpp_runtime_invoke, so
-        /// any logic in the native getter runs on each access.
-        /// </summary>
-        public unsafe bool IsHeader
-        {
-            [CallerCount(0)]
-            get
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // Receives a native exception pointer; it stays zero when the call succeeds.
-                IntPtr intPtr2 = default(IntPtr);
-                // Argument array is null because the getter takes no parameters.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(QuickPlayFeaturedPanel.QuickPlayBundleItemData.NativeMethodInfoPtr_get_IsHeader_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
-                // Must run before the unbox: if the native call threw, the result object is not
-                // valid and is rethrown here as a managed exception.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-                // The runtime returns the bool boxed; unboxing gives a pointer to the value inside
-                // the box, read here once.
-                return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
-            }
-        }
 
         /// <summary>
         /// Field and method handles are resolved once at type setup and reused by every accessor; a

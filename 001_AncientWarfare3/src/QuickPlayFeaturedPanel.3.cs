@@ -7,13 +7,13 @@ using TMPro;
 using Steamworks;
 using Steamworks.Ugc;
 
-public class QuickPlayFeaturedPanel : MonoBehaviour
+public partial class QuickPlayFeaturedPanel : MonoBehaviour
 {
     /// <summary>
     /// List entry data for one bundle. The itemData and contentItems arrays are indexed by the same
     /// item index, and the text shows "Loading items.." until their counts match.
     /// </summary>
-    public class QuickPlayBundleItemData : UI_ListView.UI_ListViewItemData
+    public partial class QuickPlayBundleItemData : UI_ListView.UI_ListViewItemData
     {
 
         public QuickPlayBundle bundle;
