@@ -78,14 +78,6 @@ public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel>
 	}
 
 	/// <summary>
-	/// Wraps a native object that already exists at this address. It does not create a new panel,
-	/// and the pointer has to reference a live object of this class.
-	/// </summary>
-	public ScriptingPanel(IntPtr ptr) : base(ptr)
-	{
-	}
-
-	/// <summary>
 	/// Forwards Unity's OnEnable to the native implementation. It takes no arguments and returns
 	/// nothing.
 	/// </summary>
