@@ -2,17 +2,6 @@ using System;
 
 public partial class Ship : UnityEngine.MonoBehaviour
 {
-    /// <summary>
-    /// This property is kept apart from the native path used by UpdatePath. Setting it does not
-    /// reach the native object.
-    /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Vector3> path { get; set; }
-
-    /// <summary>
-    /// This is a plain managed property, separate from UpdateTarget. Assigning it does not move the
-    /// ship.
-    /// </summary>
-    public unsafe UnityEngine.Transform target { get; set; }
 
     [UnhollowerBaseLib.Attributes.CallerCountAttribute(2)]
     [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 195130U, RefRangeEnd = 195132U, XrefRangeStart = 195122U, XrefRangeEnd = 195130U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

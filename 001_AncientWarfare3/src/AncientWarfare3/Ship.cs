@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
-namespace AncientWarfare3;
+using ShipMovement = AncientWarfare3.ShipMovement;
 public unsafe partial class Ship : MonoBehaviour
 {
 	/// <summary>
