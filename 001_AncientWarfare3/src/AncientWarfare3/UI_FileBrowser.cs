@@ -12,8 +12,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 
-namespace AncientWarfare3
-{
+using AncientWarfare3;
     // Token: 0x020000F9 RID: 249
     public partial class UI_FileBrowser : MonoBehaviour
     {
@@ -110,4 +109,3 @@ namespace AncientWarfare3
         // Token: 0x04000576 RID: 1398
         public bool searchExpanded;
     }
-}

@@ -5,7 +5,8 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-namespace UnityEngine.UI;
+using UnityEngine;
+using UnityEngine.UI;
 
 public partial class UI_FileBrowser : MonoBehaviour
 {
