@@ -52,33 +52,6 @@ public partial class UnitEquipment : MonoBehaviour
 			}
 		}
 
-		/// <summary>
-		/// Field info handles for UnitEquipmentData, one per wrapped field. Each accessor below
-		/// depends on the handle with the matching name.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_bpRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_middleEquipmentClothingId;
-		private static readonly IntPtr NativeFieldInfoPtr_customMiddleEquipmentClothingColor;
-		private static readonly IntPtr NativeFieldInfoPtr_meColors;
-		private static readonly IntPtr NativeFieldInfoPtr_meRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_paintId;
-		private static readonly IntPtr NativeFieldInfoPtr_customPaintColor;
-		private static readonly IntPtr NativeFieldInfoPtr_pColors;
-		private static readonly IntPtr NativeFieldInfoPtr_pRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_helmetColors;
-		private static readonly IntPtr NativeFieldInfoPtr_chestPlateColors;
-		private static readonly IntPtr NativeFieldInfoPtr_armPlateColors;
-		private static readonly IntPtr NativeFieldInfoPtr_lowerArmPlateColors;
-		private static readonly IntPtr NativeFieldInfoPtr_legPlateColors;
-		private static readonly IntPtr NativeFieldInfoPtr_lowerLegPlateColors;
-		private static readonly IntPtr NativeFieldInfoPtr_helmetRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_chestPlateRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_armPlateRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_lowerArmPlateRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_legPlateRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_lowerLegPlateRenderOptions;
-		private static readonly IntPtr NativeFieldInfoPtr_primaryAttachmentData;
-
 		public unsafe Il2CppStructArray<ClothingRenderOptions> bpRenderOptions
 		{
 			get
