@@ -6,8 +6,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-[assembly: global::System.Reflection.AssemblyVersionAttribute("0.0.0.0")]
-
 /// <summary>
 /// Managed wrapper for a native UI component made of three InputFields. Every member forwards to
 /// the native runtime, so the wrapper holds no state of its own beyond the object pointer.

@@ -3,7 +3,6 @@ using UnityEngine;
 
 public partial class UnitEquipment : MonoBehaviour
 {
-    [Serializable]
     public partial class UnitEquipmentData
     {
         /// <summary>
