@@ -7,8 +7,6 @@ using static Hash.IO;
 using Hash;
 using System.IO;
 
-namespace Hash
-{
     public partial class TSteamWorkshopV2<T>
     {
         [Il2CppSetOption(Option.ArrayBoundsCheck, false)]
@@ -59,4 +57,3 @@ namespace Hash
             return result;
         }
     }
-}
