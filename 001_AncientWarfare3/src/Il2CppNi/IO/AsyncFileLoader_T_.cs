@@ -3,7 +3,6 @@ using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppNi.IO;
 
 public sealed partial class AsyncFileLoader<T> : Object
 {
