@@ -15,8 +15,6 @@ using Steamworks.Ugc;
 using Object = UnityEngine.Object;
 using BinConversion;
 
-namespace CustomMapModV2.Unit_Creator.UI
-{
     public partial class CustomUnitCreatorWorkshopPanel : SingletonMonoBehaviour<CustomUnitCreatorWorkshopPanel>
     {
         public Text u_loadButtonText;
@@ -75,4 +73,3 @@ namespace CustomMapModV2.Unit_Creator.UI
         {
         }
     }
-}
