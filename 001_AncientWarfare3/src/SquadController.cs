@@ -40,7 +40,7 @@ public partial class SquadController : SingletonMonoBehaviour<SquadController>
 
 	public bool Inited { get { return init; } }
 
-	public class SquadUnit
+	public partial class SquadUnit
 	{
 		public AI ai;
 		public HealthComponent hc;
