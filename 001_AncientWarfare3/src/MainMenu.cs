@@ -727,7 +727,7 @@ public class MainMenu : SingletonMonoBehaviour<MainMenu>
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 155345, XrefRangeEnd = 155418, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
         IntPtr exc = IntPtr.Zero;
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

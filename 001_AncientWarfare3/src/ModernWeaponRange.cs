@@ -419,7 +419,7 @@ public class ModernWeaponRange : SingletonMonoBehaviour<ModernWeaponRange>
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 161605, XrefRangeEnd = 161611, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);

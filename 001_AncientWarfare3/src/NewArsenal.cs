@@ -200,7 +200,7 @@ public class NewArsenal : SingletonMonoBehaviour<NewArsenal>
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 19468, XrefRangeEnd = 19471, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
         // Called for its side effect alone: it throws on a destroyed or null wrapper before the
         // virtual lookup runs.

@@ -43,7 +43,7 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
     public static float changeTime = 2f;
     public float changeTimer;
 
-    protected override void Init()
+    public override void Init()
     {
         this.loadColorButton.onClick.AddListener((UnityAction)delegate
         {
@@ -300,12 +300,12 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
             return;
     }
 
-    protected override Object GetCurrentData()
+    public override Object GetCurrentData()
     {
         return null;
     }
 
-    protected override void Paste(Object settings)
+    public override void Paste(Object settings)
     {
 
     }
@@ -314,7 +314,7 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
     /// Merge removes duplicate mods from the selection, then gives every mod the most common
     /// colour, metallic and smoothness.
     /// </summary>
-    protected override void Merge()
+    public override void Merge()
     {
 
         if (selected.Count == 0)

@@ -27,7 +27,7 @@ using Network.Connections;
 using Network.Serialization.DataTypeSerializers.Custom;
 using TMPro;
 using UnhollowerBaseLib.Runtime;
-using UnitDatabase;
+using static UnitDatabase;
 using Unity.Jobs;
 using UnityEngine.AI;
 using UnityEngine.Experimental.Rendering;

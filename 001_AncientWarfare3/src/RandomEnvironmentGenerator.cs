@@ -446,7 +446,7 @@ public class RandomEnvironmentGenerator : SingletonMonoBehaviour<RandomEnvironme
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 178711, XrefRangeEnd = 178812, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
@@ -489,7 +489,7 @@ public class RandomEnvironmentGenerator : SingletonMonoBehaviour<RandomEnvironme
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181996, XrefRangeEnd = 182018, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnDestroy()
+    protected override unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

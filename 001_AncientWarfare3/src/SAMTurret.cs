@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CustomBattleData;
+using static CustomBattleData;
 using AncientWarfare3.AW3AI;
 using UnityEngine;
 

@@ -44,7 +44,7 @@ using UnhollowerRuntimeLib.XrefScans;
     using AncientWarfare3.VisualScripting;
     using AncientWarfare3.VisualScripting.Runtime;
     using AncientWarfare3.VisualScripting.Runtime.Conditions;
-    using AI;
+    using static AI;
     using AI.FormationsBehaviours;
     using AI.Meshing;
     using Assets.Scripts.Unity.UI_New.Main_Menus.Workshop.Templates.Factions;

@@ -1,4 +1,4 @@
-using CustomScriptingData;
+using static CustomScriptingData;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -47,7 +47,7 @@ public partial class ScriptingLeverObject : ScriptingButtonObjectBase
     #endregion
     #region On Start Up
     [ScriptingMethodDescription("Initializes the lever for interaction. Set lever, offPosition, offRotation, onPosition, onRotation, gameObject before calling.")]
-    protected override void OnStart()
+    public override void OnStart()
     {
         // The base start-up runs before the switch interface lookup.
         base.OnStart();

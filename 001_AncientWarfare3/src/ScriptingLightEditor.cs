@@ -1,5 +1,5 @@
 using System;
-using CustomScriptingData;
+using static CustomScriptingData;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -64,7 +64,7 @@ public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel>
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 190052, XrefRangeEnd = 190299, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
 	{
 		// Throws before the virtual lookup if there is no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -8,7 +8,7 @@ using UnhollowerRuntimeLib;
 
 public class ScriptingWallSettingsPanel : EditorObjectSettingsPanel
 {
-	protected override void Init()
+	public override void Init()
 	{
 		try
 		{
@@ -212,7 +212,7 @@ public class ScriptingWallSettingsPanel : EditorObjectSettingsPanel
 	/// Builds the copied settings from what the controls show, not from any wall. A field showing
 	/// "Mixed" therefore contributes whatever value its control still holds.
 	/// </summary>
-	protected override Il2CppSystem.Object GetCurrentData()
+	public override Il2CppSystem.Object GetCurrentData()
 	{
 		return new CustomScriptingData.ScriptingWall
 		{
@@ -232,7 +232,7 @@ public class ScriptingWallSettingsPanel : EditorObjectSettingsPanel
 	/// setValue, so they reach the walls only if setValue raises the listeners added in Init. The
 	/// colour sliders do raise their listeners, so the colours are written to every selected wall.
 	/// </summary>
-	protected override void Paste(Il2CppSystem.Object settings)
+	public override void Paste(Il2CppSystem.Object settings)
 	{
 		CustomScriptingData.ScriptingWall scriptingWall = (CustomScriptingData.ScriptingWall)settings;
 		this.isOnSelection.setValue(scriptingWall.isOnSelection);
@@ -250,7 +250,7 @@ public class ScriptingWallSettingsPanel : EditorObjectSettingsPanel
 	/// value, and a field that differs shows "Mixed". With an empty selection each Distinct count
 	/// is 0, so every field shows "Mixed".
 	/// </summary>
-	protected override void Merge()
+	public override void Merge()
 	{
 		ScriptingWallEditor[] editors = this.selected.ToArray();
 		// A single wall always yields one distinct value, so a lone selection never shows "Mixed".

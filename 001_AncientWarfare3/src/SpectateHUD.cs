@@ -246,7 +246,7 @@ public class SpectateHUD : SingletonMonoBehaviour<SpectateHUD>
 	}
 
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83430, XrefRangeEnd = 83468, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Awake()
+	protected unsafe override void Awake()
 	{
 		// Throws before the invoke if this wrapper holds no native pointer. The result is not
 		// needed.

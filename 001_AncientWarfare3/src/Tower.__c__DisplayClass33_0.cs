@@ -4,7 +4,7 @@ using UnityEngine.AI;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using CustomBattleData;
+using static CustomBattleData;
 
 public partial class Tower
 {

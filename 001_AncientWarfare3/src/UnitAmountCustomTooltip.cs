@@ -19,7 +19,7 @@ public class UnitAmountCustomTooltip : CustomTooltipContent
     {
     }
 
-    [CallerCount(Count = 0)]
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 216824, XrefRangeEnd = 216928, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Awake()
     {
@@ -37,7 +37,7 @@ public class UnitAmountCustomTooltip : CustomTooltipContent
     /// Allocates the native object first, then runs the game's own constructor on it, so the
     /// managed wrapper and native state stay paired.
     /// </summary>
-    [CallerCount(Count = 1)]
+    [CallerCount(1)]
     public unsafe UnitAmountCustomTooltip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitAmountCustomTooltip>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;

@@ -405,7 +405,7 @@ public unsafe partial class UnitManager : SingletonMonoBehaviour<UnitManager>
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167872, XrefRangeEnd = 167879, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void Awake()
+	protected override void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -543,7 +543,7 @@ public unsafe partial class UnitManager : SingletonMonoBehaviour<UnitManager>
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 168840, XrefRangeEnd = 168849, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnDestroy()
+	protected override void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
