@@ -64,7 +64,7 @@ public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel>
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 190052, XrefRangeEnd = 190299, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
 	{
 		// Throws before the virtual lookup if there is no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -75,14 +75,6 @@ public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel>
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScriptingPanel.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		// Any native exception from Awake is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
-	}
-
-	/// <summary>
-	/// Wraps a native object that already exists at this address. It does not create a new panel,
-	/// and the pointer has to reference a live object of this class.
-	/// </summary>
-	public ScriptingPanel(IntPtr ptr) : base(ptr)
-	{
 	}
 
 	/// <summary>

@@ -3,7 +3,6 @@ using UnityEngine;
 
 public partial class UnitEquipment : MonoBehaviour
 {
-    [Serializable]
     public partial class UnitEquipmentData
     {
         /// <summary>
@@ -24,63 +23,5 @@ public partial class UnitEquipment : MonoBehaviour
         public int bodyClothingId;
         public int legClothingId;
         public int feetClothingId;
-        public Id lowerArmPlateId;
-        public Id legPlateId;
-        public Id lowerLegPlateId;
-        public bool useHorse;
-        public bool armoredHorse;
-        public bool useElephant;
-        public bool useCamel;
-        public Id siegeWeaponPrefab;
-        public bool lap;
-        public bool ulp;
-        public bool dw;
-        public bool ignoreAnimationController;
-        public Color customBodyClothingColor;
-        /// <summary>
-        /// Each clothing piece has one custom Color plus a Vector3 array and a render-options
-        /// array. Nothing here keeps the two arrays the same length.
-        /// </summary>
-        public Vector3[] bcColors;
-        public ClothingComponentRendererOptions[] bcRenderOptions;
-        public Color customLegClothingColor;
-        public Vector3[] lcColors;
-        public ClothingComponentRendererOptions[] lcRenderOptions;
-        public Color customFeetClothingColor;
-        public Vector3[] fcColors;
-        public ClothingComponentRendererOptions[] fcRenderOptions;
-        public FaceEquipment[] faceEquipments;
-        public int gloveClothingId;
-        public Color customGloveClothingColor;
-        public Vector3[] gcColors;
-        public ClothingComponentRendererOptions[] gcRenderOptions;
-        public Id backpackClothingId;
-        public Color customBackpackClothingColor;
-        public Vector3[] bpColors;
-        public ClothingComponentRendererOptions[] bpRenderOptions;
-        public Id middleEquipmentClothingId;
-        public Color customMiddleEquipmentClothingColor;
-        public Vector3[] meColors;
-        public ClothingComponentRendererOptions[] meRenderOptions;
-        public Id paintId;
-        public Color customPaintColor;
-        public Vector3[] pColors;
-        public ClothingComponentRendererOptions[] pRenderOptions;
-        /// <summary>
-        /// Armour pieces have colour arrays and render options but no single custom Color field.
-        /// </summary>
-        public Vector3[] helmetColors;
-        public Vector3[] chestPlateColors;
-        public Vector3[] armPlateColors;
-        public Vector3[] lowerArmPlateColors;
-        public Vector3[] legPlateColors;
-        public Vector3[] lowerLegPlateColors;
-        public ArmorComponentRendererOptions[] helmetRenderOptions;
-        public ArmorComponentRendererOptions[] chestPlateRenderOptions;
-        public ArmorComponentRendererOptions[] armPlateRenderOptions;
-        public ArmorComponentRendererOptions[] lowerArmPlateRenderOptions;
-        public ArmorComponentRendererOptions[] legPlateRenderOptions;
-        public ArmorComponentRendererOptions[] lowerLegPlateRenderOptions;
-        public UnitEquipment.UnitEquipmentData.AttachmentData primaryAttachmentData;
     }
 }
