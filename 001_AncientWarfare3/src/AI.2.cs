@@ -1,21 +1,16 @@
 using System;
 using System.Collections.Generic;
 using AncientWarfare3.AW3AI;
-using AncientWarfare3.AW3EventSystem;
-using AncientWarfare3.AW3Evolutions;
-using AncientWarfare3.Ragdoll;
-using AncientWarfare3.AW3Managers;
 using MIConvexHull;
-using Pathfinding;
 using UnityEngine;
 
-public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
+public partial class AI : InstancedMonoBehaviour<AI>
 {
     // Debugging
 
     public bool debugMessages;
 
-    public UnitHelpander helpComponent;
+    public CharacterHelpComponent helpComponent;
 
     // Component References
     public AIAnimationHelper animHelper;
@@ -25,14 +20,10 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
     /// </summary>
     public AIAnimationHelper aiAnimHelper;
 
-    /// <summary>
-    /// Unity does not serialize interface-typed fields, so this and shipAgent are never filled in
-    /// from the inspector and must be assigned from code.
-    /// </summary>
-    public IAgent agent;
-    public IShipAgent shipAgent;
+    public LandMovementAgent agent;
+    public AncientWarfare3.ShipMovement.MovementAgent shipAgent;
     public Transform thisTransform;
-    public AnimatorChangeController an;
+    public Animator an;
     public Healthbar healthComponent;
 
     public CapsuleCollider cc;
@@ -71,7 +62,6 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
 
     public UnitBehaviour behaviour;
 
-    public List<Transform> waypoints;
     public List<Vector3> waypointNodes;
 
     public int patrolMode;
@@ -108,7 +98,7 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
     public Unit lastTarget;
     public bool moveToPos;
     public Vector3 targetPos;
-    public IShipAgent targetShipAgent;
+    public AncientWarfare3.ShipMovement.MovementAgent targetShipAgent;
     public bool isWallTarget;
     public bool isCoverPoint;
 
@@ -126,10 +116,10 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
     public Unit unit;
 
     public Animal animal;
-    public AnimalComponent animalComponent;
+    public Animal animalComponent;
 
     // Navigation
-    public event UpdateExternalNavigation onUpdateExternalNavigation;
+    public UpdateExternalNavigation onUpdateExternalNavigation;
 
 
     // AI Traits
@@ -141,7 +131,7 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
 
     public Vector3 currentTargetPos;
 
-    public ModernAI thisModernAI;
+    public Modern_AI thisModernAI;
     public bool isGrenadeAI;
 
     public float skill;
@@ -159,7 +149,7 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
     public float lastDamageTimer;
     public float lastHealth;
 
-    public AIType unitType;
+    public Unit.UnitType unitType;
     public bool isScriptSpawned;
 
     public float targetSpeed;
@@ -200,9 +190,9 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
     public bool preVisibilityTestResult;
     public bool targetAllowVisibilityTest;
 
-    public AITag blueAITag;
-    public AITag redAITag;
-    public AITag noneAITag;
+    public string blueAITag;
+    public string redAITag;
+    public string noneAITag;
 
     public float visiblityTestRayOriginHeight;
     public float unitHeightRaycastMultiplier;
@@ -214,7 +204,7 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
     public bool isDetroyedLock;
     public bool isDestroyed;
 
-    public SRUnit srUnit;
+    public AncientWarfare3.VisualScripting.Runtime.SR_UnitInterface srUnit;
     public bool started;
     public float deltaTime;
 
@@ -238,10 +228,10 @@ public partial class AI : InstancedMonoBehaviour<AI>, ITargeting
 
     public bool classificationChanged;
     /// <summary>
-    /// This is an explicit interface implementation, so the property is reachable only through an
-    /// ITargeting reference and not as a member of AI itself.
+    /// ITargeting is a wrapper class here, not an interface AI can implement, so the flag is a
+    /// plain member of AI.
     /// </summary>
-    bool ITargeting.IsZombified { get; set; }
+    public bool IsZombified { get; set; }
 
     public float setTargetTimer;
 

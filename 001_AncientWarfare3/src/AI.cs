@@ -3,14 +3,7 @@ using UnityEngine.AI;
 using AncientWarfare3.AW3AI;
 
 public partial class AI : InstancedMonoBehaviour<AI> {
-    private Animator an;
-    private NoiseController nc;
-    private AIAnimationHelper aiAnimHelper;
     private Vector3[] waypoints;
-    private int patrolIndex;
-    private Vector3 agentPos;
-    private float deactivatedTimer;
-    private TargetData targetData;
 
     public Animator An {
         get { return an; }
