@@ -28,15 +28,9 @@ public partial class ArsenalInventoryPanel : MonoBehaviour
 
     private List<ArsenalInventoryItemData> cpItems;
 
-    public event InventoryChanged onInventoryChanged;
-
-    public event Deactive onDeactivate;
-
-    private static ArsenalInventoryPanel instance;
-
     /// <summary>
-    /// Returns whatever the private static field holds; no assignment of it appears in this class,
-    /// so callers must handle null until a panel sets it.
+    /// Returns whatever the native static field instance holds, so callers must handle null until
+    /// a panel sets it.
     /// </summary>
     public static ArsenalInventoryPanel Instance
     {

@@ -76,38 +76,6 @@ public partial class ArsenalInventoryPanel : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Static accessor into the native singleton; there is no managed cache, so each read builds a
-	/// fresh wrapper.
-	/// </summary>
-	public unsafe static ArsenalInventoryPanel Instance
-	{
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 22963, XrefRangeEnd = 22965, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get
-		{
-			IntPtr intPtr = default(IntPtr);
-			// Static method, so the instance pointer is IntPtr.Zero and no arguments are passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ArsenalInventoryPanel.NativeMethodInfoPtr_get_Instance_Public_Static_ArsenalInventoryPanel_0, IntPtr.Zero, null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			ArsenalInventoryPanel result;
-			// A zero pointer means the native side holds no panel yet, for example before Awake
-			// has run, and the caller gets null instead of a wrapper around nothing.
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				// Two reads of Instance give two distinct wrapper objects over the same native
-				// panel, so compare them by pointer, not by reference.
-				result = new ArsenalInventoryPanel(intPtr3);
-			}
-			return result;
-		}
-	}
-
-	/// <summary>
 	/// Returns the inventory data currently held by the native panel, or null when none has been
 	/// set.
 	/// </summary>
