@@ -131,9 +131,6 @@ public partial class AttachmentPanel : UnityEngine.MonoBehaviour
             return ret == 0 ? (Tuple<Id, Id, Id, Id, Id, int>) null : new Tuple<Id, Id, Id, Id, Id, int>(obj);
         } }
 
-    // Constructors
-    public AttachmentPanel(System.IntPtr value) : base(value) {}
-
     /// <summary>
     /// Event accessor for onAttachmentChanged. Subscribing goes through the native add method, so
     /// the handler is stored in the native object and not in any managed field.
