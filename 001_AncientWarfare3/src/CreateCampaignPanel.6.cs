@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class CreateCampaignPanel : MonoBehaviour
 {
-    public sealed partial class __c__DisplayClass63_4 : Il2CppSystem.Object
+    private sealed partial class __c__DisplayClass63_4 : Il2CppSystem.Object
     {
         public __c__DisplayClass63_4(IntPtr pointer) : base(pointer)
         {
@@ -12,48 +12,6 @@ public partial class CreateCampaignPanel : MonoBehaviour
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass63_4>.NativeClassPtr));
-
-        public unsafe Steamworks.Ugc.Item item
-        {
-            get
-            {
-                // The field is a struct stored inline, so the address of the field itself is boxed
-                // into a new native object; the returned wrapper holds a copy, and changes to it
-                // do not reach this closure.
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_4.NativeFieldInfoPtr_item));
-                return new Steamworks.Ugc.Item(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Steamworks.Ugc.Item>.NativeClassPtr, value));
-            }
-        }
-
-        public unsafe Il2CppStructArray<byte> data
-        {
-            get
-            {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_4.NativeFieldInfoPtr_data));
-                // Reference fields hold a pointer to the object, so the slot is read once more; a
-                // zero pointer means the field is unset and maps to null instead of a wrapper
-                // around nothing.
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Il2CppStructArray<byte> result;
-                if (intPtr2 == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = new Il2CppStructArray<byte>(intPtr2);
-                }
-                return result;
-            }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // Stores go through the GC write barrier instead of a raw write so the native
-                // collector tracks the new reference; passing null writes a zero pointer and
-                // clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass63_4.NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
 
         public unsafe CreateCampaignPanel.__c__DisplayClass63_3 field_Public___c__DisplayClass63_3_0
         {
