@@ -425,36 +425,6 @@ public partial class CustomBattleData : Il2CppSystem.Object
 					return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject.BuildingDestructionBehaviour>.NativeClassPtr));
 				}
 			}
-
-			public unsafe bool allowDestruction
-			{
-				get
-				{
-					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBattleData.CustomBattleObject.BuildingDestructionBehaviour.NativeFieldInfoPtr_allowDestruction);
-					// The bool is read as one byte at the field offset, matching the engine's
-					// one-byte bool layout.
-					return *(bool*)((void*)ptr);
-				}
-				set
-				{
-					*(bool*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBattleData.CustomBattleObject.BuildingDestructionBehaviour.NativeFieldInfoPtr_allowDestruction))) = value;
-				}
-			}
-
-			public unsafe CustomBattleData.CustomBattleObject.BuildingDestructionBehaviour.BuildingFaction buildingFaction
-			{
-				get
-				{
-					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBattleData.CustomBattleObject.BuildingDestructionBehaviour.NativeFieldInfoPtr_buildingFaction);
-					// Like the other enums, the raw stored value is returned with no check that it
-					// names a defined faction.
-					return *(CustomBattleData.CustomBattleObject.BuildingDestructionBehaviour.BuildingFaction*)((void*)ptr);
-				}
-				set
-				{
-					*(CustomBattleData.CustomBattleObject.BuildingDestructionBehaviour.BuildingFaction*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBattleData.CustomBattleObject.BuildingDestructionBehaviour.NativeFieldInfoPtr_buildingFaction))) = value;
-				}
-			}
 		}
 	}
 }

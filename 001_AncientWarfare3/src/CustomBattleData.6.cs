@@ -8,7 +8,6 @@ public partial class CustomBattleData : Il2CppSystem.Object
 {
 	public partial class CustomBattleObject : Il2CppSystem.Object
 	{
-		[Serializable]
 		public partial class WarPlaneData : Il2CppSystem.Object
 		{
 			[Serializable]

@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
 
-[Serializable]
 public partial class CustomBattleData
 {
-    [Serializable]
     public partial class CustomBattleObject
     {
         [Serializable]

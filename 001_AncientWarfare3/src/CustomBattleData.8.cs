@@ -28,20 +28,6 @@ public partial class CustomBattleData : Il2CppSystem.Object
                     return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject.AirsrikeSettings>.NativeClassPtr));
                 }
             }
-
-            public unsafe SerializableVector3 position
-            {
-                get
-                {
-                    nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position);
-                    return *(SerializableVector3*)fieldAddress;
-                }
-                set
-                {
-                    nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position);
-                    *(SerializableVector3*)fieldAddress = value;
-                }
-            }
         }
 
         [Serializable()]

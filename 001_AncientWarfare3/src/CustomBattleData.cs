@@ -9,7 +9,7 @@ using UnhollowerBaseLib;
 /// object through field offsets or runtime invoke.
 /// </summary>
 [Serializable]
-public class CustomBattleData : Il2CppSystem.Object
+public partial class CustomBattleData : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Wraps an existing native object pointer without allocating; the pointer must refer to a
