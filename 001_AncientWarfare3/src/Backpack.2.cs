@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public class Backpack : MonoBehaviour
+public partial class Backpack : MonoBehaviour
 {
 	/// <summary>
 	/// Serializable so Unity can store each slot's caliber and float multiplier with the backpack.

@@ -6,7 +6,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 
-[assembly: AssemblyVersion("0.0.0.0")]
 [module: UnverifiableCode]
 /// <summary>
 /// Managed view over a native GroundVehicleWeapon object. It holds no state of its own: every

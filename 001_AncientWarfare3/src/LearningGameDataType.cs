@@ -235,8 +235,7 @@ public partial class LearningNodeData : Il2CppSystem.Object
 /// Wraps a native link record. baseGuid and targetGuid refer to the guid strings of the source and
 /// target nodes, and portName names the source port.
 /// </summary>
-[Serializable]
-public class LearningNodeLinkData : Il2CppSystem.Object
+public partial class LearningNodeLinkData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_baseGuid;
 

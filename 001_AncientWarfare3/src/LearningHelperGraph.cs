@@ -6,7 +6,7 @@ using UnityEngine;
 using System.IO;
 
 [Serializable]
-public class LearningNodeLinkData
+public partial class LearningNodeLinkData
 {
 	public string before;
 	public string after;
