@@ -10,7 +10,7 @@ public partial class DebugConsole : MonoBehaviour
         /// Scene in which this command may run; the console is expected to reject it in other
         /// scenes.
         /// </summary>
-        public DebugConsole.GameScene allowedScene;
+        public GameManager.GameScene allowedScene;
 
         /// <summary>
         /// Checks the argument array before execute is called; a false result should skip

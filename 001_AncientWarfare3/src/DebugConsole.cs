@@ -61,7 +61,7 @@ public partial class DebugConsole : MonoBehaviour
 
     bool waitForInputDeselect;
 
-    List<IDebugTool> tools;
+    List<DebugToolBehaviour> tools;
 
     float outputMessageTimer;
     bool outputOverlayFade;
@@ -179,7 +179,7 @@ public partial class DebugConsole : MonoBehaviour
                 }
             }},
         };
-        tools = new List<IDebugTool>();
+        tools = new List<DebugToolBehaviour>();
         // The split width depends on the screen. A screen 1080 pixels tall gives 108 characters,
         // and short screens never go below 50.
         consoleMessageLimit = Math.Max(50, Screen.height / 10);
