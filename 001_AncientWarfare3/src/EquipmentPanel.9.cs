@@ -8,7 +8,6 @@ using UnityEngine.UI;
 
 public partial class EquipmentPanel : MonoBehaviour
 {
-  [Serializable]
   public partial class EquipmentPanelData : Il2CppSystem.Object
   {
     /// <summary>
