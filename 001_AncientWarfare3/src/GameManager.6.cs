@@ -18,23 +18,11 @@ using TMPro.SpriteAssetUtilities;
 
 public partial class GameManager : MonoBehaviour
 {
-    public bool init;
-    /// <summary>
-    /// Static, so the count is shared across every GameManager instance.
-    /// </summary>
-    public static int frameCount;
-    public static Color RedColor;
-    public static Color DefaultUIColor;
-    public static Color GreenUIColor;
-    public static Color BlueUIColor;
-    public static Color RedUIColor;
-    public UnitKilled onUnitKilled;
     /// <summary>
     /// Handlers receive only the unit type, not the unit itself, so listeners cannot tell which
     /// instance died.
     /// </summary>
     public delegate void UnitKilled(Unit.UnitType type);
-    public static AncientWeaponSoundData[] ancientWeaponSoundData;
 
     [Serializable]
     public partial class AncientWeaponSoundData
@@ -48,23 +36,4 @@ public partial class GameManager : MonoBehaviour
                                  swingData == null && metalHitData == null && bodyHitData == null && softHitData == null &&
                                  lightMetalHitData == null && woodHitData == null;
     }
-
-    public bool ignoreCursorUpdate;
-    public AudioListener audioListener;
-    public static string customUnitSavePath;
-    public static Material roadDirtMaterial;
-    public static Material roadAsphaltMaterial;
-    public static Material roadRailMetalMaterial;
-    public static Material roadRailWoodMaterial;
-    public static GameObject unitFireParticleSystemPrefab;
-    public MeshPool<Armor.MaterialProp> ArmorMeshPool { get; set; }
-    public MeshPool<ClothingMatProp> ClothingMeshPool { get; set; }
-    public List<UnityEngine.Object> tempGeneratedSceneObjects;
-    public static bool FriendlyFire { get; set; }
-    public static CustomBattleData.ZombificationMode Zombification { get; set; }
-    /// <summary>
-    /// Holds a thread reference for comparison against the current thread; it stays null until
-    /// something assigns it.
-    /// </summary>
-    public Thread MainThread { get; set; }
 }
