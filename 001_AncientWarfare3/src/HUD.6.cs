@@ -7,20 +7,9 @@ using Action = Il2CppSystem.Action;
 
 public partial class HUD : SingletonMonoBehaviour<HUD>
 {
-    #region Fields
-    public CameraTarget playerCameraTarget;
-    public ModernWeapon currentPlayerWeapon;
-    public CharacterMainController characterMainController;
-    public Camera mainCamera;
-    public Vector3 lastHitMarkerPos;
-    public CanvasGroup cg;
-    public RectTransform cRt;
-    public List<CustomMessage> customMessages;
-    public Queue<CustomMessage> customMessageCache;
-
     /// <summary>
-    /// Derives from Il2CppSystem.Object so instances can be stored in the Il2Cpp List and Queue
-    /// below.
+    /// Derives from Il2CppSystem.Object so instances can be stored in the HUD's Il2Cpp
+    /// dictionaries.
     /// </summary>
     public class CustomMessage : Il2CppSystem.Object
     {
@@ -34,16 +23,4 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
         public Image bi;
         public TextMeshProUGUI text;
     }
-
-    public FastList<RectTransform> lowerRightItems;
-    public FastList<RectTransform> lowerLeftItems;
-    public Coroutine crosshairCoroutine;
-    public Action lastQuickInfoAction;
-    public Coroutine fadeOutMeleeIndicatorRoutine;
-    /// <summary>
-    /// Being static, this count is shared by every HUD instance and is not reset when a new HUD is
-    /// created.
-    /// </summary>
-    public static int warPlaneItemAmount;
-    #endregion
 }
