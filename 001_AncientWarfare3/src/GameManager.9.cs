@@ -11,7 +11,6 @@ using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {
-    [ObfuscatedName("GameManager/<LOAD_CUSTOMPREFABS>d__205")]
     public sealed partial class _LOAD_CUSTOMPREFABS_d__205 : Il2CppSystem.Object
     {
         static _LOAD_CUSTOMPREFABS_d__205()
