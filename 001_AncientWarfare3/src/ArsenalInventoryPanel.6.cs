@@ -3,7 +3,7 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
-using EquipmentDatabase;
+using static EquipmentDatabase;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;

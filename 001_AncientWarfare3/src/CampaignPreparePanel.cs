@@ -88,7 +88,7 @@ public class CampaignPreparePanel : SingletonMonoBehaviour<CampaignPreparePanel>
 	}
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 149757, XrefRangeEnd = 149827, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

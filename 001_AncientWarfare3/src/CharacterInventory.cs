@@ -92,7 +92,7 @@ public class CharacterInventory : SingletonMonoBehaviour<CharacterInventory> {
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38030, XrefRangeEnd = 38055, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnDestroy()
+	protected override unsafe void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -33,12 +33,12 @@ public partial class CreateCampaignPanel : MonoBehaviour
   public CreateCampaignPanel _4__this;
  }
  [CompilerGenerated]
- private sealed class __c__DisplayClass63_3
+ public sealed class __c__DisplayClass63_3
  {
   public Il2CppSystem.Net.WebClient downloadClient;
  }
  [CompilerGenerated]
- private sealed partial class __c__DisplayClass63_4
+ public sealed partial class __c__DisplayClass63_4
  {
   public CampaignLevelEntry item;
   public string data;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class CreateCampaignPanel : MonoBehaviour
 {
-    private sealed partial class __c__DisplayClass63_4 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass63_4 : Il2CppSystem.Object
     {
         public __c__DisplayClass63_4(IntPtr pointer) : base(pointer)
         {

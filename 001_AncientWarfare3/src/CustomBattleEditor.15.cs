@@ -1,4 +1,4 @@
-using EnvironmentDatabase;
+using static EnvironmentDatabase;
 using Il2CppSystem.Text;
 using ObjectDatabase;
 using System;

@@ -9,9 +9,9 @@ using UnhollowerBaseLib.Attributes;
 
 using TMPro;
 
-using CustomBattleData;
+using static CustomBattleData;
 using CustomMapData;
-using CustomUnitCreator;
+using static CustomUnitCreator;
 
 public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
 {

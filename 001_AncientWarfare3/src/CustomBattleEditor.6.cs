@@ -143,7 +143,7 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
 	public static bool isGeneratingNavPreview;
 	public static bool useHighlightSystem;
 	public static Action<(int, ulong, int, Vector3, Quaternion)> onPlaceUnitItemClicked;
-	public event FinishedBattleLoading onFinishedBattleLoading;
+	public FinishedBattleLoading onFinishedBattleLoading;
 	public static Action<int, int, GameObject> onUnitPlaced;
 	public static Action<SelectionData> onUnitSelected;
 	private static float pauseMenuTimer;

@@ -263,7 +263,7 @@ public partial class CustomUnitCreator : SingletonMonoBehaviour<CustomUnitCreato
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 97815, XrefRangeEnd = 97832, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnDestroy()
+    protected override unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;

@@ -384,7 +384,7 @@ public partial class EndGamePanel : SingletonMonoBehaviour<EndGamePanel>
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75648, XrefRangeEnd = 75651, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
 	{
 		// The virtual lookup has to run per call, because the object's runtime class can differ
 		// from the class whose handle is stored.

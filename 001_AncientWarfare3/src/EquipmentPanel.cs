@@ -7,9 +7,9 @@ using Utilities;
 
 public partial class EquipmentPanel : MonoBehaviour
 {
-	public event EquipmentPanel.OnEquipmentChanged onEquipmentChanged;
+	public EquipmentPanel.OnEquipmentChanged onEquipmentChanged;
 
-	public event EquipmentPanel.Deactive onDeactivate;
+	public EquipmentPanel.Deactive onDeactivate;
 
 	public EquipmentPanel.EquipmentPanelData CurrentData
 	{

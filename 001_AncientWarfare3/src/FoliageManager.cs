@@ -80,7 +80,7 @@ public class FoliageManager : SingletonMonoBehaviour<FoliageManager>
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 117423, XrefRangeEnd = 117426, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe override void OnDestroy()
+	protected unsafe override void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = IntPtr.Zero;

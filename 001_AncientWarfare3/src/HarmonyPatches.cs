@@ -4,6 +4,6 @@ using UnityEngine.EventSystems;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-using CustomBattleData;
+using static CustomBattleData;
 using CustomMapData;
-using CustomUnitCreator;
+using static CustomUnitCreator;

@@ -1,6 +1,6 @@
 using System;
 using BinConversion;
-using CustomBattleData;
+using static CustomBattleData;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -762,7 +762,7 @@ public class LandMovementSystemManager : SingletonMonoBehaviour<LandMovementSyst
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 146069, XrefRangeEnd = 146075, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnDestroy()
+    protected override unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0);
