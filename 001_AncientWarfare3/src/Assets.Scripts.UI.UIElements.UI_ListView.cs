@@ -1015,6 +1015,22 @@ public unsafe class UI_ListView : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		
+		/// <summary>
+		/// Draws this row's data into a pooled list item. Abstract natively, so the call resolves to
+		/// the native object's own override; managed row types override it.
+		/// </summary>
+		[CallerCount(0)]
+		public unsafe virtual void DrawItem(UI_ListViewItem item, bool active, int index)
+		{
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
+			args[1] = (IntPtr)(&active);
+			args[2] = (IntPtr)(&index);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UI_ListView.UI_ListViewItemData.NativeMethodInfoPtr_DrawItem_Public_Abstract_Virtual_New_Void_UI_ListViewItem_Boolean_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+		
 		private static readonly IntPtr NativeMethodInfoPtr_DrawItem_Public_Abstract_Virtual_New_Void_UI_ListViewItem_Boolean_Int32_0;
 		
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;

@@ -8,7 +8,7 @@ using UnityEngine;
 [Serializable]
 public struct Bullet
 {
-	public Caliber caliber;
+	public BulletDatabase.Caliber caliber;
 
 	public float damage;
 
