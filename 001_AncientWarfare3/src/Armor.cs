@@ -81,7 +81,7 @@ public partial class Armor : MonoBehaviour
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CaliberSettings>.NativeClassPtr));
 
-		public unsafe ModernWeapon.Caliber caliber
+		public unsafe BulletDatabase.Caliber caliber
 		{
 			get
 			{
@@ -90,11 +90,11 @@ public partial class Armor : MonoBehaviour
 				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caliber));
 				// The caliber is read by value as the enum's underlying size. A mismatch between
 				// the managed and native enum width would corrupt the read.
-				return *(ModernWeapon.Caliber*)(void*)num;
+				return *(BulletDatabase.Caliber*)(void*)num;
 			}
 			set
 			{
-				*(ModernWeapon.Caliber*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caliber)) = value;
+				*(BulletDatabase.Caliber*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_caliber)) = value;
 			}
 		}
 

@@ -9,7 +9,7 @@ public partial class Backpack : MonoBehaviour
 	[Serializable]
 	public struct AmmoSlot
 	{
-		public Caliber caliber;
+		public BulletDatabase.Caliber caliber;
 
 		public float amountMultiplier;
 	}

@@ -73,15 +73,15 @@ public partial class CustomBattleData
             /// CaptureFlag both give PassiveObj and differ only in range, Immobile versus
             /// WalkRegular.
             /// </summary>
-            public static VehicleBehaviour FromUnitBehaviour(UnitBehaviour behaviour)
+            public static VehicleBehaviour FromUnitBehaviour(AI.UnitBehaviour behaviour)
             {
                 switch (behaviour)
                 {
-                    case UnitBehaviour.Passive: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.PassiveNoObj, attackRange = VB_AttackRange.Immobile };
-                    case UnitBehaviour.Patrol: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.PassiveObj, attackRange = VB_AttackRange.Immobile };
-                    case UnitBehaviour.Aggressive: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.AggroNoObj, attackRange = VB_AttackRange.WalkOneFrame };
-                    case UnitBehaviour.CaptureFlag: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.PassiveObj, attackRange = VB_AttackRange.WalkRegular };
-                    case UnitBehaviour.Fighting: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.AggroObj, attackRange = VB_AttackRange.WalkRegular };
+                    case AI.UnitBehaviour.Passive: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.PassiveNoObj, attackRange = VB_AttackRange.Immobile };
+                    case AI.UnitBehaviour.Patrol: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.PassiveObj, attackRange = VB_AttackRange.Immobile };
+                    case AI.UnitBehaviour.Aggressive: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.AggroNoObj, attackRange = VB_AttackRange.WalkOneFrame };
+                    case AI.UnitBehaviour.CaptureFlag: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.PassiveObj, attackRange = VB_AttackRange.WalkRegular };
+                    case AI.UnitBehaviour.Fighting: return new VehicleBehaviour() { behaviourType = VB_BehaviourType.AggroObj, attackRange = VB_AttackRange.WalkRegular };
                     // Any other behaviour gets a fresh instance with both enums at their first
                     // members, AggroNoObj and Immobile, so an unmapped behaviour yields an
                     // aggressive vehicle that does not move.

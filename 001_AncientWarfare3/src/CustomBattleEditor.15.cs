@@ -87,15 +87,15 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
 			}
 		}
 
-		public unsafe UnitType type
+		public unsafe Unit.UnitType type
 		{
 			get
 			{
-				return *(UnitType*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+				return *(Unit.UnitType*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
 			}
 			set
 			{
-				*(UnitType*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
+				*(Unit.UnitType*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
 			}
 		}
 
@@ -197,15 +197,15 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
 			}
 		}
 
-		public unsafe UnitEra era
+		public unsafe Unit.UnitEra era
 		{
 			get
 			{
-				return *(UnitEra*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_era));
+				return *(Unit.UnitEra*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_era));
 			}
 			set
 			{
-				*(UnitEra*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_era)) = value;
+				*(Unit.UnitEra*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_era)) = value;
 			}
 		}
 

@@ -803,7 +803,7 @@ public partial class GameManager : MonoBehaviour
 	}
 	
 	
-	public void OnUnitWasKilled(UnitType unitTypeAffected)
+	public void OnUnitWasKilled(Unit.UnitType unitTypeAffected)
 	{
 		// Copied to a local so a handler unsubscribing on another thread cannot null the event
 		// between the check and the call.
