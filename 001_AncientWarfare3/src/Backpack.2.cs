@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public class Backpack : MonoBehaviour
+public partial class Backpack : MonoBehaviour
 {
 	/// <summary>
 	/// Serializable so Unity can store each slot's caliber and float multiplier with the backpack.
@@ -9,7 +9,7 @@ public class Backpack : MonoBehaviour
 	[Serializable]
 	public struct AmmoSlot
 	{
-		public Caliber caliber;
+		public BulletDatabase.Caliber caliber;
 
 		public float amountMultiplier;
 	}
