@@ -10,7 +10,6 @@ namespace AncientWarfare3.CustomCreators
 {
     public partial class CustomItemGenResources: ScriptableObject
     {
-        [Serializable]
         public partial class AudioClipSettings : Il2CppSystem.Object
         {
             /// <summary>

@@ -6,7 +6,6 @@ namespace AncientWarfare3.CustomCreators.Editor;
 
 public partial class CreatorBase : SingletonMonoBehaviour<CreatorBase>
 {
-
         /// <summary>
         /// Derives from Il2CppSystem.Object so instances can be held inside Il2Cpp collections,
         /// such as the ValueTuple list in settingsEditorPreTransform.

@@ -15,7 +15,7 @@ using AncientWarfare3.CustomCreators.Editor.FileData;
 
 namespace AncientWarfare3.CustomCreators.Editor;
 
-public class CreatorSettingsPanel : MonoBehaviour
+public partial class CreatorSettingsPanel : MonoBehaviour
 {
     public delegate void SettingsChanged(CustomItemSettings settings, FieldInfo field, string value);
 
