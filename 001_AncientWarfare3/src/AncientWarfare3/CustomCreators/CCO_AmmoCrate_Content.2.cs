@@ -3,8 +3,7 @@ using UnityEngine;
 
 namespace AncientWarfare3.CustomCreators
 {
-	[Serializable]
-	public class CCO_AmmoCrate_Content : Il2CppSystem.Object
+	public partial class CCO_AmmoCrate_Content : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Pairs a caliber with an integer amount, unlike the float multiplier in
