@@ -7,7 +7,6 @@ namespace AncientWarfare3.VisualScripting;
 
 public partial class ScriptPresetPanel : MonoBehaviour
 {
-    [ObfuscatedName("AncientWarfare3.VisualScripting.ScriptPresetPanel/<>c__DisplayClass48_0")]
     public sealed partial class __c__DisplayClass48_0 : Il2CppSystem.Object
     {
         public __c__DisplayClass48_0(IntPtr pointer) : base(pointer)

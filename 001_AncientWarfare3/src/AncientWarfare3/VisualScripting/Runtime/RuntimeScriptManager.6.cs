@@ -6,14 +6,8 @@ namespace AncientWarfare3.VisualScripting.Runtime;
 /// Singleton hub that only declares the callback signatures for scripted reactions; it holds no
 /// state or logic of its own here.
 /// </summary>
-public class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScriptManager>
+public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScriptManager>
 {
-
-    /// <summary>
-    /// Hit point and normal are in the unit's local space, while worldHitPoint gives the same point
-    /// in world space.
-    /// </summary>
-    public delegate void UnitDamageDelegate(UnitInterface unit, float damage, SR.BodyPart bodyPartType, Vector3 hitPointLocal, Vector3 worldHitPoint, Vector3 hitNormalLocal, Vector3 hitDirection, InterfaceObject source);
 
     public delegate void AIAttackDelegate(UnitInterface unit, UnitInterface target);
 
@@ -33,5 +27,4 @@ public class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScriptManager>
     /// </summary>
     public delegate void MeleeImpactDelegate(UnitInterface firingUnit, InterfaceObject hitObject, SerializableVector3 initialPosition, SerializableVector3 finalPosition);
     
-    public delegate void MeleeBodyImpactDelegate(UnitInterface firingUnit, UnitInterface hitUnit, SR.BodyPart hitBodyPart, float damage, float penetration, float penetrationThickness, SerializableVector3 initialPosition, SerializableVector3 finalPosition);
 }
