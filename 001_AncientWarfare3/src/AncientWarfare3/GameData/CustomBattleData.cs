@@ -1,7 +1,5 @@
 using System;
 
-namespace AncientWarfare3.GameData
-{
     public partial class CustomBattleData
     {
         public partial class CustomBattleObject
@@ -52,4 +50,3 @@ namespace AncientWarfare3.GameData
         }
 
     }
-}

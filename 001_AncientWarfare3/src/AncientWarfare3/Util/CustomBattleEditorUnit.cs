@@ -4,8 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 
-namespace AncientWarfare3.Util
-{
     public partial class CustomBattleEditorUnit : Unit {
         public unsafe bool isWire
         {
@@ -440,4 +438,3 @@ namespace AncientWarfare3.Util
             static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
         }
     }
-}

@@ -6,7 +6,6 @@ using AncientWarfare3.CustomCreators.Editor.SettingsUI;
 using Il2CppSystem.Reflection;
 using AncientWarfare3.CustomCreators.Editor.Settings;
 using UnityEngine.UI;
-using AncientWarfare3.Util;
 using AncientWarfare3.CustomCreators.Editor.Settings.AttributeSubclasses;
 using AncientWarfare3.CustomCreators.Editor.CustomItems.PartFunctions;
 using AncientWarfare3.CustomCreators.Editor.GizmoTypes;
