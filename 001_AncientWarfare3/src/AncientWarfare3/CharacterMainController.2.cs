@@ -9,8 +9,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 
-namespace AncientWarfare3
-{
+using AncientWarfare3;
     public partial class CharacterMainController : SingletonMonoBehaviour<CharacterMainController>
     {
         /// <summary>
@@ -581,4 +580,3 @@ namespace AncientWarfare3
             }
         }
     }
-}

@@ -3,8 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
 
-namespace AncientWarfare3
-{
+using AncientWarfare3;
     public partial class CharacterMainController : SingletonMonoBehaviour<CharacterMainController>
     {
         [CallerCount(1)]
@@ -22,4 +21,3 @@ namespace AncientWarfare3
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

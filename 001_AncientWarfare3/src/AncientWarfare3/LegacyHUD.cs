@@ -8,7 +8,7 @@ using UnityEngine.UI;
 using TMPro;
 using Object = UnityEngine.Object;
 using Color = UnityEngine.Color;
-namespace AncientWarfare3;
+using AncientWarfare3;
 
 public partial class LegacyHUD : MonoBehaviour
 {

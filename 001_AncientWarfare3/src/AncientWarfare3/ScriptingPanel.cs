@@ -5,16 +5,16 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-namespace AncientWarfare3;
+using AncientWarfare3;
 
-public partial class ScriptingPanel(IntPtr pointer) : SingletonMonoBehaviour<ScriptingPanel>(pointer) {
+public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel> {
 
     public ScriptingFogAreaSettingsPanel fogAreaSettingsPanel;
     public ScriptingGlobalVarSettingsPanel globalVarSettingsPanel;
 
     public UnityEngine.RectTransform selectionRectRt;
 
-    public VisualScripting.ScriptEditor scriptEditor;
+    public AncientWarfare3.VisualScripting.ScriptEditor scriptEditor;
     public RectTransform scriptEditorRt;
 
     public GameObject selectionModeNotification;
@@ -50,8 +50,6 @@ public partial class ScriptingPanel(IntPtr pointer) : SingletonMonoBehaviour<Scr
     public ScriptPresetPanel presetPanel;
 
     public UITransformPanel uiTransformPanel;
-
-    public CustomScriptingData data;
 
     /// <summary>
     /// Zero is the starting value, meaning nothing has been copied yet.

@@ -1,7 +1,8 @@
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
-namespace AncientWarfare3;
+using AncientWarfare3;
+using ShipMovement = AncientWarfare3.ShipMovement;
 public unsafe partial class Ship : MonoBehaviour
 {
 	/// <summary>

@@ -8,8 +8,7 @@ using UnityEngine.AI;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-namespace AncientWarfare3
-{
+using AncientWarfare3;
 public partial class TSteamWorkshopV2<T> : Il2CppSystem.Object
 {
   // Nested type: TSteamWorkshopV2<T>.<IsFavoriteCollection>d__22
@@ -377,5 +376,4 @@ public partial class TSteamWorkshopV2<T> : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
   }
-}
 }
