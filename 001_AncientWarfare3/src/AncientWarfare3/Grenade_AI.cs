@@ -31,7 +31,7 @@ namespace AncientWarfare3
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10695, XrefRangeEnd = 10718, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void OnStart()
+        public unsafe void OnStart()
         {
             // This first call exists only to throw early when the wrapper has no native object. It
             // keeps a null pointer from ever reaching il2cpp_runtime_invoke.
@@ -50,7 +50,7 @@ namespace AncientWarfare3
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10718, XrefRangeEnd = 10751, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void OnEndUpdate()
+        public unsafe void OnEndUpdate()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
@@ -76,7 +76,7 @@ namespace AncientWarfare3
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10809, XrefRangeEnd = 10811, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void OnAttackPossible()
+        public unsafe void OnAttackPossible()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;

@@ -36,7 +36,7 @@ namespace AncientWarfare3.VisualScripting
 		
 		public Int32 currentId;
 		public DatabaseItemData[] items;
-		protected override void OnAwake()
+		public override void OnAwake()
 		{
 			base.OnAwake();
 			LoadItems(database);

@@ -21,7 +21,7 @@ namespace AncientWarfare3.VisualScripting
 			// stored value.
 			value = CustomIdPicker.Picker(CustomType, value);
 		}
-		protected override void InternalReadNode(BaseNode nodeInstance)
+		public override void InternalReadNode(BaseNode nodeInstance)
 		{
 			base.InternalReadNode(nodeInstance);
 		}

@@ -35,7 +35,7 @@ namespace AncientWarfare3.VisualScripting
             base.DrawNode(nodeInstance);
         }
 
-        protected override void InternalReadNode(BaseNode nodeInstance)
+        public override void InternalReadNode(BaseNode nodeInstance)
         {
             base.InternalReadNode(nodeInstance);
         }

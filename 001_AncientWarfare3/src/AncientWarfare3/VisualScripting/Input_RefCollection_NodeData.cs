@@ -33,7 +33,7 @@ namespace AncientWarfare3.VisualScripting
             
         }
 
-        protected override void InternalReadNode(BaseNode nodeInstance)
+        public override void InternalReadNode(BaseNode nodeInstance)
         {
            
         }

@@ -24,7 +24,7 @@ namespace AncientWarfare3.VisualScripting
             set => data = value;
         }
 
-        protected override void OnAwake()
+        public override void OnAwake()
         {
             if (data == null)
                 data = new EquipmentPanel.EquipmentPanelData();

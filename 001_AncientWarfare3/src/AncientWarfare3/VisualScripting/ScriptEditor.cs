@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using MIConvexHull;
-using CustomScriptingData;
+using static CustomScriptingData;
 using Object = UnityEngine.Object;
 using System.IO;
 using Steamworks;
@@ -12,6 +12,8 @@ namespace AncientWarfare3.VisualScripting;
 
 public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
 {
+    public ScriptEditor(IntPtr pointer) : base(pointer) { }
+
     public Text headerText;
 
     [Space(10)]

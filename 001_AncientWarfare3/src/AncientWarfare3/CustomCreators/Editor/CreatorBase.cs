@@ -47,6 +47,8 @@ namespace AncientWarfare3.CustomCreators.Editor
 {
     public partial class CreatorBase : SingletonMonoBehaviour<CreatorBase>
     {
+        public CreatorBase(IntPtr pointer) : base(pointer) { }
+
         CustomItemType[] supportedPreviewTypes;
         object currentType;
         FileBrowserPanel fileBrowser;
@@ -185,8 +187,9 @@ namespace AncientWarfare3.CustomCreators.Editor
 
         public bool CameraRotationAllowed { get; }
 
-        protected override void OnAwake()
+        protected override void Awake()
         {
+            base.Awake();
             MainMenuBase.OnLanguageChanged += new Action<string, string>((oldLanguage, newLanguage) =>
             {
                 CreateMaterialEditor();
@@ -213,7 +216,7 @@ namespace AncientWarfare3.CustomCreators.Editor
             InitTypes();
         }
 
-        protected override void OnStart()
+        protected void Start()
         {
             Application.targetFrameRate = 240;
         }

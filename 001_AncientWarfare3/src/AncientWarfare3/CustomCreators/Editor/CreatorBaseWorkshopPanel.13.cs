@@ -3,7 +3,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Steamworks.Data;
 using Steamworks.Ugc;
-using UI_ListView;
+using static UI_ListView;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

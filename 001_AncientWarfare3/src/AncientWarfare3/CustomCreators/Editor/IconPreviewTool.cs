@@ -91,7 +91,7 @@ namespace AncientWarfare3.CustomCreators.Editor
         }
 
         [CallerCount(49)]
-        public override unsafe void OnAwake()
+        protected override unsafe void OnAwake()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -105,7 +105,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269614, XrefRangeEnd = 269692, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnInit()
+        protected override unsafe void OnInit()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -116,7 +116,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269692, XrefRangeEnd = 269758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnClose()
+        protected override unsafe void OnClose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;

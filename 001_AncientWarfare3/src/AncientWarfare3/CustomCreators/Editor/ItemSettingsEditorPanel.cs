@@ -7,6 +7,8 @@ namespace AncientWarfare3.CustomCreators.Editor
 {
     public class ItemSettingsEditorPanel : SingletonMonoBehaviour<ItemSettingsEditorPanel>
     {
+        public ItemSettingsEditorPanel(IntPtr pointer) : base(pointer) { }
+
         public Text header;
         public Button cancelButton;
         public Button applyButton;

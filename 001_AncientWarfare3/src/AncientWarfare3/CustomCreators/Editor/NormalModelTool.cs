@@ -35,7 +35,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275653, XrefRangeEnd = 275667, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnAwake()
+		protected override unsafe void OnAwake()
 		{
 			IntPtr exc = default(IntPtr);
 			// The method is looked up on the object's own runtime class, so a native subclass
@@ -46,7 +46,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275667, XrefRangeEnd = 275759, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnInit()
+		protected override unsafe void OnInit()
 		{
 			IntPtr exc = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NormalModelTool.NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
@@ -55,7 +55,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275759, XrefRangeEnd = 275834, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnClose()
+		protected override unsafe void OnClose()
 		{
 			IntPtr exc = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NormalModelTool.NativeMethodInfoPtr_OnClose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
@@ -76,7 +76,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275834, XrefRangeEnd = 275869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnUpdate()
+		protected override unsafe void OnUpdate()
 		{
 			IntPtr exc = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NormalModelTool.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);

@@ -35,7 +35,7 @@ namespace AncientWarfare3.CustomCreators.Editor {
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276509, XrefRangeEnd = 276562, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void OnAwake()
+		protected unsafe override void OnAwake()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
@@ -49,7 +49,7 @@ namespace AncientWarfare3.CustomCreators.Editor {
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276562, XrefRangeEnd = 276584, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void OnInit()
+		protected unsafe override void OnInit()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
@@ -60,7 +60,7 @@ namespace AncientWarfare3.CustomCreators.Editor {
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276584, XrefRangeEnd = 276591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void OnClose()
+		protected unsafe override void OnClose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
@@ -82,7 +82,7 @@ namespace AncientWarfare3.CustomCreators.Editor {
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276592, XrefRangeEnd = 276617, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
-		public unsafe override void OnUpdate()
+		protected unsafe override void OnUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;

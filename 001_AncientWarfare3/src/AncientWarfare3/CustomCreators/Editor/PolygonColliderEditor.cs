@@ -42,7 +42,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 		public Material fillMat;
 		public Material highlightFillMat;
  
-		protected override void OnAwake()
+		public override void OnAwake()
 		{
 			base.OnAwake();
 		}
@@ -99,7 +99,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 			}
 		}
  
-		protected override void OnDestroyed()
+		public override void OnDestroyed()
 		{
 			DeleteMesh();
 			base.OnDestroyed();

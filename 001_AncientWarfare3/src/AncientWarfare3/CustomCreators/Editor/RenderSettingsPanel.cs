@@ -626,7 +626,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279985, XrefRangeEnd = 280095)]
-		public override unsafe void Awake()
+		protected override unsafe void Awake()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);

@@ -244,7 +244,7 @@ public class RotateModelTool : ModelTool
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 280166, XrefRangeEnd = 280219, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnAwake()
+	protected override unsafe void OnAwake()
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
@@ -257,7 +257,7 @@ public class RotateModelTool : ModelTool
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 280219, XrefRangeEnd = 280254, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInit()
+	protected override unsafe void OnInit()
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
@@ -267,7 +267,7 @@ public class RotateModelTool : ModelTool
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 280254, XrefRangeEnd = 280261, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnUpdate()
+	protected override unsafe void OnUpdate()
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
@@ -277,7 +277,7 @@ public class RotateModelTool : ModelTool
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 280261, XrefRangeEnd = 280268, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnClose()
+	protected override unsafe void OnClose()
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);

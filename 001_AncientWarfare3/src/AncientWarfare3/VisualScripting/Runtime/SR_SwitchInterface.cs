@@ -6,8 +6,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-using CallerCount = UnhollowerBaseLib.Attributes.CallerCountAttribute;
-using CachedScanResults = UnhollowerBaseLib.Attributes.CachedScanResultsAttribute;
 namespace AncientWarfare3.VisualScripting.Runtime
 {
 	/// <summary>

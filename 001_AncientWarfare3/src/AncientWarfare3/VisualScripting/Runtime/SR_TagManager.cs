@@ -3,8 +3,6 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-using CallerCount = UnhollowerBaseLib.Attributes.CallerCountAttribute;
-using CachedScanResults = UnhollowerBaseLib.Attributes.CachedScanResultsAttribute;
 namespace AncientWarfare3.VisualScripting.Runtime
 {
 	/// <summary>

@@ -1,7 +1,7 @@
 using System;
 using AncientWarfare3.VisualScripting.Runtime;
 using BinConversion;
-using CustomBattleData;
+using static CustomBattleData;
 using CustomUtility;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
