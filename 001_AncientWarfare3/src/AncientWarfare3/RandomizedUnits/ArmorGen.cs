@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
+using ArmorClass = Armor.ArmorClass;
 
 namespace AncientWarfare3.RandomizedUnits;
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using ArmorClass = Armor.ArmorClass;
 
 namespace AncientWarfare3.RandomizedUnits;
 

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using ArmorClass = Armor.ArmorClass;
 
 namespace AncientWarfare3.RandomizedUnits
 {

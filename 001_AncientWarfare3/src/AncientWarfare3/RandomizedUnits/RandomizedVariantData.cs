@@ -45,7 +45,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241828, RefRangeEnd = 241829, XrefRangeStart = 241801, XrefRangeEnd = 241828, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public unsafe void MergeInto(global::AncientWarfare3.UnitEquipment.UnitEquipmentData gen) 
+        public unsafe void MergeInto(global::UnitEquipment.UnitEquipmentData gen) 
         { 
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); 
             global::System.IntPtr __exception = default(global::System.IntPtr);
@@ -63,7 +63,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241843, RefRangeEnd = 241844, XrefRangeStart = 241829, XrefRangeEnd = 241843, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe AncientWarfare3.RandomizedUnits.RandomizedVariantData FromUnitEquipmentData(global::AncientWarfare3.UnitEquipment.UnitEquipmentData data) 
+        public static unsafe AncientWarfare3.RandomizedUnits.RandomizedVariantData FromUnitEquipmentData(global::UnitEquipment.UnitEquipmentData data) 
         { 
             // This is a static native method, so no instance pointer is checked, and a zero target
             // is passed to the invoke below.
@@ -99,7 +99,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241863, RefRangeEnd = 241864, XrefRangeStart = 241858, XrefRangeEnd = 241863, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_FaceEquipment> GetFaceEquipmentArray(global::UnhollowerBaseLib.Il2CppReferenceArray<global::AncientWarfare3.UnitEquipment.UnitEquipmentData.FaceEquipment> faceEquipments) 
+        public static unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_FaceEquipment> GetFaceEquipmentArray(global::UnhollowerBaseLib.Il2CppReferenceArray<global::UnitEquipment.UnitEquipmentData.FaceEquipment> faceEquipments) 
         { 
             global::System.IntPtr __exception = default(global::System.IntPtr);
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
@@ -130,7 +130,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241898, RefRangeEnd = 241899, XrefRangeStart = 241884, XrefRangeEnd = 241898, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<global::AncientWarfare3.UnitEquipment.UnitEquipmentData.FaceEquipment> GetFaceEquipmentArrayInverse(global::UnhollowerBaseLib.Il2CppReferenceArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_FaceEquipment> faceEquipments) 
+        public static unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<global::UnitEquipment.UnitEquipmentData.FaceEquipment> GetFaceEquipmentArrayInverse(global::UnhollowerBaseLib.Il2CppReferenceArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_FaceEquipment> faceEquipments) 
         { 
             global::System.IntPtr __exception = default(global::System.IntPtr);
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
@@ -139,7 +139,7 @@ namespace AncientWarfare3.RandomizedUnits
             // back to unit-equipment face entries.
             global::System.IntPtr __result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFaceEquipmentArrayInverse_Private_Static_ArrayOf_FaceEquipment_ArrayOf_RV_FaceEquipment_0, global::System.IntPtr.Zero, (void**)__args, ref __exception);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __result == global::System.IntPtr.Zero ? null : new global::UnhollowerBaseLib.Il2CppReferenceArray<global::AncientWarfare3.UnitEquipment.UnitEquipmentData.FaceEquipment>(__result); 
+            return __result == global::System.IntPtr.Zero ? null : new global::UnhollowerBaseLib.Il2CppReferenceArray<global::UnitEquipment.UnitEquipmentData.FaceEquipment>(__result); 
         } 
 
         // Constructors

@@ -7,7 +7,7 @@ using UnhollowerRuntimeLib.XrefScans;
 namespace AncientWarfare3.VisualScripting
 {
     [global::System.Serializable]
-    public class AudioSource_Resume_MethodNodeData : global::NodeData
+    public class AudioSource_Resume_MethodNodeData : NodeData
     {
         private static readonly global::System.IntPtr NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0;
@@ -15,7 +15,7 @@ namespace AncientWarfare3.VisualScripting
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314700, XrefRangeEnd = 314705, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void DrawNode(global::BaseNode nodeInstance)
+        public override unsafe void DrawNode(BaseNode nodeInstance)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* stackptr_0 = stackalloc IntPtr[1];
@@ -27,13 +27,13 @@ namespace AncientWarfare3.VisualScripting
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314705, XrefRangeEnd = 314732, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe global::CPId Execute()
+        public override unsafe CPId Execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(global::CPId*) IL2CPP.il2cpp_object_unbox(__result);
+            return *(CPId*) IL2CPP.il2cpp_object_unbox(__result);
         }
 
         static AudioSource_Resume_MethodNodeData()

@@ -10,7 +10,6 @@ using UnityEngine.Events;
 using UnityEngine.Assertions;
 using UnityEngine.AI;
 using SH;
-using SR;
 using TMPro;
 
 namespace AncientWarfare3.VisualScripting.Runtime;

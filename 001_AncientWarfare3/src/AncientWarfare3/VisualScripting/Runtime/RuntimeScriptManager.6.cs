@@ -1,4 +1,3 @@
-using SR;
 using UnityEngine;
 
 namespace AncientWarfare3.VisualScripting.Runtime;
@@ -9,22 +8,22 @@ namespace AncientWarfare3.VisualScripting.Runtime;
 public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScriptManager>
 {
 
-    public delegate void AIAttackDelegate(UnitInterface unit, UnitInterface target);
+    public delegate void AIAttackDelegate(SR_UnitInterface unit, SR_UnitInterface target);
 
     
     /// <summary>
     /// Positions use SerializableVector3 rather than Vector3, unlike UnitDamageDelegate.
     /// </summary>
-    public delegate void ProjectileImpactDelegate(UnitInterface firingUnit, InterfaceObject hitObject, SerializableVector3 InitialPosition, SerializableVector3 FinalPosition, SerializableVector3 HitDirection);
+    public delegate void ProjectileImpactDelegate(SR_UnitInterface firingUnit, SR_InterfaceObject hitObject, SerializableVector3 InitialPosition, SerializableVector3 FinalPosition, SerializableVector3 HitDirection);
 
     /// <summary>
     /// Body hits pass the struck part plus damage and penetration values.
     /// </summary>
-    public delegate void ProjectileBodyImpactDelegate(UnitInterface firingUnit, UnitInterface hitUnit, SR.BodyPart hitBodyPart, float damage, float penetration, float penetrationThickness, SerializableVector3 InitialPosition, SerializableVector3 FinalPosition, SerializableVector3 HitDirection);
+    public delegate void ProjectileBodyImpactDelegate(SR_UnitInterface firingUnit, SR_UnitInterface hitUnit, SR_BodyPart hitBodyPart, float damage, float penetration, float penetrationThickness, SerializableVector3 InitialPosition, SerializableVector3 FinalPosition, SerializableVector3 HitDirection);
     
     /// <summary>
     /// Melee impacts carry no hit direction, unlike projectile impacts.
     /// </summary>
-    public delegate void MeleeImpactDelegate(UnitInterface firingUnit, InterfaceObject hitObject, SerializableVector3 initialPosition, SerializableVector3 finalPosition);
+    public delegate void MeleeImpactDelegate(SR_UnitInterface firingUnit, SR_InterfaceObject hitObject, SerializableVector3 initialPosition, SerializableVector3 finalPosition);
     
 }
