@@ -1,10 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using static AncientWarfare3.ItemMaker;
-using StackableVar;
-using static AncientWarfare3.CustomItemManager;
-using static AncientWarfare3.CustomItemManager.StackSettings;
 
 namespace AncientWarfare3.CustomCreators
 {

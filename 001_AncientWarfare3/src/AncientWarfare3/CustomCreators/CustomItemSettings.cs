@@ -17,7 +17,7 @@ namespace AncientWarfare3.CustomCreators
 	/// side.
 	/// </summary>
 	[Serializable]
-	public class CustomItemSettings : Il2CppSystem.Object
+	public partial class CustomItemSettings : Il2CppSystem.Object
 	{
 		[CallerCount(18)]
 		[CachedScanResults(RefRangeStart = 250201, RefRangeEnd = 250219, XrefRangeStart = 250186, XrefRangeEnd = 250201, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -81,7 +81,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(10)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241848, RefRangeEnd = 241858, XrefRangeStart = 241844, XrefRangeEnd = 241848, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe global::UnhollowerBaseLib.Il2CppStructArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_RenderOption> GetROArray(global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.SerializableColor> colors, global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.ClothingRenderOptions> ro) 
+        public static unsafe global::UnhollowerBaseLib.Il2CppStructArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_RenderOption> GetROArray(global::UnhollowerBaseLib.Il2CppStructArray<global::SerializableColor> colors, global::UnhollowerBaseLib.Il2CppStructArray<global::ClothingRenderOptions> ro) 
         { 
             global::System.IntPtr __exception = default(global::System.IntPtr);
             // Two slots, holding the colours array and the render-option array in that order. The
@@ -114,7 +114,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(10)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241874, RefRangeEnd = 241884, XrefRangeStart = 241864, XrefRangeEnd = 241874, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe global::Il2CppSystem.ValueTuple<global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.SerializableColor>, global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.ClothingRenderOptions>> GetROArrayInverse(global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_RenderOption> options) 
+        public static unsafe global::Il2CppSystem.ValueTuple<global::UnhollowerBaseLib.Il2CppStructArray<global::SerializableColor>, global::UnhollowerBaseLib.Il2CppStructArray<global::ClothingRenderOptions>> GetROArrayInverse(global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_RenderOption> options) 
         { 
             global::System.IntPtr __exception = default(global::System.IntPtr);
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
@@ -125,7 +125,7 @@ namespace AncientWarfare3.RandomizedUnits
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Unlike the other methods, a zero result is not turned into null here. A tuple proxy
             // is always returned, whatever the pointer.
-            return new global::Il2CppSystem.ValueTuple<global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.SerializableColor>, global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.ClothingRenderOptions>>(__result); 
+            return new global::Il2CppSystem.ValueTuple<global::UnhollowerBaseLib.Il2CppStructArray<global::SerializableColor>, global::UnhollowerBaseLib.Il2CppStructArray<global::ClothingRenderOptions>>(__result); 
         } 
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
@@ -609,7 +609,7 @@ namespace AncientWarfare3.RandomizedUnits
         public struct RV_RenderOption
         {
             [global::System.Runtime.InteropServices.FieldOffset(0)]
-            public global::AncientWarfare3.SerializableColor color;
+            public global::SerializableColor color;
 
             [global::System.Runtime.InteropServices.FieldOffset(4)]
             public float smoothness;

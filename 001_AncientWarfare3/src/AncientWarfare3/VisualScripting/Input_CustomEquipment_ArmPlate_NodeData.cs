@@ -96,7 +96,7 @@ namespace AncientWarfare3.VisualScripting
         
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302973, XrefRangeEnd = 302977, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe global::AncientWarfare3.CPId Execute()
+        public override unsafe global::AncientWarfare3.VisualScripting.CPId Execute()
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc = default(global::System.IntPtr);
@@ -105,7 +105,7 @@ namespace AncientWarfare3.VisualScripting
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned CPId is unboxed and copied out after any native exception has been
             // raised.
-            return *(global::AncientWarfare3.CPId*) global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
+            return *(global::AncientWarfare3.VisualScripting.CPId*) global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
         }
         
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]

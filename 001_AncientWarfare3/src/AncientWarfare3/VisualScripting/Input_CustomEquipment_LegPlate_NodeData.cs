@@ -93,7 +93,7 @@ namespace AncientWarfare3.VisualScripting
         
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302990, XrefRangeEnd = 302994, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe global::AncientWarfare3.CPId Execute()
+        public override unsafe global::AncientWarfare3.VisualScripting.CPId Execute()
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc = default(global::System.IntPtr);
@@ -101,7 +101,7 @@ namespace AncientWarfare3.VisualScripting
             global::System.IntPtr ret = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), global::AncientWarfare3.VisualScripting.Input_CustomEquipment_LegPlate_NodeData.NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is unboxed and copied only after any native exception has been raised.
-            return *(global::AncientWarfare3.CPId*) global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
+            return *(global::AncientWarfare3.VisualScripting.CPId*) global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
         }
         
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]

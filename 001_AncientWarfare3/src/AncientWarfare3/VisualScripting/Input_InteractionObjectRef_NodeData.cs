@@ -33,7 +33,7 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        public unsafe AncientWarfare3.VisualScripting.ScriptingId value
+        public unsafe global::ScriptingId value
         {
             get
             {
@@ -42,13 +42,13 @@ namespace AncientWarfare3.VisualScripting
                 // object, so the getter returns a copy, and changing that copy does not change the
                 // node.
                 System.IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
-                return *(AncientWarfare3.VisualScripting.ScriptingId*)fieldPtr.ToPointer();
+                return *(global::ScriptingId*)fieldPtr.ToPointer();
             }
             set
             {
                 System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
-                *(AncientWarfare3.VisualScripting.ScriptingId*)fieldPtr.ToPointer() = value;
+                *(global::ScriptingId*)fieldPtr.ToPointer() = value;
             }
         }
 
@@ -163,7 +163,7 @@ namespace AncientWarfare3.VisualScripting
             return *(AncientWarfare3.VisualScripting.CPId*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
         }
 
-        public virtual unsafe AncientWarfare3.VisualScripting.ScriptingId GetRefId()
+        public virtual unsafe global::ScriptingId GetRefId()
         {
             System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = System.IntPtr.Zero;
@@ -171,7 +171,7 @@ namespace AncientWarfare3.VisualScripting
             // of GetRefId is therefore not reached through this wrapper.
             System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRefId, thisPtr, null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(AncientWarfare3.VisualScripting.ScriptingId*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+            return *(global::ScriptingId*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
         }
 
         /// <summary>

@@ -30,18 +30,18 @@ namespace AncientWarfare3.VisualScripting
         /// The id is stored inline in the native object as a value type, so it is read and written
         /// by plain memory copy with no write barrier.
         /// </summary>
-        public unsafe global::AncientWarfare3.VisualScripting.ScriptingId value
+        public unsafe global::ScriptingId value
         {
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
                 // Returns a copy. Changing the returned struct does not change the node until it
                 // is assigned back through the setter.
-                return *(global::AncientWarfare3.VisualScripting.ScriptingId*)objectPointer;
+                return *(global::ScriptingId*)objectPointer;
             }
             set
             {
-                *(global::AncientWarfare3.VisualScripting.ScriptingId*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)) = value;
+                *(global::ScriptingId*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)) = value;
             }
         }
 
@@ -110,7 +110,7 @@ namespace AncientWarfare3.VisualScripting
         private static readonly IntPtr NativeMethodInfoPtr_GetRefId_Public_Virtual_Final_New_ScriptingId_0;
 
         [CallerCount(2)]
-        public unsafe virtual global::AncientWarfare3.VisualScripting.ScriptingId GetRefId()
+        public unsafe virtual global::ScriptingId GetRefId()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
@@ -119,7 +119,7 @@ namespace AncientWarfare3.VisualScripting
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRefId_Public_Virtual_Final_New_ScriptingId_0, (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes the returned id by copy, the same way Execute does.
-            return *(global::AncientWarfare3.VisualScripting.ScriptingId*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+            return *(global::ScriptingId*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_SetRefId_Public_Virtual_Final_New_Void_ScriptingId_0;

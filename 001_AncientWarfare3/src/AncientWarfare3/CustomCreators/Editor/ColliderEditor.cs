@@ -80,15 +80,15 @@ namespace AncientWarfare3.CustomCreators.Editor
         /// Direct memory access, as with the id field. The struct is copied in or out by value, so
         /// changing the returned copy does not touch the native object.
         /// </summary>
-        public unsafe global::AncientWarfare3.CustomCreators.Editor.CustomItemId _AttachedTo_k__BackingField
+        public unsafe global::AncientWarfare3.CustomCreators.CustomItemId _AttachedTo_k__BackingField
         {
             get
             {
-                return *(global::AncientWarfare3.CustomCreators.Editor.CustomItemId*) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttachedTo_k__BackingField));
+                return *(global::AncientWarfare3.CustomCreators.CustomItemId*) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttachedTo_k__BackingField));
             }
             set
             {
-                *(global::AncientWarfare3.CustomCreators.Editor.CustomItemId*) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttachedTo_k__BackingField)) = value;
+                *(global::AncientWarfare3.CustomCreators.CustomItemId*) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttachedTo_k__BackingField)) = value;
             }
         }
 
@@ -115,7 +115,7 @@ namespace AncientWarfare3.CustomCreators.Editor
             }
         }
         
-        public unsafe global::AncientWarfare3.CustomCreators.Editor.CustomItemId AttachedTo
+        public unsafe global::AncientWarfare3.CustomCreators.CustomItemId AttachedTo
         {
             [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
             get
@@ -127,7 +127,7 @@ namespace AncientWarfare3.CustomCreators.Editor
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // The struct is copied out of the box. The caller gets a snapshot, not a live view
                 // of the native value.
-                return *(global::AncientWarfare3.CustomCreators.Editor.CustomItemId*) global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+                return *(global::AncientWarfare3.CustomCreators.CustomItemId*) global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
             }
         }
         

@@ -74,12 +74,12 @@ namespace AncientWarfare3.CustomCreators.Editor.SettingsUI
         /// Raw backing field for the shown sub-category; Value below goes through the native
         /// accessor instead, which may do more than store the reference.
         /// </summary>
-        public unsafe AncientWarfare3.CustomCreators.Editor.SettingsUI.CI_SubCategory<Il2CppSystem.Object> data
+        public unsafe AncientWarfare3.CustomCreators.CI_SubCategory<Il2CppSystem.Object> data
         {
             get
             {
                 global::System.IntPtr obj0 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-                return (obj0 == global::System.IntPtr.Zero) ? null : new AncientWarfare3.CustomCreators.Editor.SettingsUI.CI_SubCategory<Il2CppSystem.Object>(obj0) ;
+                return (obj0 == global::System.IntPtr.Zero) ? null : new AncientWarfare3.CustomCreators.CI_SubCategory<Il2CppSystem.Object>(obj0) ;
             }
             set
             {
@@ -94,7 +94,7 @@ namespace AncientWarfare3.CustomCreators.Editor.SettingsUI
         /// Typed as the Object instantiation of the generic sub-category, so data bound to any
         /// other type argument is seen here through that one view.
         /// </summary>
-        public virtual unsafe AncientWarfare3.CustomCreators.Editor.SettingsUI.CI_SubCategory<Il2CppSystem.Object> Value
+        public virtual unsafe AncientWarfare3.CustomCreators.CI_SubCategory<Il2CppSystem.Object> Value
         {
             [CallerCount(0)]
             get
@@ -110,7 +110,7 @@ namespace AncientWarfare3.CustomCreators.Editor.SettingsUI
                 var intPtr18 = intPtr;
                 if (intPtr18 != global::System.IntPtr.Zero)
                 {
-                    return new AncientWarfare3.CustomCreators.Editor.SettingsUI.CI_SubCategory<Il2CppSystem.Object>(intPtr18);
+                    return new AncientWarfare3.CustomCreators.CI_SubCategory<Il2CppSystem.Object>(intPtr18);
                 }
                 return null; 
             }
