@@ -5,6 +5,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
+using AncientWarfare3;
+
 public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel> {
 
     public ScriptingFogAreaSettingsPanel fogAreaSettingsPanel;
@@ -12,7 +14,7 @@ public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel> {
 
     public UnityEngine.RectTransform selectionRectRt;
 
-    public ScriptEditor scriptEditor;
+    public AncientWarfare3.VisualScripting.ScriptEditor scriptEditor;
     public RectTransform scriptEditorRt;
 
     public GameObject selectionModeNotification;

@@ -45,7 +45,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241828, RefRangeEnd = 241829, XrefRangeStart = 241801, XrefRangeEnd = 241828, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public unsafe void MergeInto(global::AncientWarfare3.UnitEquipment.UnitEquipmentData gen) 
+        public unsafe void MergeInto(global::UnitEquipment.UnitEquipmentData gen) 
         { 
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); 
             global::System.IntPtr __exception = default(global::System.IntPtr);
@@ -63,7 +63,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241843, RefRangeEnd = 241844, XrefRangeStart = 241829, XrefRangeEnd = 241843, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe AncientWarfare3.RandomizedUnits.RandomizedVariantData FromUnitEquipmentData(global::AncientWarfare3.UnitEquipment.UnitEquipmentData data) 
+        public static unsafe AncientWarfare3.RandomizedUnits.RandomizedVariantData FromUnitEquipmentData(global::UnitEquipment.UnitEquipmentData data) 
         { 
             // This is a static native method, so no instance pointer is checked, and a zero target
             // is passed to the invoke below.
@@ -81,7 +81,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(10)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241848, RefRangeEnd = 241858, XrefRangeStart = 241844, XrefRangeEnd = 241848, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe global::UnhollowerBaseLib.Il2CppStructArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_RenderOption> GetROArray(global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.SerializableColor> colors, global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.ClothingRenderOptions> ro) 
+        public static unsafe global::UnhollowerBaseLib.Il2CppStructArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_RenderOption> GetROArray(global::UnhollowerBaseLib.Il2CppStructArray<global::SerializableColor> colors, global::UnhollowerBaseLib.Il2CppStructArray<global::ClothingRenderOptions> ro) 
         { 
             global::System.IntPtr __exception = default(global::System.IntPtr);
             // Two slots, holding the colours array and the render-option array in that order. The
@@ -99,7 +99,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241863, RefRangeEnd = 241864, XrefRangeStart = 241858, XrefRangeEnd = 241863, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_FaceEquipment> GetFaceEquipmentArray(global::UnhollowerBaseLib.Il2CppReferenceArray<global::AncientWarfare3.UnitEquipment.UnitEquipmentData.FaceEquipment> faceEquipments) 
+        public static unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_FaceEquipment> GetFaceEquipmentArray(global::UnhollowerBaseLib.Il2CppReferenceArray<global::UnitEquipment.UnitEquipmentData.FaceEquipment> faceEquipments) 
         { 
             global::System.IntPtr __exception = default(global::System.IntPtr);
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
@@ -114,7 +114,7 @@ namespace AncientWarfare3.RandomizedUnits
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(10)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241874, RefRangeEnd = 241884, XrefRangeStart = 241864, XrefRangeEnd = 241874, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe global::Il2CppSystem.ValueTuple<global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.SerializableColor>, global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.ClothingRenderOptions>> GetROArrayInverse(global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_RenderOption> options) 
+        public static unsafe global::Il2CppSystem.ValueTuple<global::UnhollowerBaseLib.Il2CppStructArray<global::SerializableColor>, global::UnhollowerBaseLib.Il2CppStructArray<global::ClothingRenderOptions>> GetROArrayInverse(global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_RenderOption> options) 
         { 
             global::System.IntPtr __exception = default(global::System.IntPtr);
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
@@ -125,12 +125,12 @@ namespace AncientWarfare3.RandomizedUnits
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Unlike the other methods, a zero result is not turned into null here. A tuple proxy
             // is always returned, whatever the pointer.
-            return new global::Il2CppSystem.ValueTuple<global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.SerializableColor>, global::UnhollowerBaseLib.Il2CppStructArray<global::AncientWarfare3.ClothingRenderOptions>>(__result); 
+            return new global::Il2CppSystem.ValueTuple<global::UnhollowerBaseLib.Il2CppStructArray<global::SerializableColor>, global::UnhollowerBaseLib.Il2CppStructArray<global::ClothingRenderOptions>>(__result); 
         } 
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 241898, RefRangeEnd = 241899, XrefRangeStart = 241884, XrefRangeEnd = 241898, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
-        public static unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<global::AncientWarfare3.UnitEquipment.UnitEquipmentData.FaceEquipment> GetFaceEquipmentArrayInverse(global::UnhollowerBaseLib.Il2CppReferenceArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_FaceEquipment> faceEquipments) 
+        public static unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<global::UnitEquipment.UnitEquipmentData.FaceEquipment> GetFaceEquipmentArrayInverse(global::UnhollowerBaseLib.Il2CppReferenceArray<AncientWarfare3.RandomizedUnits.RandomizedVariantData.RV_FaceEquipment> faceEquipments) 
         { 
             global::System.IntPtr __exception = default(global::System.IntPtr);
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
@@ -139,7 +139,7 @@ namespace AncientWarfare3.RandomizedUnits
             // back to unit-equipment face entries.
             global::System.IntPtr __result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFaceEquipmentArrayInverse_Private_Static_ArrayOf_FaceEquipment_ArrayOf_RV_FaceEquipment_0, global::System.IntPtr.Zero, (void**)__args, ref __exception);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __result == global::System.IntPtr.Zero ? null : new global::UnhollowerBaseLib.Il2CppReferenceArray<global::AncientWarfare3.UnitEquipment.UnitEquipmentData.FaceEquipment>(__result); 
+            return __result == global::System.IntPtr.Zero ? null : new global::UnhollowerBaseLib.Il2CppReferenceArray<global::UnitEquipment.UnitEquipmentData.FaceEquipment>(__result); 
         } 
 
         // Constructors
@@ -609,7 +609,7 @@ namespace AncientWarfare3.RandomizedUnits
         public struct RV_RenderOption
         {
             [global::System.Runtime.InteropServices.FieldOffset(0)]
-            public global::AncientWarfare3.SerializableColor color;
+            public global::SerializableColor color;
 
             [global::System.Runtime.InteropServices.FieldOffset(4)]
             public float smoothness;
