@@ -6,7 +6,6 @@ using AncientWarfare3.AW3Evolutions;
 using AncientWarfare3.Ragdoll;
 using AncientWarfare3.AW3Managers;
 using MIConvexHull;
-using Pathfinding;
 using UnityEngine;
 
 public partial class AI : InstancedMonoBehaviour<AI>, ITargeting

@@ -1,5 +1,5 @@
 using System;
-using Facepunch.Steamworks;
+using Steamworks;
 using MIConvexHull;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;

@@ -11,7 +11,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 using UnityEngine.Rendering;
-using VacuumShaders.PlanarReflections;
 using AncientWarfare3;
 using AncientWarfare3.CustomCreators;
 using Il2CppSystem.Runtime.Serialization;

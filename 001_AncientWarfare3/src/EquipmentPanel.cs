@@ -1,4 +1,3 @@
-using Rewired;
 using UI;
 using UnhollowerBaseLib;
 using UnityEngine;

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Facepunch.Steamworks;
+using Steamworks;
 using BinConversion;
 using TMPro;
 using UnhollowerBaseLib;

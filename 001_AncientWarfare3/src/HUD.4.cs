@@ -1,4 +1,4 @@
-using Facepunch.Steamworks;
+using Steamworks;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;

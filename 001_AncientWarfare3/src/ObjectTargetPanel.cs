@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Facepunch.Steamworks;
+using Steamworks;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

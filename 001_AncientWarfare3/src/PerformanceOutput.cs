@@ -1,7 +1,6 @@
 using System;
 using System.Security;
 using System.Security.Permissions;
-using AOT;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

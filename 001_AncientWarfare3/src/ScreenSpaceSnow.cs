@@ -22,7 +22,6 @@ using UnhollowerRuntimeLib.XrefScans;
     using Assets.Scripts.Unity.UI_New.Popups.CurrentMap;
     using Assets.Scripts.Unity.UI_New.Trophies;
     using BinConversion;
-    using Facepunch.Steamworks;
     using Il2CppDummyDLL;
     using MIConvexHull;
     using Steamworks;
@@ -51,7 +50,6 @@ using UnhollowerRuntimeLib.XrefScans;
     using UnityEngine.Analytics;
     using DTL.Merging;
     using DTL.Shared;
-    using Facepunch.Steamworks.Data;
     using UnityEngine.Rendering;
     using UnityEngine.Rendering.PostProcessing;
 

@@ -22,7 +22,6 @@ using UnhollowerRuntimeLib.XrefScans;
     using Assets.Scripts.Unity.UI_New.Popups.CurrentMap;
     using Assets.Scripts.Unity.UI_New.Trophies;
     using BinConversion;
-    using Facepunch.Steamworks;
     using Il2CppDummyDLL;
     using MIConvexHull;
     using Steamworks;

@@ -3,7 +3,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using Facepunch.Steamworks;
+using Steamworks;
 using UnityEngine;
 
 /// <summary>

@@ -1,4 +1,4 @@
-using Facepunch.Steamworks;
+using Steamworks;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

@@ -4,7 +4,6 @@ using BinConversion;
 using MIConvexHull;
 using Analytics;
 using GameDataEditor;
-using InControl;
 using JNINoise;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 using MIConvexHull;
 using UnityEngine.Events;
 using Unity.Jobs;
-using Facepunch.Steamworks;
+using Steamworks;
 using System.Runtime.CompilerServices;
 using UnityEngine.SceneManagement;
 using UnityEngine.Rendering;

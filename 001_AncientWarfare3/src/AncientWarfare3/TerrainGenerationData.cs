@@ -1,5 +1,4 @@
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnhollowerBaseLib;
 using System;
 using System.Collections.Generic;
 

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using AncientWarfare3;
 using AncientWarfare3.VisualScripting;
-using Facepunch.Steamworks;
+using Steamworks;
 using Il2CppSystem.Threading.Tasks;
 using JNoise.Generators;
 using MIConvexHull;

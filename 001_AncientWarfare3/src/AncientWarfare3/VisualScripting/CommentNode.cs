@@ -1,16 +1,5 @@
 using System;
 using B83.ExpressionParser;
-using Facepunch;
-using Facepunch.Extend;
-using Facepunch.Input;
-using Facepunch.Math;
-using SomaSim;
-using SomaSim.Interactions;
-using SomaSim.ItemSystem;
-using SomaSim.Localization;
-using SomaSim.Needs;
-using SomaSim.Productivity;
-using SomaSim.SmallActions;
 using Steamworks;
 using TMPro;
 using UnhollowerBaseLib;

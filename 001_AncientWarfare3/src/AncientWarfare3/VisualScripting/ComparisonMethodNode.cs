@@ -1,7 +1,4 @@
 using System;
-using Facepunch;
-using Facepunch.VisualScripting;
-using SomaSim;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

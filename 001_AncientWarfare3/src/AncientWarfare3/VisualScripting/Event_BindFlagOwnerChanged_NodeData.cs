@@ -1,5 +1,5 @@
 using System;
-using Facepunch.Steamworks;
+using Steamworks;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,6 +1,6 @@
 using System;
 using AncientWarfare3.VisualScripting.Runtime;
-using Facepunch.Steamworks;
+using Steamworks;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,15 +1,7 @@
 using System;
 using UnityEngine;
-using FlowCanvas;
-using FlowCanvas.Nodes;
-using ParadoxNotion;
-using ParadoxNotion.Design;
-using NodeCanvas.Framework;
 using ZalriRo;
 using UnityEngine.UI;
-using FlowCanvas.Nodes.Log;
-using ParadoxNotion.Serialization.FullSerializer;
-using ParadoxNotion.Serialization;
 using UnityEngine.UI.Extensions;
 using TMPro;
 using System.Runtime.CompilerServices;

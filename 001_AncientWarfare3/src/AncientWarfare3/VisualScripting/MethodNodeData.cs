@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
-using Facepunch.Steamworks;
+using Steamworks;
 
 namespace AncientWarfare3.VisualScripting
 {

@@ -1,6 +1,5 @@
 using System;
 
-using AOT;
 
 using UnhollowerBaseLib;
 

@@ -5,7 +5,6 @@ using AncientWarfare3.Editor;
 using UnityEngine.SceneManagement;
 using UnhollowerBaseLib;
 using AncientWarfare3.CustomCreators.Model;
-using BepInEx.IL2CPP.Utils;
 using UnhollowerRuntimeLib;
 using UnityEngine.EventSystems;
 using Steamworks.Ugc;

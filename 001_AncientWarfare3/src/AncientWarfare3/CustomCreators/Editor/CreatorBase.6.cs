@@ -10,7 +10,6 @@ using AW.SaveLoad;
 using BW;
 using Il2CppSystem.IO;
 using AW.Controller;
-using DG.Tweening;
 using AW.Damage;
 using UnhollowerBaseLib;
 

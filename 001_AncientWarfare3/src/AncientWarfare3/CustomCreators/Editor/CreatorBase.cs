@@ -39,7 +39,7 @@ using AncientWarfare3.CustomCreators.Unity.ShaderLib;
 using AncientWarfare3.CustomCreators.Integration;
 using AncientWarfare3.Steamworks;
 using UnityEngine.Rendering;
-using Facepunch.Steamworks;
+using Steamworks;
 using UnityEngine.SceneManagement;
 using AncientWarfare3.CustomCreators.Panels.SettingsUI;
 

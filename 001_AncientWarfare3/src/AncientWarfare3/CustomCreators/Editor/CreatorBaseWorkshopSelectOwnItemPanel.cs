@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Steamworks.Data;
 using Steamworks.Ugc;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,6 +1,6 @@
 using System;
 using BinConversion;
-using Facepunch.Steamworks;
+using Steamworks;
 using JNINoise;
 using MIConvexHull;
 using TMPro;

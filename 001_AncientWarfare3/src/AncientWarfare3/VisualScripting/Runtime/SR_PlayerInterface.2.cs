@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using AmplifyImpostors;
 using Config;
 using Controllers;
-using InControl;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

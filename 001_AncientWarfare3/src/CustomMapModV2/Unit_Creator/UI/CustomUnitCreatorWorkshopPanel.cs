@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UI;
 
-using Harmony;
+using MelonLoader;
 using UI.SteamWorkshop;
 using UI.CustomUnits;
 using TankWars;

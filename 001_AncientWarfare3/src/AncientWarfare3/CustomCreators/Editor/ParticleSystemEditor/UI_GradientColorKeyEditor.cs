@@ -1,9 +1,9 @@
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
 using System;
-using Il2CppInterop.Runtime.Injection;
+using UnhollowerRuntimeLib;
 using Il2CppSystem.Collections.Generic;
-using Il2CppInterop.Runtime.Attributes;
+using UnhollowerBaseLib.Attributes;
 
 using UnityEngine;
 using UnityEngine.UI;
