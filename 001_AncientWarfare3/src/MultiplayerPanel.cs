@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Steamworks;
 using TMPro;
+using DG.Tweening;
 
 public partial class MultiplayerPanel : MonoBehaviour
 {
