@@ -1,6 +1,6 @@
 using System;
 using BinConversion;
-using Facepunch.Steamworks;
+using Steamworks;
 using SolleRix.Noise;
 using MIConvexHull;
 using TMPro;
