@@ -1,4 +1,3 @@
-using Rewired;
 using UI;
 using UnhollowerBaseLib;
 using UnityEngine;
@@ -7,9 +6,9 @@ using Utilities;
 
 public partial class EquipmentPanel : MonoBehaviour
 {
-	public event EquipmentPanel.OnEquipmentChanged onEquipmentChanged;
+	public EquipmentPanel.OnEquipmentChanged onEquipmentChanged;
 
-	public event EquipmentPanel.Deactive onDeactivate;
+	public EquipmentPanel.Deactive onDeactivate;
 
 	public EquipmentPanel.EquipmentPanelData CurrentData
 	{

@@ -4,7 +4,6 @@ using BinConversion;
 using MIConvexHull;
 using Analytics;
 using GameDataEditor;
-using InControl;
 using SolleRix.Noise;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,16 +1,11 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using static AncientWarfare3.ItemMaker;
-using StackableVar;
-using static AncientWarfare3.CustomItemManager;
-using static AncientWarfare3.CustomItemManager.StackSettings;
 
 namespace AncientWarfare3.CustomCreators
 {
     public partial class CustomItemGenResources: ScriptableObject
     {
-        [Serializable]
         public partial class AudioClipSettings : Il2CppSystem.Object
         {
             /// <summary>

@@ -6,7 +6,6 @@ using AncientWarfare3.CustomCreators.Editor.SettingsUI;
 using Il2CppSystem.Reflection;
 using AncientWarfare3.CustomCreators.Editor.Settings;
 using UnityEngine.UI;
-using AncientWarfare3.Util;
 using AncientWarfare3.CustomCreators.Editor.Settings.AttributeSubclasses;
 using AncientWarfare3.CustomCreators.Editor.CustomItems.PartFunctions;
 using AncientWarfare3.CustomCreators.Editor.GizmoTypes;
@@ -15,7 +14,7 @@ using AncientWarfare3.CustomCreators.Editor.FileData;
 
 namespace AncientWarfare3.CustomCreators.Editor;
 
-public class CreatorSettingsPanel : MonoBehaviour
+public partial class CreatorSettingsPanel : MonoBehaviour
 {
     public delegate void SettingsChanged(CustomItemSettings settings, FieldInfo field, string value);
 
