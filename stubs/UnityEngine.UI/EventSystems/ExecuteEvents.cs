@@ -20,8 +20,13 @@ namespace UnityEngine.EventSystems
 				return false;
 			List<T> handlers = new List<T>();
 			foreach (Component c in target.GetComponents<Component>())
-				if (c is T handler && (!(c is Behaviour b) || b.isActiveAndEnabled))
-					handlers.Add(handler);
+			{
+				if (!(c is T handler))
+					continue;
+				if (c is Behaviour b && !(b.enabled && b.gameObject.activeInHierarchy))
+					continue;
+				handlers.Add(handler);
+			}
 			foreach (T handler in handlers)
 			{
 				try

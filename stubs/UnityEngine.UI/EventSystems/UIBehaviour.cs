@@ -19,6 +19,6 @@ namespace UnityEngine.EventSystems
 		/// <summary>A setting kept under the calling member's name, made on first use (an event, a list).</summary>
 		internal T Made<T>(Func<T> create, [CallerMemberName] string key = null) => NativeState.GetOrAdd(Pointer, key, create);
 
-		public virtual bool IsActive() => isActiveAndEnabled;
+		public virtual bool IsActive() => enabled && gameObject != null && gameObject.activeInHierarchy;
 	}
 }

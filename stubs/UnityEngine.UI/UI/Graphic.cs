@@ -9,6 +9,7 @@ namespace UnityEngine.UI
 	public abstract class Graphic : UIBehaviour
 	{
 		static Material s_DefaultUI;
+		static Texture2D s_WhiteTexture;
 
 		public Graphic(IntPtr pointer) : base(pointer)
 		{
@@ -60,7 +61,19 @@ namespace UnityEngine.UI
 		}
 
 		/// <summary>The texture the graphic shows: a plain white one unless a kind of graphic has its own.</summary>
-		public virtual Texture mainTexture => Texture2D.whiteTexture;
+		public virtual Texture mainTexture
+		{
+			get
+			{
+				if (s_WhiteTexture == null)
+				{
+					s_WhiteTexture = new Texture2D(1, 1);
+					s_WhiteTexture.SetPixel(0, 0, Color.white);
+					s_WhiteTexture.Apply();
+				}
+				return s_WhiteTexture;
+			}
+		}
 
 		public Canvas canvas => GetComponentInParent<Canvas>();
 

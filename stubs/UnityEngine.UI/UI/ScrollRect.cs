@@ -73,12 +73,12 @@ namespace UnityEngine.UI
 		/// <summary>The content's rectangle in the scroll rectangle's space.</summary>
 		Bounds ContentBounds(RectTransform c)
 		{
-			Vector3[] corners = new Vector3[4];
-			c.GetWorldCorners(corners);
-			Matrix4x4 toView = viewRect.worldToLocalMatrix;
-			Bounds b = new Bounds(toView.MultiplyPoint3x4(corners[0]), Vector3.zero);
-			for (int i = 1; i < 4; i++)
-				b.Encapsulate(toView.MultiplyPoint3x4(corners[i]));
+			Rect r = c.rect;
+			RectTransform view = viewRect;
+			Bounds b = new Bounds(view.InverseTransformPoint(c.TransformPoint(new Vector3(r.xMin, r.yMin))), Vector3.zero);
+			b.Encapsulate(view.InverseTransformPoint(c.TransformPoint(new Vector3(r.xMin, r.yMax))));
+			b.Encapsulate(view.InverseTransformPoint(c.TransformPoint(new Vector3(r.xMax, r.yMax))));
+			b.Encapsulate(view.InverseTransformPoint(c.TransformPoint(new Vector3(r.xMax, r.yMin))));
 			return b;
 		}
 	}

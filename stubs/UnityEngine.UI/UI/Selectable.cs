@@ -117,13 +117,8 @@ namespace UnityEngine.UI
 			for (Transform t = transform; t != null; t = t.parent)
 			{
 				CanvasGroup group = t.GetComponent<CanvasGroup>();
-				if (group != null && group.enabled)
-				{
-					if (!group.interactable)
-						return false;
-					if (group.ignoreParentGroups)
-						break;
-				}
+				if (group != null && group.enabled && !group.interactable)
+					return false;
 			}
 			return true;
 		}
