@@ -159,34 +159,45 @@ namespace UnityEngine
 				Lifecycle.SendMessage(t.GameObject, methodName, parameter, SendMessageOptions.DontRequireReceiver);
 		}
 
-		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			for (TransformState t = State.Transform; t != null; t = t.Parent)
-				Lifecycle.SendMessage(t.GameObject, methodName, value, SendMessageOptions.DontRequireReceiver);
-		}
-
 		// ---- finding ----
 
 		public static GameObject Find(string name) => Lifecycle.FindByPath(name)?.Wrapper;
 
-		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
-		public static GameObject FindGameObjectWithTag(string tag)
+		/// <summary>A GameObject with the engine's mesh and collider for a primitive shape.</summary>
+		public static GameObject CreatePrimitive(PrimitiveType type)
 		{
-			foreach (GameObjectState go in Objects.GameObjects)
-				if (!go.Destroyed && go.Tag == tag && go.ActiveInHierarchy)
-					return go.Wrapper;
-			return null;
+			GameObject go = new GameObject(type.ToString());
+			Mesh mesh = Primitives.Mesh(type);
+			go.AddComponent<MeshFilter>().sharedMesh = mesh;
+			go.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Standard")) { name = "Default-Material" };
+			switch (type)
+			{
+				case PrimitiveType.Sphere:
+					go.AddComponent<SphereCollider>();
+					break;
+				case PrimitiveType.Capsule:
+				case PrimitiveType.Cylinder:
+					go.AddComponent<CapsuleCollider>();
+					break;
+				case PrimitiveType.Cube:
+					go.AddComponent<BoxCollider>();
+					break;
+				default:
+					go.AddComponent<MeshCollider>().sharedMesh = mesh;
+					break;
+			}
+			return go;
 		}
+	}
 
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			List<GameObject> found = new List<GameObject>();
-			foreach (GameObjectState go in Objects.GameObjects)
-				if (!go.Destroyed && go.Tag == tag && go.ActiveInHierarchy)
-					found.Add(go.Wrapper);
-			return found.ToArray();
-		}
+	public enum PrimitiveType
+	{
+		Sphere,
+		Capsule,
+		Cylinder,
+		Cube,
+		Plane,
+		Quad
 	}
 
 	public enum SendMessageOptions

@@ -27,6 +27,19 @@ namespace UnityEngine
 
 		public static void InitState(int seed) => current = Seeded(seed);
 
+		[Obsolete("Deprecated. Use InitState() function or Random.state property instead.")]
+		public static int seed
+		{
+			get => (int)current.s0;
+			set => InitState(value);
+		}
+
+		[Obsolete("Use Random.Range instead")]
+		public static float RandomRange(float min, float max) => Range(min, max);
+
+		[Obsolete("Use Random.Range instead")]
+		public static int RandomRange(int min, int max) => Range(min, max);
+
 		public static State state
 		{
 			get => current;
@@ -103,15 +116,6 @@ namespace UnityEngine
 				float a = Mathf.Sqrt(1f - u1), b = Mathf.Sqrt(u1);
 				return new Quaternion(a * Mathf.Sin(u2), a * Mathf.Cos(u2), b * Mathf.Sin(u3), b * Mathf.Cos(u3));
 			}
-		}
-
-		public static Color ColorHSV() => ColorHSV(0f, 1f, 0f, 1f, 0f, 1f, 1f, 1f);
-
-		public static Color ColorHSV(float hueMin, float hueMax, float saturationMin, float saturationMax, float valueMin, float valueMax, float alphaMin, float alphaMax)
-		{
-			Color c = Color.HSVToRGB(Mathf.Lerp(hueMin, hueMax, value), Mathf.Lerp(saturationMin, saturationMax, value), Mathf.Lerp(valueMin, valueMax, value), true);
-			c.a = Mathf.Lerp(alphaMin, alphaMax, value);
-			return c;
 		}
 	}
 }

@@ -27,8 +27,6 @@ namespace UnityEngine
 			}
 		}
 
-		public bool isVisible => false;
-
 		public Material[] sharedMaterials
 		{
 			get => (Material[])Get(new Material[0]).Clone();
@@ -148,17 +146,6 @@ namespace UnityEngine
 
 		public void SetPropertyBlock(MaterialPropertyBlock properties) => Set(properties == null ? null : new Dictionary<string, object>(properties.Properties), "propertyBlock");
 
-		public void GetPropertyBlock(MaterialPropertyBlock dest)
-		{
-			dest.Clear();
-			Dictionary<string, object> kept = Get<Dictionary<string, object>>(null, "propertyBlock");
-			if (kept != null)
-				foreach (KeyValuePair<string, object> kv in kept)
-					dest.Properties[kv.Key] = kv.Value;
-		}
-
-		public bool HasPropertyBlock() => Get<Dictionary<string, object>>(null, "propertyBlock") != null;
-
 		internal virtual Bounds LocalBounds
 		{
 			get
@@ -260,10 +247,6 @@ namespace UnityEngine
 		}
 
 		internal override Bounds LocalBounds => localBounds;
-
-		public float GetBlendShapeWeight(int index) => Get(0f, "blendShape" + index);
-
-		public void SetBlendShapeWeight(int index, float value) => Set(value, "blendShape" + index);
 
 		/// <summary>The mesh in its current pose; the stand-in animates nothing, so that is the shared mesh's bind pose.</summary>
 		public void BakeMesh(Mesh mesh)
@@ -398,12 +381,6 @@ namespace UnityEngine
 		[Obsolete("Use positionCount instead")]
 		public void SetVertexCount(int count) => positionCount = count;
 
-		public void SetWidth(float start, float end)
-		{
-			startWidth = start;
-			endWidth = end;
-		}
-
 		public void SetColors(Color start, Color end)
 		{
 			startColor = start;
@@ -456,6 +433,48 @@ namespace UnityEngine
 		{
 			get => Get(true);
 			set => Set(value);
+		}
+
+		public void BakeMesh(Mesh mesh) => BakeMesh(mesh, Camera.main, false);
+
+		public void BakeMesh(Mesh mesh, bool useTransform) => BakeMesh(mesh, Camera.main, useTransform);
+
+		/// <summary>The line as a strip of quads facing the camera, each point as wide as the width
+		/// at its place along the line.</summary>
+		public void BakeMesh(Mesh mesh, Camera camera, bool useTransform)
+		{
+			List<Vector3> points = new List<Vector3>(Points);
+			Matrix4x4 toWorld = useWorldSpace ? Matrix4x4.identity : transform.localToWorldMatrix;
+			Vector3 view = (object)camera != null ? camera.transform.forward : Vector3.forward;
+			List<Vector3> vertices = new List<Vector3>();
+			List<int> triangles = new List<int>();
+			for (int i = 0; i < points.Count; i++)
+			{
+				Vector3 p = toWorld.MultiplyPoint3x4(points[i]);
+				Vector3 next = toWorld.MultiplyPoint3x4(points[Math.Min(i + 1, points.Count - 1)]);
+				Vector3 prev = toWorld.MultiplyPoint3x4(points[Math.Max(i - 1, 0)]);
+				Vector3 side = Vector3.Cross(next - prev, view).normalized;
+				float along = points.Count > 1 ? (float)i / (points.Count - 1) : 0f;
+				float width = Mathf.Lerp(startWidth, endWidth, along) * widthMultiplier;
+				Vector3 a = p - side * width * 0.5f, b = p + side * width * 0.5f;
+				if (!useTransform)
+				{
+					a = transform.InverseTransformPoint(a);
+					b = transform.InverseTransformPoint(b);
+				}
+				vertices.Add(a);
+				vertices.Add(b);
+				if (i > 0)
+				{
+					int k = vertices.Count - 4;
+					triangles.AddRange(new[] { k, k + 2, k + 1, k + 1, k + 2, k + 3 });
+				}
+			}
+			mesh.Clear();
+			mesh.vertices = vertices.ToArray();
+			mesh.triangles = triangles.ToArray();
+			mesh.RecalculateNormals();
+			mesh.RecalculateBounds();
 		}
 
 		public bool loop
