@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace DG.Tweening
 {
-	public static class ShortcutExtensions
+	public static partial class ShortcutExtensions
 	{
 		/// <summary>Fades a canvas group's alpha to endValue over duration seconds.</summary>
 		public static Tweener DOFade(this CanvasGroup target, float endValue, float duration)

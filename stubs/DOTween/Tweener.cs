@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace DG.Tweening
 {
-	public sealed class Tweener
+	public sealed partial class Tweener
 	{
 		readonly UnityEngine.Object target;
 		readonly Func<float> getter;
@@ -54,7 +54,7 @@ namespace DG.Tweening
 	}
 
 	/// <summary>The library's object in the scene, made with the first tween, that steps the tweens.</summary>
-	public sealed class DOTweenComponent : MonoBehaviour
+	public sealed partial class DOTweenComponent : MonoBehaviour
 	{
 		static DOTweenComponent instance;
 		static readonly List<Tweener> Running = new List<Tweener>();

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace GlobalSnowEffect
 {
-	public class GlobalSnow : MonoBehaviour
+	public partial class GlobalSnow : MonoBehaviour
 	{
 		static GlobalSnow()
 		{

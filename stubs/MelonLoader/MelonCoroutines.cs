@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace MelonLoader
 {
-	public static class MelonCoroutines
+	public static partial class MelonCoroutines
 	{
 		static CoroutineHost host;
 
@@ -42,7 +42,7 @@ namespace MelonLoader
 	}
 
 	/// <summary>The loader's own script that the coroutines run on.</summary>
-	public sealed class CoroutineHost : MonoBehaviour
+	public sealed partial class CoroutineHost : MonoBehaviour
 	{
 		public CoroutineHost(IntPtr pointer) : base(pointer)
 		{

@@ -4,7 +4,7 @@ using System;
 
 namespace MelonLoader
 {
-	public static class MelonLogger
+	public static partial class MelonLogger
 	{
 		public static void Log(string text) => Console.WriteLine("[" + DateTime.Now.ToString("HH:mm:ss.fff") + "] " + text);
 	}

@@ -2,7 +2,7 @@
 // calls these hooks: once when the mod is loaded, then for every frame and scene, and at quit.
 namespace MelonLoader
 {
-	public abstract class MelonMod
+	public abstract partial class MelonMod
 	{
 		public virtual void OnApplicationStart()
 		{

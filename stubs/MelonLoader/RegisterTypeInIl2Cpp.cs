@@ -7,7 +7,7 @@ using UnhollowerRuntimeLib;
 namespace MelonLoader
 {
 	[AttributeUsage(AttributeTargets.Class, Inherited = false)]
-	public class RegisterTypeInIl2Cpp : Attribute
+	public partial class RegisterTypeInIl2Cpp : Attribute
 	{
 		/// <summary>What the loader does for a mod's assembly: registers each class marked with this
 		/// attribute, bases before the classes that derive from them.</summary>

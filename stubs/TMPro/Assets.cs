@@ -7,28 +7,28 @@ using UnityEngine.StandIn;
 
 namespace TMPro
 {
-	public class TMP_FontAsset : ScriptableObject
+	public partial class TMP_FontAsset : ScriptableObject
 	{
 		public TMP_FontAsset(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class TMP_SpriteAsset : ScriptableObject
+	public partial class TMP_SpriteAsset : ScriptableObject
 	{
 		public TMP_SpriteAsset(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class TMP_StyleSheet : ScriptableObject
+	public partial class TMP_StyleSheet : ScriptableObject
 	{
 		public TMP_StyleSheet(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class TMP_ColorGradient : ScriptableObject
+	public partial class TMP_ColorGradient : ScriptableObject
 	{
 		public TMP_ColorGradient(IntPtr pointer) : base(pointer)
 		{

@@ -2,7 +2,7 @@
 // nothing from: TMPro.SpriteAssetUtilities, where the library keeps its sprite-sheet importers.
 namespace TMPro.SpriteAssetUtilities
 {
-	public static class SpriteAssetUtilitiesNamespace
+	public static partial class SpriteAssetUtilitiesNamespace
 	{
 	}
 }

@@ -9,9 +9,9 @@ using UnityEngine.UI;
 
 namespace TMPro
 {
-	public class TMP_Dropdown : Selectable
+	public partial class TMP_Dropdown : Selectable
 	{
-		public class OptionData : Il2CppSystem.Object
+		public partial class OptionData : Il2CppSystem.Object
 		{
 			public OptionData(IntPtr pointer) : base(pointer)
 			{
@@ -29,7 +29,7 @@ namespace TMPro
 			}
 		}
 
-		public class DropdownEvent : UnityEvent<int>
+		public partial class DropdownEvent : UnityEvent<int>
 		{
 			public DropdownEvent(IntPtr pointer) : base(pointer)
 			{

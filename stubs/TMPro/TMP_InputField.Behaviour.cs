@@ -13,7 +13,7 @@ namespace TMPro;
 
 public partial class TMP_InputField : Selectable, ISubmitHandler
 {
-	public class OnChangeEvent : UnityEvent<string>
+	public partial class OnChangeEvent : UnityEvent<string>
 	{
 		public OnChangeEvent(IntPtr pointer) : base(pointer)
 		{
@@ -24,7 +24,7 @@ public partial class TMP_InputField : Selectable, ISubmitHandler
 		}
 	}
 
-	public class SubmitEvent : UnityEvent<string>
+	public partial class SubmitEvent : UnityEvent<string>
 	{
 		public SubmitEvent(IntPtr pointer) : base(pointer)
 		{

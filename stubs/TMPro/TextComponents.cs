@@ -14,7 +14,7 @@ namespace TMPro
 		MidlineLeft = 4097
 	}
 
-	public class TextMeshProUGUI : TMP_Text
+	public partial class TextMeshProUGUI : TMP_Text
 	{
 		public TextMeshProUGUI(IntPtr pointer) : base(pointer)
 		{
@@ -27,7 +27,7 @@ namespace TMPro
 		}
 	}
 
-	public class TextMeshPro : TMP_Text
+	public partial class TextMeshPro : TMP_Text
 	{
 		public TextMeshPro(IntPtr pointer) : base(pointer)
 		{
@@ -41,7 +41,7 @@ namespace TMPro
 	}
 
 	/// <summary>The text that a text component keeps under its native pointer.</summary>
-	static class TextKeeper
+	static partial class TextKeeper
 	{
 		internal static string Get(TMP_Text t) => NativeState.Get(t.Pointer, "m_text", "");
 

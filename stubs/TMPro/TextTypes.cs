@@ -9,21 +9,21 @@ using UnityEngine.StandIn;
 
 namespace TMPro
 {
-	public sealed class WordWrapState : Il2CppSystem.ValueType
+	public sealed partial class WordWrapState : Il2CppSystem.ValueType
 	{
 		public WordWrapState(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class TMP_TextProcessingStack<T> : Il2CppSystem.ValueType
+	public sealed partial class TMP_TextProcessingStack<T> : Il2CppSystem.ValueType
 	{
 		public TMP_TextProcessingStack(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class TMP_CharacterInfo : Il2CppSystem.ValueType
+	public sealed partial class TMP_CharacterInfo : Il2CppSystem.ValueType
 	{
 		public TMP_CharacterInfo(IntPtr pointer) : base(pointer)
 		{
@@ -31,14 +31,14 @@ namespace TMPro
 	}
 
 	/// <summary>A word of a laid-out text: the indices of its first and last characters.</summary>
-	public struct TMP_WordInfo
+	public partial struct TMP_WordInfo
 	{
 		public int firstCharacterIndex;
 		public int lastCharacterIndex;
 	}
 
 	/// <summary>The layout of a text: its words and lines, kept under the native pointer.</summary>
-	public class TMP_TextInfo : Il2CppSystem.Object
+	public partial class TMP_TextInfo : Il2CppSystem.Object
 	{
 		public TMP_TextInfo(IntPtr pointer) : base(pointer)
 		{
@@ -85,7 +85,7 @@ namespace TMPro
 		}
 	}
 
-	public class TMP_Character : Il2CppSystem.Object
+	public partial class TMP_Character : Il2CppSystem.Object
 	{
 		public TMP_Character(IntPtr pointer) : base(pointer)
 		{
@@ -93,21 +93,21 @@ namespace TMPro
 	}
 
 	/// <summary>The interop view of the library's ITextPreprocessor interface: a wrapper over the native object that implements it.</summary>
-	public class ITextPreprocessor : Il2CppSystem.Object
+	public partial class ITextPreprocessor : Il2CppSystem.Object
 	{
 		public ITextPreprocessor(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class TMP_SpriteAnimator : MonoBehaviour
+	public partial class TMP_SpriteAnimator : MonoBehaviour
 	{
 		public TMP_SpriteAnimator(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public struct VertexGradient
+	public partial struct VertexGradient
 	{
 		public Color topLeft;
 		public Color topRight;
@@ -116,7 +116,7 @@ namespace TMPro
 	}
 
 	/// <summary>An attribute of a rich-text tag, kept in the text object's static parse buffer; no member is read here.</summary>
-	public struct RichTextTagAttribute
+	public partial struct RichTextTagAttribute
 	{
 	}
 
@@ -128,13 +128,13 @@ namespace TMPro
 		TextString = 3
 	}
 
-	public static class TMP_Math
+	public static partial class TMP_Math
 	{
 		/// <summary>The value of a layout size that is not computed yet.</summary>
 		public const float FLOAT_UNSET = -9999f;
 	}
 
-	public static class ShaderUtilities
+	public static partial class ShaderUtilities
 	{
 		public static int ID_StencilID => Shader.PropertyToID("_Stencil");
 

@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
-	public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase, IList<T>, IReadOnlyList<T>
+	public abstract unsafe partial class Il2CppArrayBase<T> : Il2CppObjectBase, IList<T>, IReadOnlyList<T>
 	{
 		protected Il2CppArrayBase(IntPtr pointer) : base(pointer)
 		{
@@ -85,7 +85,7 @@ namespace UnhollowerBaseLib
 		}
 	}
 
-	public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
+	public unsafe partial class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
 	{
 		public Il2CppStructArray(IntPtr nativeObject) : base(nativeObject)
 		{
@@ -118,7 +118,7 @@ namespace UnhollowerBaseLib
 		public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
 	}
 
-	public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
+	public unsafe partial class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
 	{
 		public Il2CppReferenceArray(IntPtr nativeObject) : base(nativeObject)
 		{
@@ -151,7 +151,7 @@ namespace UnhollowerBaseLib
 		public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);
 	}
 
-	public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
+	public unsafe partial class Il2CppStringArray : Il2CppArrayBase<string>
 	{
 		public Il2CppStringArray(IntPtr nativeObject) : base(nativeObject)
 		{

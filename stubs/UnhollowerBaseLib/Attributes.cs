@@ -5,14 +5,14 @@ using System;
 namespace UnhollowerBaseLib.Attributes
 {
 	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
-	public class CallerCountAttribute : Attribute
+	public partial class CallerCountAttribute : Attribute
 	{
 		public readonly int Count;
 		public CallerCountAttribute(int count) { Count = count; }
 	}
 
 	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
-	public class CachedScanResultsAttribute : Attribute
+	public partial class CachedScanResultsAttribute : Attribute
 	{
 		public int RefRangeStart;
 		public int RefRangeEnd;
@@ -23,7 +23,7 @@ namespace UnhollowerBaseLib.Attributes
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
-	public class ObfuscatedNameAttribute : Attribute
+	public partial class ObfuscatedNameAttribute : Attribute
 	{
 		public readonly string ObfuscatedName;
 		public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
@@ -34,7 +34,7 @@ namespace UnhollowerBaseLib.Attributes
 {
 	/// <summary>Marks a member of an injected class that the runtime is not to see.</summary>
 	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event)]
-	public class HideFromIl2CppAttribute : Attribute
+	public partial class HideFromIl2CppAttribute : Attribute
 	{
 	}
 }

@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
-	public static unsafe class IL2CPP
+	public static unsafe partial class IL2CPP
 	{
 		public static readonly IntPtr IL2CPP_NULL = IntPtr.Zero;
 

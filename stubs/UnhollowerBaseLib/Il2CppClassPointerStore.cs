@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
-	public static class Il2CppClassPointerStore<T>
+	public static partial class Il2CppClassPointerStore<T>
 	{
 		static IntPtr nativeClassPtr;
 

@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
-	public class Il2CppException : Exception
+	public partial class Il2CppException : Exception
 	{
 		public readonly IntPtr NativeException;
 

@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
-	public class Il2CppObjectBase
+	public partial class Il2CppObjectBase
 	{
 		IntPtr pointer;
 
@@ -72,7 +72,7 @@ namespace UnhollowerBaseLib
 		}
 	}
 
-	public class ObjectCollectedException : Exception
+	public partial class ObjectCollectedException : Exception
 	{
 		public ObjectCollectedException(string message) : base(message)
 		{

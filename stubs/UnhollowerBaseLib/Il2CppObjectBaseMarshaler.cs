@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
-	public sealed class Il2CppObjectBaseMarshaler : ICustomMarshaler
+	public sealed partial class Il2CppObjectBaseMarshaler : ICustomMarshaler
 	{
 		static readonly Il2CppObjectBaseMarshaler Instance = new Il2CppObjectBaseMarshaler();
 

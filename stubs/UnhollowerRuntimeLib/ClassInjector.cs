@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerRuntimeLib
 {
-	public static class ClassInjector
+	public static partial class ClassInjector
 	{
 		public static void RegisterTypeInIl2Cpp<T>() where T : class => RegisterTypeInIl2Cpp(typeof(T));
 
@@ -32,13 +32,13 @@ namespace UnhollowerRuntimeLib
 		public static void DerivedConstructorBody(Il2CppObjectBase objectBase) => NativeRuntime.Register(objectBase.Pointer, objectBase);
 	}
 
-	public static class DelegateSupport
+	public static partial class DelegateSupport
 	{
 		public static TIl2Cpp ConvertDelegate<TIl2Cpp>(Delegate @delegate) where TIl2Cpp : Il2CppObjectBase
 			=> Il2CppSystem.Delegate.FromManaged<TIl2Cpp>(@delegate);
 	}
 
-	public static class Il2CppType
+	public static partial class Il2CppType
 	{
 		public static Il2CppSystem.Type Of<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
 
@@ -56,7 +56,7 @@ namespace UnhollowerRuntimeLib
 namespace UnhollowerRuntimeLib.XrefScans
 {
 	/// <summary>The namespace of the cross-reference scanner, which the wrappers import and never call.</summary>
-	public static class XrefScanner
+	public static partial class XrefScanner
 	{
 	}
 }
@@ -64,7 +64,7 @@ namespace UnhollowerRuntimeLib.XrefScans
 namespace UnhollowerRuntimeLib.Attributes
 {
 	/// <summary>The namespace of the runtime library's attributes, which two files import and take nothing from.</summary>
-	public static class AttributesNamespace
+	public static partial class AttributesNamespace
 	{
 	}
 }

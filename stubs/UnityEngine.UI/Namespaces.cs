@@ -2,7 +2,7 @@
 // UnityEngine.UI.Extensions, the namespace of the UI extension controls.
 namespace UnityEngine.UI.Extensions
 {
-	public static class ExtensionsNamespace
+	public static partial class ExtensionsNamespace
 	{
 	}
 }

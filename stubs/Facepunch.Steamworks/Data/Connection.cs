@@ -6,11 +6,11 @@ using UnhollowerBaseLib;
 
 namespace Steamworks.Data
 {
-	public struct Connection
+	public partial struct Connection
 	{
 	}
 
-	public sealed class ConnectionInfo : Il2CppSystem.ValueType
+	public sealed partial class ConnectionInfo : Il2CppSystem.ValueType
 	{
 		static ConnectionInfo()
 		{

@@ -2,7 +2,7 @@
 // that the platform hands out (an avatar), as rows of 8-bit RGBA pixels from the top row down.
 namespace Steamworks.Data
 {
-	public struct Image
+	public partial struct Image
 	{
 		public uint Width;
 		public uint Height;
@@ -15,7 +15,7 @@ namespace Steamworks.Data
 		}
 	}
 
-	public struct Color
+	public partial struct Color
 	{
 		public byte r;
 		public byte g;

@@ -6,11 +6,11 @@ using UnhollowerBaseLib;
 
 namespace Steamworks.Data
 {
-	public struct Leaderboard
+	public partial struct Leaderboard
 	{
 	}
 
-	public sealed class LeaderboardEntry : Il2CppSystem.ValueType
+	public sealed partial class LeaderboardEntry : Il2CppSystem.ValueType
 	{
 		static LeaderboardEntry()
 		{

@@ -5,7 +5,7 @@ using System;
 
 namespace Steamworks.Data
 {
-	public struct Lobby
+	public partial struct Lobby
 	{
 		public SteamId Id;
 

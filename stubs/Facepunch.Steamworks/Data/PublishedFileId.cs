@@ -2,7 +2,7 @@
 // the platform's workshop, a plain value.
 namespace Steamworks.Data
 {
-	public struct PublishedFileId
+	public partial struct PublishedFileId
 	{
 		public ulong Value;
 

@@ -2,7 +2,7 @@
 // The stand-in has no account and no friends list, so it knows no account's name.
 namespace Steamworks
 {
-	public struct Friend
+	public partial struct Friend
 	{
 		public SteamId Id;
 

@@ -8,7 +8,7 @@ using UnhollowerBaseLib;
 
 namespace Steamworks
 {
-	public class SocketManager : Il2CppSystem.Object
+	public partial class SocketManager : Il2CppSystem.Object
 	{
 		static SocketManager()
 		{
@@ -20,7 +20,7 @@ namespace Steamworks
 		}
 	}
 
-	public abstract class ConnectionManager : Il2CppSystem.Object
+	public abstract partial class ConnectionManager : Il2CppSystem.Object
 	{
 		static ConnectionManager()
 		{

@@ -5,7 +5,7 @@ using System;
 
 namespace Steamworks
 {
-	public static class SteamClient
+	public static partial class SteamClient
 	{
 		/// <summary>Starts the client for an app; false: there is no platform client to connect to.</summary>
 		public static bool Init(uint appid, bool asyncCallbacks = true)
@@ -23,7 +23,7 @@ namespace Steamworks
 		public static SteamId SteamId => default;
 	}
 
-	public static class SteamFriends
+	public static partial class SteamFriends
 	{
 		/// <summary>Opens the platform's overlay to invite friends to a lobby. There is no overlay and
 		/// no friends list here; the request is written to the console.</summary>

@@ -2,7 +2,7 @@
 // value that the game keeps in its native fields.
 namespace Steamworks
 {
-	public struct SteamId
+	public partial struct SteamId
 	{
 		public ulong Value;
 

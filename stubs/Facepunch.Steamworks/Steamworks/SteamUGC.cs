@@ -6,7 +6,7 @@ using Steamworks.Ugc;
 
 namespace Steamworks
 {
-	public static class SteamUGC
+	public static partial class SteamUGC
 	{
 		public static Task<Item?> QueryFileAsync(PublishedFileId fileId) => Task.FromResult<Item?>(null);
 	}

@@ -9,7 +9,7 @@ using Steamworks.Data;
 
 namespace Steamworks.Ugc
 {
-	public struct Editor
+	public partial struct Editor
 	{
 		PublishedFileId fileId;
 		bool creatingNew;
@@ -79,7 +79,7 @@ namespace Steamworks.Ugc
 		}
 	}
 
-	public struct PublishResult
+	public partial struct PublishResult
 	{
 		public Result Result;
 	}

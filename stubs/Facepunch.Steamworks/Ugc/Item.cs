@@ -8,7 +8,7 @@ using UnhollowerBaseLib;
 
 namespace Steamworks.Ugc
 {
-	public unsafe struct Item
+	public unsafe partial struct Item
 	{
 		PublishedFileId id;
 

@@ -7,7 +7,7 @@ using UnhollowerBaseLib;
 
 namespace Steamworks.Ugc
 {
-	public sealed class Query : Il2CppSystem.ValueType
+	public sealed partial class Query : Il2CppSystem.ValueType
 	{
 		static Query()
 		{
@@ -19,7 +19,7 @@ namespace Steamworks.Ugc
 		}
 	}
 
-	public struct ResultPage
+	public partial struct ResultPage
 	{
 		public IEnumerable<Item> Entries
 		{

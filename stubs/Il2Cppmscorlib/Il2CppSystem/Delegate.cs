@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
-	public class Delegate : Object
+	public partial class Delegate : Object
 	{
 		public Delegate(IntPtr pointer) : base(pointer)
 		{
@@ -84,14 +84,14 @@ namespace Il2CppSystem
 		}
 	}
 
-	public class MulticastDelegate : Delegate
+	public partial class MulticastDelegate : Delegate
 	{
 		public MulticastDelegate(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class Action : MulticastDelegate
+	public sealed partial class Action : MulticastDelegate
 	{
 		public Action(IntPtr pointer) : base(pointer) { }
 		public void Invoke() => InvokeManaged();
@@ -100,7 +100,7 @@ namespace Il2CppSystem
 		public static Action operator -(Action a, Action b) => Remove(a, b)?.Cast<Action>();
 	}
 
-	public sealed class Action<T> : MulticastDelegate
+	public sealed partial class Action<T> : MulticastDelegate
 	{
 		public Action(IntPtr pointer) : base(pointer) { }
 		public void Invoke(T obj) => InvokeManaged(obj);
@@ -109,7 +109,7 @@ namespace Il2CppSystem
 		public static Action<T> operator -(Action<T> a, Action<T> b) => Remove(a, b)?.Cast<Action<T>>();
 	}
 
-	public sealed class Action<T1, T2> : MulticastDelegate
+	public sealed partial class Action<T1, T2> : MulticastDelegate
 	{
 		public Action(IntPtr pointer) : base(pointer) { }
 		public void Invoke(T1 arg1, T2 arg2) => InvokeManaged(arg1, arg2);
@@ -118,49 +118,49 @@ namespace Il2CppSystem
 		public static Action<T1, T2> operator -(Action<T1, T2> a, Action<T1, T2> b) => Remove(a, b)?.Cast<Action<T1, T2>>();
 	}
 
-	public sealed class Action<T1, T2, T3> : MulticastDelegate
+	public sealed partial class Action<T1, T2, T3> : MulticastDelegate
 	{
 		public Action(IntPtr pointer) : base(pointer) { }
 		public void Invoke(T1 arg1, T2 arg2, T3 arg3) => InvokeManaged(arg1, arg2, arg3);
 		public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> managed) => FromManaged<Action<T1, T2, T3>>(managed);
 	}
 
-	public sealed class Action<T1, T2, T3, T4> : MulticastDelegate
+	public sealed partial class Action<T1, T2, T3, T4> : MulticastDelegate
 	{
 		public Action(IntPtr pointer) : base(pointer) { }
 		public void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4) => InvokeManaged(arg1, arg2, arg3, arg4);
 		public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> managed) => FromManaged<Action<T1, T2, T3, T4>>(managed);
 	}
 
-	public sealed class Func<TResult> : MulticastDelegate
+	public sealed partial class Func<TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 		public TResult Invoke() => Result<TResult>(InvokeManaged());
 		public static implicit operator Func<TResult>(System.Func<TResult> managed) => FromManaged<Func<TResult>>(managed);
 	}
 
-	public sealed class Func<T, TResult> : MulticastDelegate
+	public sealed partial class Func<T, TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 		public TResult Invoke(T arg) => Result<TResult>(InvokeManaged(arg));
 		public static implicit operator Func<T, TResult>(System.Func<T, TResult> managed) => FromManaged<Func<T, TResult>>(managed);
 	}
 
-	public sealed class Func<T1, T2, TResult> : MulticastDelegate
+	public sealed partial class Func<T1, T2, TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 		public TResult Invoke(T1 arg1, T2 arg2) => Result<TResult>(InvokeManaged(arg1, arg2));
 		public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> managed) => FromManaged<Func<T1, T2, TResult>>(managed);
 	}
 
-	public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
+	public sealed partial class Func<T1, T2, T3, TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 		public TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => Result<TResult>(InvokeManaged(arg1, arg2, arg3));
 		public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> managed) => FromManaged<Func<T1, T2, T3, TResult>>(managed);
 	}
 
-	public sealed class Func<T1, T2, T3, T4, TResult> : MulticastDelegate
+	public sealed partial class Func<T1, T2, T3, T4, TResult> : MulticastDelegate
 	{
 		public Func(IntPtr pointer) : base(pointer) { }
 		public TResult Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4) => Result<TResult>(InvokeManaged(arg1, arg2, arg3, arg4));

@@ -8,21 +8,21 @@ using UnhollowerBaseLib.Runtime;
 namespace Il2CppSystem
 {
 	/// <summary>The status of an asynchronous call.</summary>
-	public class IAsyncResult : Object
+	public partial class IAsyncResult : Object
 	{
 		public IAsyncResult(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class AsyncCallback : MulticastDelegate
+	public sealed partial class AsyncCallback : MulticastDelegate
 	{
 		public AsyncCallback(IntPtr pointer) : base(pointer) { }
 		public void Invoke(IAsyncResult ar) => InvokeManaged(ar);
 		public static implicit operator AsyncCallback(System.Action<IAsyncResult> managed) => FromManaged<AsyncCallback>(managed);
 	}
 
-	public class EventArgs : Object
+	public partial class EventArgs : Object
 	{
 		public EventArgs(IntPtr pointer) : base(pointer)
 		{
@@ -33,7 +33,7 @@ namespace Il2CppSystem
 		}
 	}
 
-	public sealed class EventHandler : MulticastDelegate
+	public sealed partial class EventHandler : MulticastDelegate
 	{
 		public EventHandler(IntPtr pointer) : base(pointer) { }
 		public void Invoke(Object sender, EventArgs e) => InvokeManaged(sender, e);
@@ -42,14 +42,14 @@ namespace Il2CppSystem
 		public static EventHandler operator -(EventHandler a, EventHandler b) => Remove(a, b)?.Cast<EventHandler>();
 	}
 
-	public sealed class Comparison<T> : MulticastDelegate
+	public sealed partial class Comparison<T> : MulticastDelegate
 	{
 		public Comparison(IntPtr pointer) : base(pointer) { }
 		public int Invoke(T x, T y) => Result<int>(InvokeManaged(x, y));
 		public static implicit operator Comparison<T>(System.Comparison<T> managed) => FromManaged<Comparison<T>>(managed);
 	}
 
-	public sealed class Predicate<T> : MulticastDelegate
+	public sealed partial class Predicate<T> : MulticastDelegate
 	{
 		public Predicate(IntPtr pointer) : base(pointer) { }
 		public bool Invoke(T obj) => Result<bool>(InvokeManaged(obj));
@@ -57,7 +57,7 @@ namespace Il2CppSystem
 	}
 
 	/// <summary>The progress-report interface over an object: Report runs its class's Report.</summary>
-	public class IProgress<T> : Object
+	public partial class IProgress<T> : Object
 	{
 		public IProgress(IntPtr pointer) : base(pointer)
 		{

@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
-	internal static unsafe class Interop
+	internal static unsafe partial class Interop
 	{
 		/// <summary>A kept value as T: a wrapper over the same native object when T is a wrapper type,
 		/// the string of a native string, the payload of a boxed value.</summary>

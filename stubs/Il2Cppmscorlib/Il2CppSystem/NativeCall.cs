@@ -6,7 +6,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-	internal static unsafe class NativeCall
+	internal static unsafe partial class NativeCall
 	{
 		public static IntPtr Call(IntPtr obj, string name, params IntPtr[] args)
 		{

@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
-	public sealed unsafe class Nullable<T> : ValueType where T : new()
+	public sealed unsafe partial class Nullable<T> : ValueType where T : new()
 	{
 		const int ValueOffset = 8;
 

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
-	public class Object : Il2CppObjectBase
+	public partial class Object : Il2CppObjectBase
 	{
 		public Object(IntPtr pointer) : base(pointer)
 		{
@@ -30,7 +30,7 @@ namespace Il2CppSystem
 		public static implicit operator Object(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
 	}
 
-	public class ValueType : Object
+	public partial class ValueType : Object
 	{
 		public ValueType(IntPtr pointer) : base(pointer)
 		{
@@ -41,7 +41,7 @@ namespace Il2CppSystem
 		}
 	}
 
-	public class Enum : ValueType
+	public partial class Enum : ValueType
 	{
 		public Enum(IntPtr pointer) : base(pointer)
 		{
@@ -63,7 +63,7 @@ namespace Il2CppSystem
 	}
 
 	/// <summary>An array object of the runtime; the array wrappers read its elements.</summary>
-	public class Array : Object
+	public partial class Array : Object
 	{
 		public Array(IntPtr pointer) : base(pointer)
 		{
@@ -72,7 +72,7 @@ namespace Il2CppSystem
 		public int Length => (int)NativeRuntime.ArrayLength(Pointer);
 	}
 
-	public class Attribute : Object
+	public partial class Attribute : Object
 	{
 		public Attribute(IntPtr pointer) : base(pointer)
 		{
@@ -84,7 +84,7 @@ namespace Il2CppSystem
 	}
 
 	/// <summary>A string object of the runtime.</summary>
-	public sealed class String : Object
+	public sealed partial class String : Object
 	{
 		public String(IntPtr pointer) : base(pointer)
 		{
@@ -97,7 +97,7 @@ namespace Il2CppSystem
 		public static implicit operator String(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
 	}
 
-	public class Exception : Object
+	public partial class Exception : Object
 	{
 		public Exception(IntPtr pointer) : base(pointer)
 		{

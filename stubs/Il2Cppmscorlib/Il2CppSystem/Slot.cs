@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
-	internal static unsafe class Slot<T>
+	internal static unsafe partial class Slot<T>
 	{
 		enum Kind { Value, String, Reference, BoxedValue, Managed }
 

@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
-	public sealed unsafe class ValueTuple<T1, T2> : ValueType
+	public sealed unsafe partial class ValueTuple<T1, T2> : ValueType
 	{
 		static readonly int Offset2 = 0 + Slot<T1>.Size;
 
@@ -41,7 +41,7 @@ namespace Il2CppSystem
 		}
 	}
 
-	public sealed unsafe class ValueTuple<T1, T2, T3> : ValueType
+	public sealed unsafe partial class ValueTuple<T1, T2, T3> : ValueType
 	{
 		static readonly int Offset2 = 0 + Slot<T1>.Size;
 		static readonly int Offset3 = Offset2 + Slot<T2>.Size;
@@ -83,7 +83,7 @@ namespace Il2CppSystem
 		}
 	}
 
-	public sealed unsafe class ValueTuple<T1, T2, T3, T4> : ValueType
+	public sealed unsafe partial class ValueTuple<T1, T2, T3, T4> : ValueType
 	{
 		static readonly int Offset2 = 0 + Slot<T1>.Size;
 		static readonly int Offset3 = Offset2 + Slot<T2>.Size;
@@ -133,7 +133,7 @@ namespace Il2CppSystem
 		}
 	}
 
-	public sealed unsafe class ValueTuple<T1, T2, T3, T4, T5> : ValueType
+	public sealed unsafe partial class ValueTuple<T1, T2, T3, T4, T5> : ValueType
 	{
 		static readonly int Offset2 = 0 + Slot<T1>.Size;
 		static readonly int Offset3 = Offset2 + Slot<T2>.Size;
@@ -191,7 +191,7 @@ namespace Il2CppSystem
 		}
 	}
 
-	public sealed unsafe class ValueTuple<T1, T2, T3, T4, T5, T6> : ValueType
+	public sealed unsafe partial class ValueTuple<T1, T2, T3, T4, T5, T6> : ValueType
 	{
 		static readonly int Offset2 = 0 + Slot<T1>.Size;
 		static readonly int Offset3 = Offset2 + Slot<T2>.Size;
@@ -257,7 +257,7 @@ namespace Il2CppSystem
 		}
 	}
 
-	public sealed unsafe class ValueTuple<T1, T2, T3, T4, T5, T6, T7> : ValueType
+	public sealed unsafe partial class ValueTuple<T1, T2, T3, T4, T5, T6, T7> : ValueType
 	{
 		static readonly int Offset2 = 0 + Slot<T1>.Size;
 		static readonly int Offset3 = Offset2 + Slot<T2>.Size;
@@ -331,7 +331,7 @@ namespace Il2CppSystem
 		}
 	}
 
-	public class Tuple<T1, T2> : Object
+	public partial class Tuple<T1, T2> : Object
 	{
 		public Tuple(IntPtr pointer) : base(pointer)
 		{
@@ -349,7 +349,7 @@ namespace Il2CppSystem
 		public T2 Item2 => Interop.To<T2>(Item(1));
 	}
 
-	public class Tuple<T1, T2, T3> : Object
+	public partial class Tuple<T1, T2, T3> : Object
 	{
 		public Tuple(IntPtr pointer) : base(pointer)
 		{
@@ -369,7 +369,7 @@ namespace Il2CppSystem
 		public T3 Item3 => Interop.To<T3>(Item(2));
 	}
 
-	public class Tuple<T1, T2, T3, T4> : Object
+	public partial class Tuple<T1, T2, T3, T4> : Object
 	{
 		public Tuple(IntPtr pointer) : base(pointer)
 		{
@@ -391,7 +391,7 @@ namespace Il2CppSystem
 		public T4 Item4 => Interop.To<T4>(Item(3));
 	}
 
-	public class Tuple<T1, T2, T3, T4, T5> : Object
+	public partial class Tuple<T1, T2, T3, T4, T5> : Object
 	{
 		public Tuple(IntPtr pointer) : base(pointer)
 		{
@@ -415,7 +415,7 @@ namespace Il2CppSystem
 		public T5 Item5 => Interop.To<T5>(Item(4));
 	}
 
-	public class Tuple<T1, T2, T3, T4, T5, T6> : Object
+	public partial class Tuple<T1, T2, T3, T4, T5, T6> : Object
 	{
 		public Tuple(IntPtr pointer) : base(pointer)
 		{

@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
-	public class Type : Object
+	public partial class Type : Object
 	{
 		static readonly Dictionary<IntPtr, Type> Types = new Dictionary<IntPtr, Type>();
 
@@ -96,7 +96,7 @@ namespace Il2CppSystem
 	}
 
 	/// <summary>The handle of a type: its native type pointer.</summary>
-	public class RuntimeTypeHandle : ValueType
+	public partial class RuntimeTypeHandle : ValueType
 	{
 		public RuntimeTypeHandle(IntPtr pointer) : base(IL2CPP.il2cpp_value_box(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "RuntimeTypeHandle"), IntPtr.Zero))
 		{

@@ -6,13 +6,13 @@ using System.Runtime.InteropServices;
 namespace Il2CppSystem
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct DateTime
+	public partial struct DateTime
 	{
 		public ulong dateData;
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Guid
+	public partial struct Guid
 	{
 		public int _a;
 		public short _b;
@@ -32,7 +32,7 @@ namespace Il2CppSystem
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Decimal
+	public partial struct Decimal
 	{
 		public int flags;
 		public int hi;
@@ -41,18 +41,18 @@ namespace Il2CppSystem
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Int32
+	public partial struct Int32
 	{
 		public int m_value;
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	public struct Void
+	public partial struct Void
 	{
 	}
 
 	/// <summary>A random number generator object of the runtime, as the game's fields name it.</summary>
-	public class Random : Object
+	public partial class Random : Object
 	{
 		public Random(IntPtr pointer) : base(pointer)
 		{

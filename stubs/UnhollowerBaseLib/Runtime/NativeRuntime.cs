@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 namespace UnhollowerBaseLib.Runtime
 {
 	/// <summary>A native class: found by (assembly, namespace, name), created on first lookup.</summary>
-	public sealed class NativeClass
+	public sealed partial class NativeClass
 	{
 		public IntPtr Pointer { get; internal set; }
 		public IntPtr TypePointer { get; internal set; }
@@ -92,7 +92,7 @@ namespace UnhollowerBaseLib.Runtime
 		public override string ToString() => FullName;
 	}
 
-	public sealed class NativeField
+	public sealed partial class NativeField
 	{
 		public IntPtr Pointer { get; internal set; }
 		public NativeClass Class { get; internal set; }
@@ -101,7 +101,7 @@ namespace UnhollowerBaseLib.Runtime
 		internal byte[] StaticValue;
 	}
 
-	public sealed class NativeMethod
+	public sealed partial class NativeMethod
 	{
 		public IntPtr Pointer { get; internal set; }
 		public NativeClass Class { get; internal set; }
@@ -117,7 +117,7 @@ namespace UnhollowerBaseLib.Runtime
 	/// The runtime's state: classes, handles, objects, and the managed objects that GC handles keep
 	/// reachable from their pointers.
 	/// </summary>
-	public static unsafe class NativeRuntime
+	public static unsafe partial class NativeRuntime
 	{
 		/// <summary>The size of one field slot: large enough for the largest value a wrapper stores (a Matrix4x4).</summary>
 		public const int SlotSize = 64;

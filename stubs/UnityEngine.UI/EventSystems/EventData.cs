@@ -6,7 +6,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine.EventSystems
 {
-	public abstract class AbstractEventData : Il2CppSystem.Object
+	public abstract partial class AbstractEventData : Il2CppSystem.Object
 	{
 		public AbstractEventData(IntPtr pointer) : base(pointer)
 		{
@@ -17,7 +17,7 @@ namespace UnityEngine.EventSystems
 		}
 	}
 
-	public class BaseEventData : AbstractEventData
+	public partial class BaseEventData : AbstractEventData
 	{
 		public BaseEventData(IntPtr pointer) : base(pointer)
 		{
@@ -29,7 +29,7 @@ namespace UnityEngine.EventSystems
 		}
 	}
 
-	public class PointerEventData : BaseEventData
+	public partial class PointerEventData : BaseEventData
 	{
 		public enum InputButton
 		{

@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnityEngine.EventSystems
 {
-	public class EventSystem : UIBehaviour
+	public partial class EventSystem : UIBehaviour
 	{
 		static readonly List<IntPtr> systems = new List<IntPtr>();
 

@@ -2,51 +2,51 @@
 // matching event when the event system (or a test) sends it through ExecuteEvents.
 namespace UnityEngine.EventSystems
 {
-	public interface IEventSystemHandler
+	public partial interface IEventSystemHandler
 	{
 	}
 
-	public interface IPointerEnterHandler : IEventSystemHandler
+	public partial interface IPointerEnterHandler : IEventSystemHandler
 	{
 		void OnPointerEnter(PointerEventData eventData);
 	}
 
-	public interface IPointerExitHandler : IEventSystemHandler
+	public partial interface IPointerExitHandler : IEventSystemHandler
 	{
 		void OnPointerExit(PointerEventData eventData);
 	}
 
-	public interface IPointerDownHandler : IEventSystemHandler
+	public partial interface IPointerDownHandler : IEventSystemHandler
 	{
 		void OnPointerDown(PointerEventData eventData);
 	}
 
-	public interface IPointerUpHandler : IEventSystemHandler
+	public partial interface IPointerUpHandler : IEventSystemHandler
 	{
 		void OnPointerUp(PointerEventData eventData);
 	}
 
-	public interface IPointerClickHandler : IEventSystemHandler
+	public partial interface IPointerClickHandler : IEventSystemHandler
 	{
 		void OnPointerClick(PointerEventData eventData);
 	}
 
-	public interface IDragHandler : IEventSystemHandler
+	public partial interface IDragHandler : IEventSystemHandler
 	{
 		void OnDrag(PointerEventData eventData);
 	}
 
-	public interface ISelectHandler : IEventSystemHandler
+	public partial interface ISelectHandler : IEventSystemHandler
 	{
 		void OnSelect(BaseEventData eventData);
 	}
 
-	public interface IDeselectHandler : IEventSystemHandler
+	public partial interface IDeselectHandler : IEventSystemHandler
 	{
 		void OnDeselect(BaseEventData eventData);
 	}
 
-	public interface ISubmitHandler : IEventSystemHandler
+	public partial interface ISubmitHandler : IEventSystemHandler
 	{
 		void OnSubmit(BaseEventData eventData);
 	}

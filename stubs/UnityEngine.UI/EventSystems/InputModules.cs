@@ -5,7 +5,7 @@ using System;
 
 namespace UnityEngine.EventSystems
 {
-	public abstract class BaseInputModule : UIBehaviour
+	public abstract partial class BaseInputModule : UIBehaviour
 	{
 		public BaseInputModule(IntPtr pointer) : base(pointer)
 		{
@@ -16,7 +16,7 @@ namespace UnityEngine.EventSystems
 		}
 	}
 
-	public abstract class PointerInputModule : BaseInputModule
+	public abstract partial class PointerInputModule : BaseInputModule
 	{
 		public PointerInputModule(IntPtr pointer) : base(pointer)
 		{
@@ -27,7 +27,7 @@ namespace UnityEngine.EventSystems
 		}
 	}
 
-	public class StandaloneInputModule : PointerInputModule
+	public partial class StandaloneInputModule : PointerInputModule
 	{
 		public StandaloneInputModule(IntPtr pointer) : base(pointer)
 		{

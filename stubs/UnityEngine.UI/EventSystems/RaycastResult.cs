@@ -2,7 +2,7 @@
 // is given. The files only pass such lists on and read nothing of a hit.
 namespace UnityEngine.EventSystems
 {
-	public struct RaycastResult
+	public partial struct RaycastResult
 	{
 	}
 }

@@ -5,7 +5,7 @@ using System;
 
 namespace UnityEngine.EventSystems
 {
-	public abstract class BaseRaycaster : UIBehaviour
+	public abstract partial class BaseRaycaster : UIBehaviour
 	{
 		public BaseRaycaster(IntPtr pointer) : base(pointer)
 		{

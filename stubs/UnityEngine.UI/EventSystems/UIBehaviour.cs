@@ -6,7 +6,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine.EventSystems
 {
-	public abstract class UIBehaviour : MonoBehaviour
+	public abstract partial class UIBehaviour : MonoBehaviour
 	{
 		public UIBehaviour(IntPtr pointer) : base(pointer)
 		{

@@ -6,9 +6,9 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public class Button : Selectable, IPointerClickHandler
+	public partial class Button : Selectable, IPointerClickHandler
 	{
-		public class ButtonClickedEvent : UnityEvent
+		public partial class ButtonClickedEvent : UnityEvent
 		{
 			public ButtonClickedEvent(IntPtr pointer) : base(pointer)
 			{

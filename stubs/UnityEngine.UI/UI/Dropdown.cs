@@ -7,9 +7,9 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine.UI
 {
-	public class Dropdown : Selectable
+	public partial class Dropdown : Selectable
 	{
-		public class OptionData : Il2CppSystem.Object
+		public partial class OptionData : Il2CppSystem.Object
 		{
 			public OptionData(IntPtr pointer) : base(pointer)
 			{
@@ -27,7 +27,7 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public class DropdownEvent : UnityEvent<int>
+		public partial class DropdownEvent : UnityEvent<int>
 		{
 			public DropdownEvent(IntPtr pointer) : base(pointer)
 			{

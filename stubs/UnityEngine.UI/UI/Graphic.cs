@@ -6,7 +6,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public abstract class Graphic : UIBehaviour
+	public abstract partial class Graphic : UIBehaviour
 	{
 		static Material s_DefaultUI;
 
@@ -113,7 +113,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public abstract class MaskableGraphic : Graphic
+	public abstract partial class MaskableGraphic : Graphic
 	{
 		public MaskableGraphic(IntPtr pointer) : base(pointer)
 		{

@@ -4,7 +4,7 @@ using System;
 
 namespace UnityEngine.UI
 {
-	public class Image : MaskableGraphic
+	public partial class Image : MaskableGraphic
 	{
 		public enum Type
 		{
@@ -65,7 +65,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public class RawImage : MaskableGraphic
+	public partial class RawImage : MaskableGraphic
 	{
 		public RawImage(IntPtr pointer) : base(pointer)
 		{

@@ -7,9 +7,9 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public class InputField : Selectable, ISubmitHandler
+	public partial class InputField : Selectable, ISubmitHandler
 	{
-		public class OnChangeEvent : UnityEvent<string>
+		public partial class OnChangeEvent : UnityEvent<string>
 		{
 			public OnChangeEvent(IntPtr pointer) : base(pointer)
 			{
@@ -20,7 +20,7 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public class SubmitEvent : UnityEvent<string>
+		public partial class SubmitEvent : UnityEvent<string>
 		{
 			public SubmitEvent(IntPtr pointer) : base(pointer)
 			{
@@ -32,7 +32,7 @@ namespace UnityEngine.UI
 		}
 
 		/// <summary>The runtime's delegate that checks a typed character; the files only hold such delegates.</summary>
-		public sealed class OnValidateInput : Il2CppSystem.MulticastDelegate
+		public sealed partial class OnValidateInput : Il2CppSystem.MulticastDelegate
 		{
 			public OnValidateInput(IntPtr pointer) : base(pointer)
 			{

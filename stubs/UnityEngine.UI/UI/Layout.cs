@@ -6,7 +6,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public class LayoutElement : UIBehaviour
+	public partial class LayoutElement : UIBehaviour
 	{
 		public LayoutElement(IntPtr pointer) : base(pointer)
 		{
@@ -17,7 +17,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public abstract class LayoutGroup : UIBehaviour
+	public abstract partial class LayoutGroup : UIBehaviour
 	{
 		public LayoutGroup(IntPtr pointer) : base(pointer)
 		{
@@ -28,7 +28,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
+	public abstract partial class HorizontalOrVerticalLayoutGroup : LayoutGroup
 	{
 		public HorizontalOrVerticalLayoutGroup(IntPtr pointer) : base(pointer)
 		{
@@ -39,7 +39,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup
+	public partial class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup
 	{
 		public VerticalLayoutGroup(IntPtr pointer) : base(pointer)
 		{
@@ -50,7 +50,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public class GridLayoutGroup : LayoutGroup
+	public partial class GridLayoutGroup : LayoutGroup
 	{
 		public GridLayoutGroup(IntPtr pointer) : base(pointer)
 		{
@@ -61,7 +61,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public class CanvasScaler : UIBehaviour
+	public partial class CanvasScaler : UIBehaviour
 	{
 		public enum ScaleMode
 		{

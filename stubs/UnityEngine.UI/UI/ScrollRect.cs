@@ -5,7 +5,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public class ScrollRect : UIBehaviour
+	public partial class ScrollRect : UIBehaviour
 	{
 		public ScrollRect(IntPtr pointer) : base(pointer)
 		{

@@ -6,7 +6,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public struct ColorBlock
+	public partial struct ColorBlock
 	{
 		Color m_NormalColor;
 		Color m_HighlightedColor;
@@ -41,7 +41,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
+	public partial class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
 	{
 		protected enum SelectionState
 		{

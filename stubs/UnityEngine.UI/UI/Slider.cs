@@ -6,9 +6,9 @@ using UnityEngine.Events;
 
 namespace UnityEngine.UI
 {
-	public class Slider : Selectable
+	public partial class Slider : Selectable
 	{
-		public class SliderEvent : UnityEvent<float>
+		public partial class SliderEvent : UnityEvent<float>
 		{
 			public SliderEvent(IntPtr pointer) : base(pointer)
 			{
@@ -88,7 +88,7 @@ namespace UnityEngine.UI
 		}
 	}
 
-	public class Scrollbar : Selectable
+	public partial class Scrollbar : Selectable
 	{
 		public Scrollbar(IntPtr pointer) : base(pointer)
 		{

@@ -5,7 +5,7 @@ using System;
 
 namespace UnityEngine.UI
 {
-	public class Text : MaskableGraphic
+	public partial class Text : MaskableGraphic
 	{
 		public Text(IntPtr pointer) : base(pointer)
 		{

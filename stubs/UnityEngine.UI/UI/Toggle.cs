@@ -7,9 +7,9 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-	public class Toggle : Selectable, IPointerClickHandler
+	public partial class Toggle : Selectable, IPointerClickHandler
 	{
-		public class ToggleEvent : UnityEvent<bool>
+		public partial class ToggleEvent : UnityEvent<bool>
 		{
 			public ToggleEvent(IntPtr pointer) : base(pointer)
 			{
@@ -61,7 +61,7 @@ namespace UnityEngine.UI
 	}
 
 	/// <summary>A group of toggles; the files only find it among a toggle's parents.</summary>
-	public class ToggleGroup : UIBehaviour
+	public partial class ToggleGroup : UIBehaviour
 	{
 		public ToggleGroup(IntPtr pointer) : base(pointer)
 		{

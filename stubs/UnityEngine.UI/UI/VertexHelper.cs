@@ -6,7 +6,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine.UI
 {
-	public class VertexHelper : Il2CppSystem.Object
+	public partial class VertexHelper : Il2CppSystem.Object
 	{
 		public VertexHelper(IntPtr pointer) : base(pointer)
 		{
@@ -37,7 +37,7 @@ namespace UnityEngine.UI
 		}
 
 		/// <summary>A vertex of the mesh.</summary>
-		struct Vertex
+		partial struct Vertex
 		{
 			public Vector3 position;
 			public Color32 color;

@@ -17,7 +17,7 @@ namespace UnityEngine
 		Trigger = 9
 	}
 
-	public class Motion : Object
+	public partial class Motion : Object
 	{
 		public Motion(IntPtr pointer) : base(pointer)
 		{
@@ -28,7 +28,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class AnimationClip : Motion
+	public sealed partial class AnimationClip : Motion
 	{
 		public AnimationClip(IntPtr pointer) : base(pointer)
 		{
@@ -43,7 +43,7 @@ namespace UnityEngine
 		public WrapMode wrapMode { get => Get(WrapMode.Default); set => Set(value); }
 	}
 
-	public class RuntimeAnimatorController : Object
+	public partial class RuntimeAnimatorController : Object
 	{
 		public RuntimeAnimatorController(IntPtr pointer) : base(pointer)
 		{
@@ -54,7 +54,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class Avatar : Object
+	public sealed partial class Avatar : Object
 	{
 		public Avatar(IntPtr pointer) : base(pointer)
 		{
@@ -63,7 +63,7 @@ namespace UnityEngine
 		public bool isValid => true;
 	}
 
-	public abstract class StateMachineBehaviour : ScriptableObject
+	public abstract partial class StateMachineBehaviour : ScriptableObject
 	{
 		public StateMachineBehaviour(IntPtr pointer) : base(pointer)
 		{
@@ -75,7 +75,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct AnimatorStateInfo
+	public partial struct AnimatorStateInfo
 	{
 		int m_Name;
 		int m_Path;
@@ -106,7 +106,7 @@ namespace UnityEngine
 		public bool loop => m_Loop != 0;
 	}
 
-	public class Animator : Behaviour
+	public partial class Animator : Behaviour
 	{
 		public Animator(IntPtr pointer) : base(pointer)
 		{
@@ -164,7 +164,7 @@ namespace UnityEngine
 		StopAll = 4
 	}
 
-	public sealed class AnimationState : Il2CppSystem.Object
+	public sealed partial class AnimationState : Il2CppSystem.Object
 	{
 		public AnimationState(IntPtr pointer) : base(pointer)
 		{
@@ -181,7 +181,7 @@ namespace UnityEngine
 		public WrapMode wrapMode { get => NativeState.Get(Pointer, "wrapMode", WrapMode.Default); set => NativeState.Set(Pointer, "wrapMode", value); }
 	}
 
-	public sealed class Animation : Behaviour, IEnumerable
+	public sealed partial class Animation : Behaviour, IEnumerable
 	{
 		public Animation(IntPtr pointer) : base(pointer)
 		{

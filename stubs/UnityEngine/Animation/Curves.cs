@@ -27,7 +27,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Keyframe
+	public partial struct Keyframe
 	{
 		float m_Time;
 		float m_Value;
@@ -69,7 +69,7 @@ namespace UnityEngine
 		public float outWeight { get => m_OutWeight; set => m_OutWeight = value; }
 	}
 
-	public class AnimationCurve : Il2CppSystem.Object
+	public partial class AnimationCurve : Il2CppSystem.Object
 	{
 		public AnimationCurve(IntPtr pointer) : base(pointer)
 		{
@@ -164,7 +164,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct GradientColorKey
+	public partial struct GradientColorKey
 	{
 		public Color color;
 		public float time;
@@ -177,7 +177,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct GradientAlphaKey
+	public partial struct GradientAlphaKey
 	{
 		public float alpha;
 		public float time;
@@ -189,7 +189,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class Gradient : Il2CppSystem.Object
+	public partial class Gradient : Il2CppSystem.Object
 	{
 		public Gradient(IntPtr pointer) : base(pointer)
 		{

@@ -6,7 +6,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public sealed class AudioClip : Object
+	public sealed partial class AudioClip : Object
 	{
 		public AudioClip(IntPtr pointer) : base(pointer)
 		{
@@ -50,7 +50,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class AudioSource : Behaviour
+	public sealed partial class AudioSource : Behaviour
 	{
 		public AudioSource(IntPtr pointer) : base(pointer)
 		{
@@ -153,7 +153,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class AudioListener : Behaviour
+	public sealed partial class AudioListener : Behaviour
 	{
 		public AudioListener(IntPtr pointer) : base(pointer)
 		{
@@ -164,7 +164,7 @@ namespace UnityEngine
 		public static bool pause { get; set; }
 	}
 
-	public sealed class AudioChorusFilter : Behaviour
+	public sealed partial class AudioChorusFilter : Behaviour
 	{
 		public AudioChorusFilter(IntPtr pointer) : base(pointer)
 		{

@@ -19,10 +19,10 @@ namespace UnityEngine
 		WebGLPlayer = 17
 	}
 
-	public static class Application
+	public static partial class Application
 	{
 		/// <summary>The runtime's delegate object for a log callback, made from a managed delegate.</summary>
-		public sealed class LogCallback : Il2CppSystem.MulticastDelegate
+		public sealed partial class LogCallback : Il2CppSystem.MulticastDelegate
 		{
 			public LogCallback(IntPtr pointer) : base(pointer)
 			{

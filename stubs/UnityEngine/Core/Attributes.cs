@@ -7,17 +7,17 @@ using System;
 namespace UnityEngine
 {
 	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class SerializeField : Attribute
+	public sealed partial class SerializeField : Attribute
 	{
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class HideInInspector : Attribute
+	public sealed partial class HideInInspector : Attribute
 	{
 	}
 
 	[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
-	public class HeaderAttribute : Attribute
+	public partial class HeaderAttribute : Attribute
 	{
 		public readonly string header;
 
@@ -28,7 +28,7 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = true)]
-	public class SpaceAttribute : Attribute
+	public partial class SpaceAttribute : Attribute
 	{
 		public readonly float height;
 
@@ -44,7 +44,7 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
-	public class TooltipAttribute : Attribute
+	public partial class TooltipAttribute : Attribute
 	{
 		public readonly string tooltip;
 
@@ -55,7 +55,7 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class RangeAttribute : Attribute
+	public sealed partial class RangeAttribute : Attribute
 	{
 		public readonly float min;
 		public readonly float max;
@@ -68,7 +68,7 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class RequireComponent : Attribute
+	public sealed partial class RequireComponent : Attribute
 	{
 		public Type m_Type0;
 		public Type m_Type1;
@@ -94,7 +94,7 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Class)]
-	public sealed class AddComponentMenu : Attribute
+	public sealed partial class AddComponentMenu : Attribute
 	{
 		public AddComponentMenu(string menuName)
 		{
@@ -122,7 +122,7 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Method)]
-	public class RuntimeInitializeOnLoadMethodAttribute : Attribute
+	public partial class RuntimeInitializeOnLoadMethodAttribute : Attribute
 	{
 		public RuntimeInitializeOnLoadMethodAttribute()
 		{
@@ -138,7 +138,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>The runtime's base of property attributes; the game's own ones derive from it.</summary>
-	public class PropertyAttribute : Il2CppSystem.Attribute
+	public partial class PropertyAttribute : Il2CppSystem.Attribute
 	{
 		public PropertyAttribute(IntPtr pointer) : base(pointer)
 		{

@@ -8,7 +8,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public class Component : Object
+	public partial class Component : Object
 	{
 		public Component(IntPtr pointer) : base(pointer)
 		{
@@ -110,7 +110,7 @@ namespace UnityEngine
 		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) => gameObject?.BroadcastMessage(methodName, parameter, options);
 	}
 
-	public class Behaviour : Component
+	public partial class Behaviour : Component
 	{
 		public Behaviour(IntPtr pointer) : base(pointer)
 		{
@@ -133,7 +133,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class MonoBehaviour : Behaviour
+	public partial class MonoBehaviour : Behaviour
 	{
 		public MonoBehaviour(IntPtr pointer) : base(pointer)
 		{

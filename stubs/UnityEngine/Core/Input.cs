@@ -7,7 +7,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public static class Input
+	public static partial class Input
 	{
 		internal static readonly HashSet<KeyCode> Held = new HashSet<KeyCode>();
 		internal static readonly HashSet<KeyCode> PressedSinceLastFrame = new HashSet<KeyCode>();

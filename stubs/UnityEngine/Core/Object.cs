@@ -23,7 +23,7 @@ namespace UnityEngine
 		HideAndDontSave = 61
 	}
 
-	public class Object : Il2CppSystem.Object
+	public partial class Object : Il2CppSystem.Object
 	{
 		public Object(IntPtr pointer) : base(pointer)
 		{

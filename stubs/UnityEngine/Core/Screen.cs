@@ -10,7 +10,7 @@ namespace UnityEngine
 		Windowed
 	}
 
-	public struct Resolution
+	public partial struct Resolution
 	{
 		int m_Width;
 		int m_Height;
@@ -37,7 +37,7 @@ namespace UnityEngine
 		public override string ToString() => width + " x " + height + " @ " + refreshRate + "Hz";
 	}
 
-	public static class Screen
+	public static partial class Screen
 	{
 		public static int width { get; internal set; } = 1920;
 
@@ -76,7 +76,7 @@ namespace UnityEngine
 		Confined
 	}
 
-	public static class Cursor
+	public static partial class Cursor
 	{
 		public static bool visible { get; set; } = true;
 

@@ -7,7 +7,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public class ScriptableObject : Object
+	public partial class ScriptableObject : Object
 	{
 		public ScriptableObject(IntPtr pointer) : base(pointer)
 		{

@@ -1,7 +1,7 @@
 // Stand-in for UnityEngine.Time: answers from the frames that the host steps (Engine.Step).
 namespace UnityEngine
 {
-	public static class Time
+	public static partial class Time
 	{
 		static float timeScaleValue = 1f;
 

@@ -13,7 +13,7 @@ namespace UnityEngine
 		Self
 	}
 
-	public class Transform : Component, IEnumerable
+	public partial class Transform : Component, IEnumerable
 	{
 		public Transform(IntPtr pointer) : base(pointer)
 		{
@@ -247,7 +247,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class RectTransform : Transform
+	public sealed partial class RectTransform : Transform
 	{
 		public RectTransform(IntPtr pointer) : base(pointer)
 		{

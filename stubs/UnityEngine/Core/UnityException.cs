@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-	public class UnityException : Exception
+	public partial class UnityException : Exception
 	{
 		public UnityException()
 		{
@@ -18,7 +18,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class MissingReferenceException : Exception
+	public partial class MissingReferenceException : Exception
 	{
 		public MissingReferenceException()
 		{

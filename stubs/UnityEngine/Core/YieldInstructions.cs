@@ -6,7 +6,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public class YieldInstruction : Il2CppSystem.Object
+	public partial class YieldInstruction : Il2CppSystem.Object
 	{
 		public YieldInstruction(IntPtr pointer) : base(pointer)
 		{
@@ -17,7 +17,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class Coroutine : YieldInstruction
+	public sealed partial class Coroutine : YieldInstruction
 	{
 		public Coroutine(IntPtr pointer) : base(pointer)
 		{
@@ -28,7 +28,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class WaitForSeconds : YieldInstruction
+	public sealed partial class WaitForSeconds : YieldInstruction
 	{
 		public WaitForSeconds(IntPtr pointer) : base(pointer)
 		{
@@ -42,7 +42,7 @@ namespace UnityEngine
 		internal float Seconds => NativeState.Get(Pointer, "m_Seconds", 0f);
 	}
 
-	public sealed class WaitForEndOfFrame : YieldInstruction
+	public sealed partial class WaitForEndOfFrame : YieldInstruction
 	{
 		public WaitForEndOfFrame(IntPtr pointer) : base(pointer)
 		{
@@ -53,7 +53,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class WaitForFixedUpdate : YieldInstruction
+	public sealed partial class WaitForFixedUpdate : YieldInstruction
 	{
 		public WaitForFixedUpdate(IntPtr pointer) : base(pointer)
 		{
@@ -65,7 +65,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>A yield instruction that keeps the coroutine waiting while keepWaiting is true.</summary>
-	public abstract class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
+	public abstract partial class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
 	{
 		public CustomYieldInstruction(IntPtr pointer) : base(pointer)
 		{
@@ -86,7 +86,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class WaitForSecondsRealtime : CustomYieldInstruction
+	public sealed partial class WaitForSecondsRealtime : CustomYieldInstruction
 	{
 		public WaitForSecondsRealtime(IntPtr pointer) : base(pointer)
 		{
@@ -125,7 +125,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class WaitUntil : CustomYieldInstruction
+	public sealed partial class WaitUntil : CustomYieldInstruction
 	{
 		public WaitUntil(IntPtr pointer) : base(pointer)
 		{
@@ -139,7 +139,7 @@ namespace UnityEngine
 		public override bool keepWaiting => !NativeState.Get<Func<bool>>(Pointer, "m_Predicate")();
 	}
 
-	public sealed class WaitWhile : CustomYieldInstruction
+	public sealed partial class WaitWhile : CustomYieldInstruction
 	{
 		public WaitWhile(IntPtr pointer) : base(pointer)
 		{
@@ -154,7 +154,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>An asynchronous operation (a scene load): done once the engine finishes it.</summary>
-	public class AsyncOperation : YieldInstruction
+	public partial class AsyncOperation : YieldInstruction
 	{
 		public AsyncOperation(IntPtr pointer) : base(pointer)
 		{

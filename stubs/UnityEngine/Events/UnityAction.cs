@@ -6,7 +6,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine.Events
 {
-	public sealed class UnityAction : Il2CppSystem.MulticastDelegate
+	public sealed partial class UnityAction : Il2CppSystem.MulticastDelegate
 	{
 		public UnityAction(IntPtr pointer) : base(pointer)
 		{
@@ -25,7 +25,7 @@ namespace UnityEngine.Events
 		public static UnityAction operator -(UnityAction a, System.Action b) => Remove(a, (UnityAction)b)?.Cast<UnityAction>();
 	}
 
-	public sealed class UnityAction<T0> : Il2CppSystem.MulticastDelegate
+	public sealed partial class UnityAction<T0> : Il2CppSystem.MulticastDelegate
 	{
 		static UnityAction()
 		{
@@ -49,7 +49,7 @@ namespace UnityEngine.Events
 		public static UnityAction<T0> operator -(UnityAction<T0> a, System.Action<T0> b) => Remove(a, (UnityAction<T0>)b)?.Cast<UnityAction<T0>>();
 	}
 
-	public sealed class UnityAction<T0, T1> : Il2CppSystem.MulticastDelegate
+	public sealed partial class UnityAction<T0, T1> : Il2CppSystem.MulticastDelegate
 	{
 		static UnityAction()
 		{
@@ -73,7 +73,7 @@ namespace UnityEngine.Events
 		public static UnityAction<T0, T1> operator -(UnityAction<T0, T1> a, System.Action<T0, T1> b) => Remove(a, (UnityAction<T0, T1>)b)?.Cast<UnityAction<T0, T1>>();
 	}
 
-	public sealed class UnityAction<T0, T1, T2> : Il2CppSystem.MulticastDelegate
+	public sealed partial class UnityAction<T0, T1, T2> : Il2CppSystem.MulticastDelegate
 	{
 		static UnityAction()
 		{

@@ -9,7 +9,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine.Events
 {
-	public abstract class UnityEventBase : Il2CppSystem.Object
+	public abstract partial class UnityEventBase : Il2CppSystem.Object
 	{
 		public UnityEventBase(IntPtr pointer) : base(pointer)
 		{
@@ -43,7 +43,7 @@ namespace UnityEngine.Events
 		}
 	}
 
-	public class UnityEvent : UnityEventBase
+	public partial class UnityEvent : UnityEventBase
 	{
 		public UnityEvent(IntPtr pointer) : base(pointer)
 		{
@@ -67,7 +67,7 @@ namespace UnityEngine.Events
 		}
 	}
 
-	public class UnityEvent<T0> : UnityEventBase
+	public partial class UnityEvent<T0> : UnityEventBase
 	{
 		static UnityEvent()
 		{
@@ -96,7 +96,7 @@ namespace UnityEngine.Events
 		}
 	}
 
-	public class UnityEvent<T0, T1> : UnityEventBase
+	public partial class UnityEvent<T0, T1> : UnityEventBase
 	{
 		static UnityEvent()
 		{
@@ -125,7 +125,7 @@ namespace UnityEngine.Events
 		}
 	}
 
-	public class UnityEvent<T0, T1, T2> : UnityEventBase
+	public partial class UnityEvent<T0, T1, T2> : UnityEventBase
 	{
 		static UnityEvent()
 		{

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Bounds : IEquatable<Bounds>
+	public partial struct Bounds : IEquatable<Bounds>
 	{
 		Vector3 m_Center;
 		Vector3 m_Extents;
@@ -87,7 +87,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Ray
+	public partial struct Ray
 	{
 		Vector3 m_Origin;
 		Vector3 m_Direction;
@@ -116,7 +116,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Ray2D
+	public partial struct Ray2D
 	{
 		Vector2 m_Origin;
 		Vector2 m_Direction;
@@ -143,7 +143,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Plane
+	public partial struct Plane
 	{
 		Vector3 m_Normal;
 		float m_Distance;

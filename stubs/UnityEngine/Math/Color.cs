@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Color : IEquatable<Color>
+	public partial struct Color : IEquatable<Color>
 	{
 		public float r;
 		public float g;
@@ -104,7 +104,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Explicit)]
-	public struct Color32 : IEquatable<Color32>
+	public partial struct Color32 : IEquatable<Color32>
 	{
 		[FieldOffset(0)]
 		int rgba;
@@ -171,7 +171,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>Stand-in for UnityEngine.ColorUtility: colours to and from HTML strings.</summary>
-	public static class ColorUtility
+	public static partial class ColorUtility
 	{
 		static readonly (string, Color)[] Named =
 		{

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Matrix4x4 : IEquatable<Matrix4x4>
+	public partial struct Matrix4x4 : IEquatable<Matrix4x4>
 	{
 		public float m00;
 		public float m10;

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Quaternion : IEquatable<Quaternion>
+	public partial struct Quaternion : IEquatable<Quaternion>
 	{
 		public const float kEpsilon = 1E-06f;
 

@@ -3,9 +3,9 @@ using System;
 
 namespace UnityEngine
 {
-	public static class Random
+	public static partial class Random
 	{
-		public struct State
+		public partial struct State
 		{
 			internal uint s0;
 			internal uint s1;

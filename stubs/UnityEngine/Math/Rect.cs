@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Rect : IEquatable<Rect>
+	public partial struct Rect : IEquatable<Rect>
 	{
 		float m_XMin;
 		float m_YMin;

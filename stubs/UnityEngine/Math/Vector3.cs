@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Vector3 : IEquatable<Vector3>
+	public partial struct Vector3 : IEquatable<Vector3>
 	{
 		public const float kEpsilon = 1E-05f;
 		public const float kEpsilonNormalSqrt = 1E-15f;

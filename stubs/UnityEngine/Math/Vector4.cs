@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Vector4 : IEquatable<Vector4>
+	public partial struct Vector4 : IEquatable<Vector4>
 	{
 		public const float kEpsilon = 1E-05f;
 

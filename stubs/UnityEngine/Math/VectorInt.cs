@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Vector2Int : IEquatable<Vector2Int>
+	public partial struct Vector2Int : IEquatable<Vector2Int>
 	{
 		int m_X;
 		int m_Y;
@@ -50,7 +50,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Vector3Int : IEquatable<Vector3Int>
+	public partial struct Vector3Int : IEquatable<Vector3Int>
 	{
 		int m_X;
 		int m_Y;

@@ -10,7 +10,7 @@ namespace UnityEngine.AI
 		Box
 	}
 
-	public sealed class NavMeshObstacle : Behaviour
+	public sealed partial class NavMeshObstacle : Behaviour
 	{
 		public NavMeshObstacle(IntPtr pointer) : base(pointer)
 		{

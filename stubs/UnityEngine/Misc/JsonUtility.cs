@@ -13,7 +13,7 @@ using UnhollowerBaseLib;
 
 namespace UnityEngine
 {
-	public static class JsonUtility
+	public static partial class JsonUtility
 	{
 		const BindingFlags InstanceFields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
@@ -65,7 +65,7 @@ namespace UnityEngine
 
 		// ---- which members are serialized ----
 
-		sealed class Member
+		sealed partial class Member
 		{
 			internal string Name;
 			internal Type Type;

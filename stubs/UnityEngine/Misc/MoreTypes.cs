@@ -6,14 +6,14 @@ using System.Runtime.InteropServices;
 
 namespace UnityEngine
 {
-	public sealed class Font : Object
+	public sealed partial class Font : Object
 	{
 		public Font(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class TextAsset : Object
+	public partial class TextAsset : Object
 	{
 		public TextAsset(IntPtr pointer) : base(pointer)
 		{
@@ -29,42 +29,42 @@ namespace UnityEngine
 		public string text => System.Text.Encoding.UTF8.GetString(Get(new byte[0], nameof(bytes)));
 	}
 
-	public sealed class Projector : Behaviour
+	public sealed partial class Projector : Behaviour
 	{
 		public Projector(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class ReflectionProbe : Behaviour
+	public sealed partial class ReflectionProbe : Behaviour
 	{
 		public ReflectionProbe(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class Terrain : Behaviour
+	public sealed partial class Terrain : Behaviour
 	{
 		public Terrain(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class Cloth : Component
+	public sealed partial class Cloth : Component
 	{
 		public Cloth(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class LensFlare : Behaviour
+	public sealed partial class LensFlare : Behaviour
 	{
 		public LensFlare(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class CullingGroup : Il2CppSystem.Object
+	public partial class CullingGroup : Il2CppSystem.Object
 	{
 		public CullingGroup(IntPtr pointer) : base(pointer)
 		{
@@ -72,7 +72,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct PhysicsScene
+	public partial struct PhysicsScene
 	{
 		int m_Handle;
 	}

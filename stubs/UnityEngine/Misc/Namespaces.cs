@@ -4,7 +4,7 @@ using System;
 namespace UnityEngine.Serialization
 {
 	[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
-	public class FormerlySerializedAsAttribute : Attribute
+	public partial class FormerlySerializedAsAttribute : Attribute
 	{
 		public FormerlySerializedAsAttribute(string oldName)
 		{
@@ -18,7 +18,7 @@ namespace UnityEngine.Serialization
 namespace UnityEngine.Scripting
 {
 	[AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Interface | AttributeTargets.Delegate, Inherited = false)]
-	public class PreserveAttribute : Attribute
+	public partial class PreserveAttribute : Attribute
 	{
 	}
 }
@@ -27,7 +27,7 @@ namespace Unity.Profiling
 {
 	/// <summary>A profiler marker: the native handle of a named sample.</summary>
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
-	public struct ProfilerMarker
+	public partial struct ProfilerMarker
 	{
 		internal IntPtr m_Ptr;
 	}

@@ -4,14 +4,14 @@ using System;
 
 namespace UnityEngine.Networking
 {
-	public class UnityWebRequest : Il2CppSystem.Object
+	public partial class UnityWebRequest : Il2CppSystem.Object
 	{
 		public UnityWebRequest(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class UnityWebRequestAsyncOperation : AsyncOperation
+	public partial class UnityWebRequestAsyncOperation : AsyncOperation
 	{
 		public UnityWebRequestAsyncOperation(IntPtr pointer) : base(pointer)
 		{

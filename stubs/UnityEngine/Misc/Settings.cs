@@ -26,7 +26,7 @@ namespace UnityEngine
 		VeryHigh
 	}
 
-	public static class QualitySettings
+	public static partial class QualitySettings
 	{
 		public static int vSyncCount { get; set; } = 1;
 		public static int antiAliasing { get; set; }
@@ -36,13 +36,13 @@ namespace UnityEngine
 		public static string[] names => new[] { "Very Low", "Low", "Medium", "High", "Very High", "Ultra" };
 	}
 
-	public static class SystemInfo
+	public static partial class SystemInfo
 	{
 		/// <summary>The stand-in keeps render textures of every format.</summary>
 		public static bool SupportsRenderTextureFormat(RenderTextureFormat format) => Enum.IsDefined(typeof(RenderTextureFormat), format);
 	}
 
-	public static class PlayerPrefs
+	public static partial class PlayerPrefs
 	{
 		static Dictionary<string, object> values;
 
@@ -98,7 +98,7 @@ namespace UnityEngine
 		internal static void Reset() => values = null;
 	}
 
-	public static class Resources
+	public static partial class Resources
 	{
 		internal static readonly Dictionary<string, Object> Assets = new Dictionary<string, Object>(StringComparer.OrdinalIgnoreCase);
 
@@ -125,7 +125,7 @@ namespace UnityEngine
 		public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.FindObjectsOfType<T>(true);
 	}
 
-	public class AssetBundleCreateRequest : AsyncOperation
+	public partial class AssetBundleCreateRequest : AsyncOperation
 	{
 		public AssetBundleCreateRequest(IntPtr pointer) : base(pointer)
 		{
@@ -138,7 +138,7 @@ namespace UnityEngine
 		public AssetBundle assetBundle => NativeState.Get<AssetBundle>(Pointer, "assetBundle");
 	}
 
-	public class AssetBundleRequest : AsyncOperation
+	public partial class AssetBundleRequest : AsyncOperation
 	{
 		public AssetBundleRequest(IntPtr pointer) : base(pointer)
 		{
@@ -149,7 +149,7 @@ namespace UnityEngine
 
 	/// <summary>An asset bundle. The engine's bundle format is not read by the stand-in: loading one
 	/// fails as the engine's does on a file it cannot open.</summary>
-	public class AssetBundle : Object
+	public partial class AssetBundle : Object
 	{
 		public AssetBundle(IntPtr pointer) : base(pointer)
 		{
@@ -184,14 +184,14 @@ namespace UnityEngine
 		}
 	}
 
-	public static class GUIUtility
+	public static partial class GUIUtility
 	{
 		public static int keyboardControl { get; set; }
 		public static string systemCopyBuffer { get; set; } = "";
 	}
 
 	/// <summary>Immediate-mode drawing; the stand-in draws nothing.</summary>
-	public static class GL
+	public static partial class GL
 	{
 		public const int LINES = 1;
 		public static void Begin(int mode)
@@ -212,7 +212,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>Scene-view drawing; the stand-in draws nothing.</summary>
-	public static class Gizmos
+	public static partial class Gizmos
 	{
 		public static Color color { get; set; } = Color.white;
 

@@ -10,7 +10,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public sealed class ParticleSystem : Component
+	public sealed partial class ParticleSystem : Component
 	{
 		public ParticleSystem(IntPtr pointer) : base(pointer)
 		{
@@ -78,7 +78,7 @@ namespace UnityEngine
 		public NoiseModule noise => new NoiseModule(Box<NoiseModule>(Pointer));
 		public CollisionModule collision => new CollisionModule(Box<CollisionModule>(Pointer));
 		public TrailModule trails => new TrailModule(Box<TrailModule>(Pointer));
-		public sealed class MinMaxCurve : Il2CppSystem.ValueType
+		public sealed partial class MinMaxCurve : Il2CppSystem.ValueType
 		{
 			public MinMaxCurve(IntPtr pointer) : base(pointer)
 			{
@@ -120,7 +120,7 @@ namespace UnityEngine
 			public static implicit operator MinMaxCurve(float constant) => new MinMaxCurve(constant);
 		}
 
-		public sealed class MinMaxGradient : Il2CppSystem.ValueType
+		public sealed partial class MinMaxGradient : Il2CppSystem.ValueType
 		{
 			public MinMaxGradient(IntPtr pointer) : base(pointer)
 			{
@@ -157,7 +157,7 @@ namespace UnityEngine
 
 			public static implicit operator MinMaxGradient(Gradient gradient) => new MinMaxGradient(gradient);
 		}
-		public sealed class MainModule : Il2CppSystem.ValueType
+		public sealed partial class MainModule : Il2CppSystem.ValueType
 		{
 			public MainModule(IntPtr pointer) : base(pointer)
 			{
@@ -171,7 +171,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(true); set => Set(value); }
 		}
-		public sealed class EmissionModule : Il2CppSystem.ValueType
+		public sealed partial class EmissionModule : Il2CppSystem.ValueType
 		{
 			public EmissionModule(IntPtr pointer) : base(pointer)
 			{
@@ -185,7 +185,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(true); set => Set(value); }
 		}
-		public sealed class ShapeModule : Il2CppSystem.ValueType
+		public sealed partial class ShapeModule : Il2CppSystem.ValueType
 		{
 			public ShapeModule(IntPtr pointer) : base(pointer)
 			{
@@ -199,7 +199,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(true); set => Set(value); }
 		}
-		public sealed class VelocityOverLifetimeModule : Il2CppSystem.ValueType
+		public sealed partial class VelocityOverLifetimeModule : Il2CppSystem.ValueType
 		{
 			public VelocityOverLifetimeModule(IntPtr pointer) : base(pointer)
 			{
@@ -213,7 +213,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(false); set => Set(value); }
 		}
-		public sealed class ForceOverLifetimeModule : Il2CppSystem.ValueType
+		public sealed partial class ForceOverLifetimeModule : Il2CppSystem.ValueType
 		{
 			public ForceOverLifetimeModule(IntPtr pointer) : base(pointer)
 			{
@@ -227,7 +227,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(false); set => Set(value); }
 		}
-		public sealed class ColorOverLifetimeModule : Il2CppSystem.ValueType
+		public sealed partial class ColorOverLifetimeModule : Il2CppSystem.ValueType
 		{
 			public ColorOverLifetimeModule(IntPtr pointer) : base(pointer)
 			{
@@ -241,7 +241,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(false); set => Set(value); }
 		}
-		public sealed class ColorBySpeedModule : Il2CppSystem.ValueType
+		public sealed partial class ColorBySpeedModule : Il2CppSystem.ValueType
 		{
 			public ColorBySpeedModule(IntPtr pointer) : base(pointer)
 			{
@@ -255,7 +255,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(false); set => Set(value); }
 		}
-		public sealed class SizeOverLifetimeModule : Il2CppSystem.ValueType
+		public sealed partial class SizeOverLifetimeModule : Il2CppSystem.ValueType
 		{
 			public SizeOverLifetimeModule(IntPtr pointer) : base(pointer)
 			{
@@ -269,7 +269,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(false); set => Set(value); }
 		}
-		public sealed class RotationOverLifetimeModule : Il2CppSystem.ValueType
+		public sealed partial class RotationOverLifetimeModule : Il2CppSystem.ValueType
 		{
 			public RotationOverLifetimeModule(IntPtr pointer) : base(pointer)
 			{
@@ -283,7 +283,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(false); set => Set(value); }
 		}
-		public sealed class NoiseModule : Il2CppSystem.ValueType
+		public sealed partial class NoiseModule : Il2CppSystem.ValueType
 		{
 			public NoiseModule(IntPtr pointer) : base(pointer)
 			{
@@ -297,7 +297,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(false); set => Set(value); }
 		}
-		public sealed class CollisionModule : Il2CppSystem.ValueType
+		public sealed partial class CollisionModule : Il2CppSystem.ValueType
 		{
 			public CollisionModule(IntPtr pointer) : base(pointer)
 			{
@@ -311,7 +311,7 @@ namespace UnityEngine
 
 			public bool enabled { get => Get(false); set => Set(value); }
 		}
-		public sealed class TrailModule : Il2CppSystem.ValueType
+		public sealed partial class TrailModule : Il2CppSystem.ValueType
 		{
 			public TrailModule(IntPtr pointer) : base(pointer)
 			{
@@ -354,7 +354,7 @@ namespace UnityEngine
 		None
 	}
 
-	public sealed class ParticleSystemRenderer : Renderer
+	public sealed partial class ParticleSystemRenderer : Renderer
 	{
 		public ParticleSystemRenderer(IntPtr pointer) : base(pointer)
 		{
@@ -365,7 +365,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>A particle's collision. The stand-in simulates no particles, so the engine makes none itself.</summary>
-	public sealed class ParticleCollisionEvent : Il2CppSystem.ValueType
+	public sealed partial class ParticleCollisionEvent : Il2CppSystem.ValueType
 	{
 		public ParticleCollisionEvent(IntPtr pointer) : base(pointer)
 		{

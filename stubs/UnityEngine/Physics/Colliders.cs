@@ -8,7 +8,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public class PhysicMaterial : Object
+	public partial class PhysicMaterial : Object
 	{
 		public PhysicMaterial(IntPtr pointer) : base(pointer)
 		{
@@ -29,7 +29,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct RaycastHit
+	public partial struct RaycastHit
 	{
 		internal Vector3 m_Point;
 		internal Vector3 m_Normal;
@@ -53,7 +53,7 @@ namespace UnityEngine
 
 	/// <summary>What a collision message carries. The stand-in simulates no physics, so the engine
 	/// itself never makes one; it is the type that scripts' OnCollision messages take.</summary>
-	public class Collision : Il2CppSystem.Object
+	public partial class Collision : Il2CppSystem.Object
 	{
 		public Collision(IntPtr pointer) : base(pointer)
 		{
@@ -72,7 +72,7 @@ namespace UnityEngine
 		public Vector3 impulse => NativeState.Get(Pointer, "m_Impulse", Vector3.zero);
 	}
 
-	public class Collider : Component
+	public partial class Collider : Component
 	{
 		public Collider(IntPtr pointer) : base(pointer)
 		{
@@ -161,7 +161,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class BoxCollider : Collider
+	public partial class BoxCollider : Collider
 	{
 		public BoxCollider(IntPtr pointer) : base(pointer)
 		{
@@ -182,7 +182,7 @@ namespace UnityEngine
 		internal override Bounds LocalBox => new Bounds(center, size);
 	}
 
-	public class SphereCollider : Collider
+	public partial class SphereCollider : Collider
 	{
 		public SphereCollider(IntPtr pointer) : base(pointer)
 		{
@@ -212,7 +212,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class CapsuleCollider : Collider
+	public partial class CapsuleCollider : Collider
 	{
 		public CapsuleCollider(IntPtr pointer) : base(pointer)
 		{
@@ -268,7 +268,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class MeshCollider : Collider
+	public partial class MeshCollider : Collider
 	{
 		public MeshCollider(IntPtr pointer) : base(pointer)
 		{
@@ -297,7 +297,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class CharacterController : Collider
+	public partial class CharacterController : Collider
 	{
 		public CharacterController(IntPtr pointer) : base(pointer)
 		{
@@ -338,7 +338,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct WheelHit
+	public partial struct WheelHit
 	{
 		internal Vector3 m_Point;
 		internal Vector3 m_Normal;
@@ -351,7 +351,7 @@ namespace UnityEngine
 		public Collider collider => m_Collider == IntPtr.Zero ? null : (Collider)Objects.Get<ComponentState>(m_Collider)?.As(typeof(Collider));
 	}
 
-	public class WheelCollider : Collider
+	public partial class WheelCollider : Collider
 	{
 		public WheelCollider(IntPtr pointer) : base(pointer)
 		{

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct LayerMask
+	public partial struct LayerMask
 	{
 		int m_Mask;
 

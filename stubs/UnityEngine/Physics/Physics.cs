@@ -53,7 +53,7 @@ namespace UnityEngine
 		ContinuousSpeculative
 	}
 
-	public class Rigidbody : Component
+	public partial class Rigidbody : Component
 	{
 		public Rigidbody(IntPtr pointer) : base(pointer)
 		{
@@ -118,7 +118,7 @@ namespace UnityEngine
 		}
 	}
 
-	public static class Physics
+	public static partial class Physics
 	{
 		public const int DefaultRaycastLayers = -5;
 		public const int AllLayers = -1;
@@ -253,7 +253,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>Ray and shape tests that the physics queries use.</summary>
-	internal static class Geometry
+	internal static partial class Geometry
 	{
 		internal static bool Cast(Collider c, Ray ray, float radius, float maxDistance, out RaycastHit hit)
 		{

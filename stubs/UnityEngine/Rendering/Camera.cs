@@ -34,7 +34,7 @@ namespace UnityEngine
 		DeferredShading = 3
 	}
 
-	public sealed class Camera : Behaviour
+	public sealed partial class Camera : Behaviour
 	{
 		public Camera(IntPtr pointer) : base(pointer)
 		{
@@ -211,7 +211,7 @@ namespace UnityEngine
 		ForceVertex
 	}
 
-	public sealed class Light : Behaviour
+	public sealed partial class Light : Behaviour
 	{
 		public Light(IntPtr pointer) : base(pointer)
 		{
@@ -228,7 +228,7 @@ namespace UnityEngine
 		public Flare flare { get => Get<Flare>(null); set => Set(value); }
 	}
 
-	public sealed class Flare : Object
+	public sealed partial class Flare : Object
 	{
 		public Flare(IntPtr pointer) : base(pointer)
 		{

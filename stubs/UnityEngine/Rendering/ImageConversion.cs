@@ -9,7 +9,7 @@ using JpegLibrary;
 
 namespace UnityEngine
 {
-	public static class ImageConversion
+	public static partial class ImageConversion
 	{
 		static readonly uint[] CrcTable = BuildCrcTable();
 
@@ -107,7 +107,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>Hands the encoder 8x8 blocks of one colour component, top row first.</summary>
-		sealed class YCbCrReader : JpegBlockInputReader
+		sealed partial class YCbCrReader : JpegBlockInputReader
 		{
 			readonly int width;
 			readonly int height;

@@ -9,7 +9,7 @@ using UnityEngine.StandIn;
 namespace UnityEngine
 {
 	[StructLayout(LayoutKind.Sequential)]
-	public struct BoneWeight
+	public partial struct BoneWeight
 	{
 		float m_Weight0;
 		float m_Weight1;
@@ -22,7 +22,7 @@ namespace UnityEngine
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct CombineInstance
+	public partial struct CombineInstance
 	{
 		IntPtr m_MeshPtr;
 		int m_SubMeshIndex;
@@ -39,7 +39,7 @@ namespace UnityEngine
 		public Matrix4x4 transform { get => m_Transform; set => m_Transform = value; }
 	}
 
-	public sealed class Mesh : Object
+	public sealed partial class Mesh : Object
 	{
 		public Mesh(IntPtr pointer) : base(pointer)
 		{

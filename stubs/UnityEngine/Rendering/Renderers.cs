@@ -9,7 +9,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public class Renderer : Component
+	public partial class Renderer : Component
 	{
 		public Renderer(IntPtr pointer) : base(pointer)
 		{
@@ -183,7 +183,7 @@ namespace UnityEngine
 		public Matrix4x4 worldToLocalMatrix => transform.worldToLocalMatrix;
 	}
 
-	public class MeshRenderer : Renderer
+	public partial class MeshRenderer : Renderer
 	{
 		public MeshRenderer(IntPtr pointer) : base(pointer)
 		{
@@ -204,7 +204,7 @@ namespace UnityEngine
 		Bone4 = 4
 	}
 
-	public class SkinnedMeshRenderer : Renderer
+	public partial class SkinnedMeshRenderer : Renderer
 	{
 		public SkinnedMeshRenderer(IntPtr pointer) : base(pointer)
 		{
@@ -271,7 +271,7 @@ namespace UnityEngine
 		Tiled
 	}
 
-	public sealed class SpriteRenderer : Renderer
+	public sealed partial class SpriteRenderer : Renderer
 	{
 		public SpriteRenderer(IntPtr pointer) : base(pointer)
 		{
@@ -330,7 +330,7 @@ namespace UnityEngine
 		TransformZ
 	}
 
-	public sealed class LineRenderer : Renderer
+	public sealed partial class LineRenderer : Renderer
 	{
 		public LineRenderer(IntPtr pointer) : base(pointer)
 		{
@@ -508,7 +508,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class TrailRenderer : Renderer
+	public sealed partial class TrailRenderer : Renderer
 	{
 		public TrailRenderer(IntPtr pointer) : base(pointer)
 		{
@@ -556,7 +556,7 @@ namespace UnityEngine
 		public int positionCount => Get(0);
 	}
 
-	public sealed class MeshFilter : Component
+	public sealed partial class MeshFilter : Component
 	{
 		public MeshFilter(IntPtr pointer) : base(pointer)
 		{

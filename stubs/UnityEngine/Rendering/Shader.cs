@@ -7,7 +7,7 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-	public sealed class Shader : Object
+	public sealed partial class Shader : Object
 	{
 		static readonly Dictionary<string, int> Ids = new Dictionary<string, int>();
 		static readonly List<string> Names = new List<string>();
@@ -63,7 +63,7 @@ namespace UnityEngine
 		public static void EnableKeyword(string keyword) => GlobalKeywords.Add(keyword);
 	}
 
-	public class Material : Object
+	public partial class Material : Object
 	{
 		public Material(IntPtr pointer) : base(pointer)
 		{
@@ -183,7 +183,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>Per-renderer property values; kept like a material's.</summary>
-	public sealed class MaterialPropertyBlock : Il2CppSystem.Object
+	public sealed partial class MaterialPropertyBlock : Il2CppSystem.Object
 	{
 		public MaterialPropertyBlock(IntPtr pointer) : base(pointer)
 		{

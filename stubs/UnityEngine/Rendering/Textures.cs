@@ -43,7 +43,7 @@ namespace UnityEngine
 		R8 = 63
 	}
 
-	public class Texture : Object
+	public partial class Texture : Object
 	{
 		public Texture(IntPtr pointer) : base(pointer)
 		{
@@ -84,7 +84,7 @@ namespace UnityEngine
 		}
 	}
 
-	public sealed class Texture2D : Texture
+	public sealed partial class Texture2D : Texture
 	{
 		public Texture2D(IntPtr pointer) : base(pointer)
 		{
@@ -224,7 +224,7 @@ namespace UnityEngine
 		sRGB
 	}
 
-	public class RenderTexture : Texture
+	public partial class RenderTexture : Texture
 	{
 		public RenderTexture(IntPtr pointer) : base(pointer)
 		{
@@ -315,7 +315,7 @@ namespace UnityEngine
 		Tight
 	}
 
-	public sealed class Sprite : Object
+	public sealed partial class Sprite : Object
 	{
 		public Sprite(IntPtr pointer) : base(pointer)
 		{

@@ -16,7 +16,7 @@ namespace UnityEngine.SceneManagement
 		Additive
 	}
 
-	public struct Scene : IEquatable<Scene>
+	public partial struct Scene : IEquatable<Scene>
 	{
 		int m_Handle;
 
@@ -44,9 +44,9 @@ namespace UnityEngine.SceneManagement
 		public override int GetHashCode() => m_Handle;
 	}
 
-	public static class SceneManager
+	public static partial class SceneManager
 	{
-		internal sealed class SceneState
+		internal sealed partial class SceneState
 		{
 			internal int Handle;
 			internal string Name;
@@ -55,7 +55,7 @@ namespace UnityEngine.SceneManagement
 			internal bool IsLoaded;
 		}
 
-		internal sealed class BuildScene
+		internal sealed partial class BuildScene
 		{
 			internal string Name;
 			internal Action<Scene> Populate;

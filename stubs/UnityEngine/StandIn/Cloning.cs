@@ -12,7 +12,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnityEngine.StandIn
 {
-	internal static unsafe class Cloning
+	internal static unsafe partial class Cloning
 	{
 		internal static Object Instantiate(Object original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation)
 		{

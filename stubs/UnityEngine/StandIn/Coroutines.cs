@@ -17,7 +17,7 @@ namespace UnityEngine.StandIn
 		EndOfFrame
 	}
 
-	internal sealed class CoroutineRunner
+	internal sealed partial class CoroutineRunner
 	{
 		enum Wait
 		{
@@ -159,7 +159,7 @@ namespace UnityEngine.StandIn
 		}
 	}
 
-	internal static class Coroutines
+	internal static partial class Coroutines
 	{
 		static readonly List<CoroutineRunner> Running = new List<CoroutineRunner>();
 		static readonly Dictionary<IntPtr, CoroutineRunner> ByHandle = new Dictionary<IntPtr, CoroutineRunner>();

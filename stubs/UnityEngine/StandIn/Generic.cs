@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnityEngine.StandIn
 {
-	internal static class Generic
+	internal static partial class Generic
 	{
 		internal static void Bind<T>(string namespaze, string name, params Type[] arguments)
 		{

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace UnityEngine.StandIn
 {
-	public static class InputFeed
+	public static partial class InputFeed
 	{
 		public static void PressKey(KeyCode key)
 		{

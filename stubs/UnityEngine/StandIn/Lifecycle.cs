@@ -10,7 +10,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnityEngine.StandIn
 {
-	internal static class Lifecycle
+	internal static partial class Lifecycle
 	{
 		[ThreadStatic]
 		static GameObjectState pendingGameObject;
@@ -477,7 +477,7 @@ namespace UnityEngine.StandIn
 
 	/// <summary>The engine's messages to scripts (Awake, Start, Update ...), found by name on the
 	/// script's type and its bases up to MonoBehaviour, public or not.</summary>
-	internal static class Messages
+	internal static partial class Messages
 	{
 		static readonly Dictionary<(Type, string, Type), MethodInfo> Cache = new Dictionary<(Type, string, Type), MethodInfo>();
 

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace UnityEngine.StandIn
 {
-	public static class NativeState
+	public static partial class NativeState
 	{
 		static readonly Dictionary<IntPtr, Dictionary<string, object>> Values = new Dictionary<IntPtr, Dictionary<string, object>>();
 

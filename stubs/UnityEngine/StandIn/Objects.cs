@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnityEngine.StandIn
 {
-	internal class ObjState
+	internal partial class ObjState
 	{
 		internal IntPtr Pointer;
 		internal string Name = "";
@@ -18,7 +18,7 @@ namespace UnityEngine.StandIn
 		internal HideFlags HideFlags;
 	}
 
-	internal sealed class GameObjectState : ObjState
+	internal sealed partial class GameObjectState : ObjState
 	{
 		internal bool ActiveSelf = true;
 		internal string Tag = "Untagged";
@@ -42,7 +42,7 @@ namespace UnityEngine.StandIn
 		internal GameObject Wrapper => NativeRuntime.Wrap<GameObject>(Pointer);
 	}
 
-	internal class ComponentState : ObjState
+	internal partial class ComponentState : ObjState
 	{
 		internal GameObjectState GameObject;
 		/// <summary>The most derived managed type known for the component.</summary>
@@ -75,7 +75,7 @@ namespace UnityEngine.StandIn
 		}
 	}
 
-	internal class TransformState : ComponentState
+	internal partial class TransformState : ComponentState
 	{
 		internal Vector3 Position;
 		internal Quaternion LocalRotation = Quaternion.identity;
@@ -139,7 +139,7 @@ namespace UnityEngine.StandIn
 
 	/// <summary>A RectTransform keeps its anchors, pivot, size and anchored position; its local
 	/// position follows from them and from the parent's rectangle, as the engine's does.</summary>
-	internal sealed class RectTransformState : TransformState
+	internal sealed partial class RectTransformState : TransformState
 	{
 		internal Vector2 AnchorMin = new Vector2(0.5f, 0.5f);
 		internal Vector2 AnchorMax = new Vector2(0.5f, 0.5f);
@@ -219,7 +219,7 @@ namespace UnityEngine.StandIn
 	}
 
 	/// <summary>The engine's registry of objects: the state of each native object and the live lists.</summary>
-	internal static class Objects
+	internal static partial class Objects
 	{
 		static readonly Dictionary<IntPtr, ObjState> States = new Dictionary<IntPtr, ObjState>();
 		internal static readonly List<GameObjectState> GameObjects = new List<GameObjectState>();

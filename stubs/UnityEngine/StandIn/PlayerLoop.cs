@@ -7,9 +7,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine.StandIn
 {
-	internal static class PlayerLoop
+	internal static partial class PlayerLoop
 	{
-		sealed class Invocation
+		sealed partial class Invocation
 		{
 			internal ComponentState Owner;
 			internal string Method;
@@ -152,7 +152,7 @@ namespace UnityEngine.StandIn
 	}
 
 	/// <summary>The host's handle on the engine stand-in: steps frames and clears the scene.</summary>
-	public static class Engine
+	public static partial class Engine
 	{
 		/// <summary>Runs one frame of the player loop, deltaTime seconds after the last one.</summary>
 		public static void Step(float deltaTime) => PlayerLoop.Step(deltaTime);

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine.StandIn
 {
-	internal static class Primitives
+	internal static partial class Primitives
 	{
 		internal static Mesh Mesh(PrimitiveType type)
 		{

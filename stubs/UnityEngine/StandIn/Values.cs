@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnityEngine.StandIn
 {
-	internal static unsafe class Values
+	internal static unsafe partial class Values
 	{
 		internal static IntPtr Of(Il2CppObjectBase box)
 		{

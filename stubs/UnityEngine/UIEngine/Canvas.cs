@@ -15,7 +15,7 @@ namespace UnityEngine
 		WorldSpace
 	}
 
-	public sealed class Canvas : Behaviour
+	public sealed partial class Canvas : Behaviour
 	{
 		public Canvas(IntPtr pointer) : base(pointer)
 		{
@@ -67,7 +67,7 @@ namespace UnityEngine
 		public delegate void WillRenderCanvases();
 	}
 
-	public sealed class CanvasGroup : Behaviour
+	public sealed partial class CanvasGroup : Behaviour
 	{
 		public CanvasGroup(IntPtr pointer) : base(pointer)
 		{
@@ -78,7 +78,7 @@ namespace UnityEngine
 		public bool blocksRaycasts { get => Get(true); set => Set(value); }
 	}
 
-	public sealed class CanvasRenderer : Component
+	public sealed partial class CanvasRenderer : Component
 	{
 		public CanvasRenderer(IntPtr pointer) : base(pointer)
 		{

@@ -41,7 +41,7 @@ namespace UnityEngine
 		Overflow
 	}
 
-	public struct TextGenerationSettings
+	public partial struct TextGenerationSettings
 	{
 		public Font font;
 		public Color color;
@@ -63,7 +63,7 @@ namespace UnityEngine
 		public bool generateOutOfBounds;
 	}
 
-	public sealed class TextGenerator : Il2CppSystem.Object
+	public sealed partial class TextGenerator : Il2CppSystem.Object
 	{
 		public TextGenerator(IntPtr pointer) : base(pointer)
 		{

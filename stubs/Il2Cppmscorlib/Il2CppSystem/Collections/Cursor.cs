@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections
 {
-	internal sealed class Cursor
+	internal sealed partial class Cursor
 	{
 		readonly System.Collections.IEnumerable items;
 		System.Collections.IEnumerator inner;

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections
 {
-	public class IEnumerator : Object
+	public partial class IEnumerator : Object
 	{
 		public IEnumerator(IntPtr pointer) : base(pointer)
 		{
@@ -44,7 +44,7 @@ namespace Il2CppSystem.Collections
 		}
 	}
 
-	public class IEnumerable : Object
+	public partial class IEnumerable : Object
 	{
 		public IEnumerable(IntPtr pointer) : base(pointer)
 		{

@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem.Diagnostics
 {
-	public class Stopwatch : Object
+	public partial class Stopwatch : Object
 	{
 		public Stopwatch(IntPtr pointer) : base(pointer)
 		{

@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem.Globalization
 {
-	public sealed class NumberFormatInfo : Object
+	public sealed partial class NumberFormatInfo : Object
 	{
 		public NumberFormatInfo(IntPtr pointer) : base(pointer)
 		{

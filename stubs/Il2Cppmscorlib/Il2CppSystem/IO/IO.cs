@@ -4,56 +4,56 @@ using System;
 
 namespace Il2CppSystem.IO
 {
-	public class Stream : Object
+	public partial class Stream : Object
 	{
 		public Stream(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class FileStream : Stream
+	public partial class FileStream : Stream
 	{
 		public FileStream(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class TextReader : Object
+	public partial class TextReader : Object
 	{
 		public TextReader(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class StreamReader : TextReader
+	public partial class StreamReader : TextReader
 	{
 		public StreamReader(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class StringReader : TextReader
+	public partial class StringReader : TextReader
 	{
 		public StringReader(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class TextWriter : Object
+	public partial class TextWriter : Object
 	{
 		public TextWriter(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class StreamWriter : TextWriter
+	public partial class StreamWriter : TextWriter
 	{
 		public StreamWriter(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public static class File
+	public static partial class File
 	{
 	}
 }

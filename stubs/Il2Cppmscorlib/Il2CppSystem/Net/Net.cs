@@ -9,7 +9,7 @@ namespace Il2CppSystem.Net
 		OK = 200,
 	}
 
-	public class WebClient : Object
+	public partial class WebClient : Object
 	{
 		public WebClient(IntPtr pointer) : base(pointer)
 		{

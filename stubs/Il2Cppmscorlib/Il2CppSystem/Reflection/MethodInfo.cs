@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Reflection
 {
-	public class MemberInfo : Object
+	public partial class MemberInfo : Object
 	{
 		public MemberInfo(IntPtr pointer) : base(pointer)
 		{
@@ -27,14 +27,14 @@ namespace Il2CppSystem.Reflection
 		}
 	}
 
-	public class MethodBase : MemberInfo
+	public partial class MethodBase : MemberInfo
 	{
 		public MethodBase(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class MethodInfo : MethodBase
+	public partial class MethodInfo : MethodBase
 	{
 		public MethodInfo(IntPtr pointer) : base(pointer)
 		{
@@ -74,7 +74,7 @@ namespace Il2CppSystem.Reflection
 {
 	/// <summary>A field of a class. The managed type is the class's metadata: a wrapper's field is the
 	/// property that the generator made for it, an injected class's field is its managed field.</summary>
-	public class FieldInfo : MemberInfo
+	public partial class FieldInfo : MemberInfo
 	{
 		public FieldInfo(IntPtr pointer) : base(pointer)
 		{
@@ -126,7 +126,7 @@ namespace Il2CppSystem.Reflection
 		public virtual Il2CppReferenceArray<Object> GetCustomAttributes(Type attributeType, bool inherit) => Attributes(Member, attributeType, inherit);
 	}
 
-	public class PropertyInfo : MemberInfo
+	public partial class PropertyInfo : MemberInfo
 	{
 		public PropertyInfo(IntPtr pointer) : base(pointer)
 		{

@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem.Text.RegularExpressions
 {
-	public class Regex : Object
+	public partial class Regex : Object
 	{
 		public Regex(IntPtr pointer) : base(pointer)
 		{

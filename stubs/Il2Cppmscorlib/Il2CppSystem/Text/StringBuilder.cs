@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem.Text
 {
-	public sealed class StringBuilder : Object
+	public sealed partial class StringBuilder : Object
 	{
 		public StringBuilder(IntPtr pointer) : base(pointer)
 		{

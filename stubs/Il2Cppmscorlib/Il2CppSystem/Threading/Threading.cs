@@ -4,35 +4,35 @@ using System;
 
 namespace Il2CppSystem.Threading
 {
-	public sealed class Thread : Object
+	public sealed partial class Thread : Object
 	{
 		public Thread(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class AutoResetEvent : Object
+	public sealed partial class AutoResetEvent : Object
 	{
 		public AutoResetEvent(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class CountdownEvent : Object
+	public partial class CountdownEvent : Object
 	{
 		public CountdownEvent(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class CancellationTokenSource : Object
+	public partial class CancellationTokenSource : Object
 	{
 		public CancellationTokenSource(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class CancellationToken : ValueType
+	public sealed partial class CancellationToken : ValueType
 	{
 		public CancellationToken(IntPtr pointer) : base(pointer)
 		{
@@ -42,14 +42,14 @@ namespace Il2CppSystem.Threading
 
 namespace Il2CppSystem.Threading.Tasks
 {
-	public class Task : Object
+	public partial class Task : Object
 	{
 		public Task(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public class Task<TResult> : Task
+	public partial class Task<TResult> : Task
 	{
 		public Task(IntPtr pointer) : base(pointer)
 		{

@@ -4,14 +4,14 @@ using System;
 
 namespace Il2CppSystem.Xml
 {
-	public abstract class XmlReader : Object
+	public abstract partial class XmlReader : Object
 	{
 		protected XmlReader(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public abstract class XmlWriter : Object
+	public abstract partial class XmlWriter : Object
 	{
 		protected XmlWriter(IntPtr pointer) : base(pointer)
 		{
@@ -21,7 +21,7 @@ namespace Il2CppSystem.Xml
 
 namespace Il2CppSystem.Xml.Schema
 {
-	public class XmlSchema : Object
+	public partial class XmlSchema : Object
 	{
 		public XmlSchema(IntPtr pointer) : base(pointer)
 		{
@@ -31,7 +31,7 @@ namespace Il2CppSystem.Xml.Schema
 
 namespace Il2CppSystem.Xml.Serialization
 {
-	public class XmlSerializer : Object
+	public partial class XmlSerializer : Object
 	{
 		public XmlSerializer(IntPtr pointer) : base(pointer)
 		{

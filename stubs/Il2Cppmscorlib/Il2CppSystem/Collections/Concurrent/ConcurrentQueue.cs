@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Concurrent
 {
-	public class ConcurrentQueue<T> : Object
+	public partial class ConcurrentQueue<T> : Object
 	{
 		public ConcurrentQueue(IntPtr pointer) : base(pointer)
 		{

@@ -7,7 +7,7 @@ using Il2CppSystem.Collections;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class Dictionary<TKey, TValue> : Object
+	public partial class Dictionary<TKey, TValue> : Object
 	{
 		public Dictionary(IntPtr pointer) : base(pointer)
 		{
@@ -88,7 +88,7 @@ namespace Il2CppSystem.Collections.Generic
 		public Enumerator GetEnumerator() => Cursor.Start<Enumerator>(Entries);
 
 		/// <summary>Walks the entries in the order they were added.</summary>
-		public class Enumerator : ValueType
+		public partial class Enumerator : ValueType
 		{
 			public Enumerator(IntPtr pointer) : base(pointer)
 			{
@@ -104,7 +104,7 @@ namespace Il2CppSystem.Collections.Generic
 		}
 
 		/// <summary>The dictionary's keys, live: it sees the entries as they change.</summary>
-		public sealed class KeyCollection : Object
+		public sealed partial class KeyCollection : Object
 		{
 			public KeyCollection(IntPtr pointer) : base(pointer)
 			{
@@ -114,7 +114,7 @@ namespace Il2CppSystem.Collections.Generic
 
 			public Enumerator GetEnumerator() => Cursor.Start<Enumerator>(Enumerables.Items(this));
 
-			public class Enumerator : ValueType
+			public partial class Enumerator : ValueType
 			{
 				public Enumerator(IntPtr pointer) : base(pointer)
 				{
@@ -131,7 +131,7 @@ namespace Il2CppSystem.Collections.Generic
 		}
 
 		/// <summary>The dictionary's values, live: it sees the entries as they change.</summary>
-		public sealed class ValueCollection : Object
+		public sealed partial class ValueCollection : Object
 		{
 			public ValueCollection(IntPtr pointer) : base(pointer)
 			{
@@ -141,7 +141,7 @@ namespace Il2CppSystem.Collections.Generic
 
 			public Enumerator GetEnumerator() => Cursor.Start<Enumerator>(Enumerables.Items(this));
 
-			public class Enumerator : ValueType
+			public partial class Enumerator : ValueType
 			{
 				public Enumerator(IntPtr pointer) : base(pointer)
 				{

@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	internal static class Enumerables
+	internal static partial class Enumerables
 	{
 		/// <summary>The items that a collection object keeps (a dictionary's are its key/value pairs).
 		/// An object that keeps none is enumerated through the runtime: its class's GetEnumerator,

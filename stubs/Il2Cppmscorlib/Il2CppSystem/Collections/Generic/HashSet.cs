@@ -6,7 +6,7 @@ using Il2CppSystem.Collections;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class HashSet<T> : Object
+	public partial class HashSet<T> : Object
 	{
 		public HashSet(IntPtr pointer) : base(pointer)
 		{
@@ -38,7 +38,7 @@ namespace Il2CppSystem.Collections.Generic
 
 		public Enumerator GetEnumerator() => Cursor.Start<Enumerator>(Items);
 
-		public class Enumerator : ValueType
+		public partial class Enumerator : ValueType
 		{
 			public Enumerator(IntPtr pointer) : base(pointer)
 			{

@@ -8,7 +8,7 @@ using Il2CppSystem.Collections;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class IEnumerable<T> : Object
+	public partial class IEnumerable<T> : Object
 	{
 		public IEnumerable(IntPtr pointer) : base(pointer)
 		{
@@ -17,7 +17,7 @@ namespace Il2CppSystem.Collections.Generic
 		public virtual IEnumerator<T> GetEnumerator() => Cursor.Start<IEnumerator<T>>(Enumerables.Items(this));
 	}
 
-	public class IEnumerator<T> : Object
+	public partial class IEnumerator<T> : Object
 	{
 		public IEnumerator(IntPtr pointer) : base(pointer)
 		{
@@ -26,7 +26,7 @@ namespace Il2CppSystem.Collections.Generic
 		public virtual T Current => Interop.To<T>(Cursor.Of(Pointer)?.Current);
 	}
 
-	public class ICollection<T> : Object
+	public partial class ICollection<T> : Object
 	{
 		public ICollection(IntPtr pointer) : base(pointer)
 		{
@@ -45,7 +45,7 @@ namespace Il2CppSystem.Collections.Generic
 		public virtual bool Remove(T item) => Items != null && new List<T>(Pointer).Remove(item);
 	}
 
-	public class IList<T> : Object
+	public partial class IList<T> : Object
 	{
 		public IList(IntPtr pointer) : base(pointer)
 		{

@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public sealed unsafe class KeyValuePair<TKey, TValue> : ValueType
+	public sealed unsafe partial class KeyValuePair<TKey, TValue> : ValueType
 	{
 		static KeyValuePair()
 		{

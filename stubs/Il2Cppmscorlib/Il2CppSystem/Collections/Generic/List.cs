@@ -7,7 +7,7 @@ using Il2CppSystem.Collections;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class List<T> : Object
+	public partial class List<T> : Object
 	{
 		public List(IntPtr pointer) : base(pointer)
 		{
@@ -122,7 +122,7 @@ namespace Il2CppSystem.Collections.Generic
 		public Enumerator GetEnumerator() => Cursor.Start<Enumerator>(Items);
 
 		/// <summary>The list's enumerator: a value of the runtime that walks the list's items in order.</summary>
-		public class Enumerator : ValueType
+		public partial class Enumerator : ValueType
 		{
 			public Enumerator(IntPtr pointer) : base(pointer)
 			{

@@ -8,7 +8,7 @@ using Il2CppSystem.Collections;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class LinkedList<T> : Object
+	public partial class LinkedList<T> : Object
 	{
 		public LinkedList(IntPtr pointer) : base(pointer)
 		{
@@ -23,7 +23,7 @@ namespace Il2CppSystem.Collections.Generic
 		public int Count => Items.Count;
 	}
 
-	public class SortedDictionary<TKey, TValue> : Object
+	public partial class SortedDictionary<TKey, TValue> : Object
 	{
 		public SortedDictionary(IntPtr pointer) : base(pointer)
 		{
@@ -38,7 +38,7 @@ namespace Il2CppSystem.Collections.Generic
 		public int Count => Entries.Count;
 
 		/// <summary>The dictionary's values in key order, live.</summary>
-		public sealed class ValueCollection : Object
+		public sealed partial class ValueCollection : Object
 		{
 			public ValueCollection(IntPtr pointer) : base(pointer)
 			{
@@ -49,7 +49,7 @@ namespace Il2CppSystem.Collections.Generic
 	}
 
 	/// <summary>The read-only dictionary interface over a dictionary object.</summary>
-	public class IReadOnlyDictionary<TKey, TValue> : Object
+	public partial class IReadOnlyDictionary<TKey, TValue> : Object
 	{
 		public IReadOnlyDictionary(IntPtr pointer) : base(pointer)
 		{
@@ -63,7 +63,7 @@ namespace Il2CppSystem.Collections.Generic
 	}
 
 	/// <summary>The runtime's default equality of T's values.</summary>
-	public class EqualityComparer<T> : Object
+	public partial class EqualityComparer<T> : Object
 	{
 		public EqualityComparer(IntPtr pointer) : base(pointer)
 		{
@@ -79,7 +79,7 @@ namespace Il2CppSystem.Collections.Generic
 
 		public virtual int GetHashCode(T obj) => obj == null ? 0 : System.Collections.Generic.EqualityComparer<T>.Default.GetHashCode(obj);
 
-		sealed class DefaultComparer : EqualityComparer<T>
+		sealed partial class DefaultComparer : EqualityComparer<T>
 		{
 		}
 	}

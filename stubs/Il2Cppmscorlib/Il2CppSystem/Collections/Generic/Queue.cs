@@ -6,7 +6,7 @@ using Il2CppSystem.Collections;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	public class Queue<T> : Object
+	public partial class Queue<T> : Object
 	{
 		public Queue(IntPtr pointer) : base(pointer)
 		{
@@ -42,7 +42,7 @@ namespace Il2CppSystem.Collections.Generic
 
 		public Enumerator GetEnumerator() => Cursor.Start<Enumerator>(Items);
 
-		public class Enumerator : ValueType
+		public partial class Enumerator : ValueType
 		{
 			public Enumerator(IntPtr pointer) : base(pointer)
 			{
@@ -58,7 +58,7 @@ namespace Il2CppSystem.Collections.Generic
 		}
 	}
 
-	public class Stack<T> : Object
+	public partial class Stack<T> : Object
 	{
 		public Stack(IntPtr pointer) : base(pointer)
 		{

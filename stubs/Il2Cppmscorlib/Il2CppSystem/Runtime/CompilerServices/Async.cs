@@ -5,55 +5,55 @@ using System;
 
 namespace Il2CppSystem.Runtime.CompilerServices
 {
-	public class IAsyncStateMachine : Object
+	public partial class IAsyncStateMachine : Object
 	{
 		public IAsyncStateMachine(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class TaskAwaiter : ValueType
+	public sealed partial class TaskAwaiter : ValueType
 	{
 		public TaskAwaiter(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class TaskAwaiter<TResult> : ValueType
+	public sealed partial class TaskAwaiter<TResult> : ValueType
 	{
 		public TaskAwaiter(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class AsyncVoidMethodBuilder : ValueType
+	public sealed partial class AsyncVoidMethodBuilder : ValueType
 	{
 		public AsyncVoidMethodBuilder(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class AsyncTaskMethodBuilder : ValueType
+	public sealed partial class AsyncTaskMethodBuilder : ValueType
 	{
 		public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class AsyncTaskMethodBuilder<TResult> : ValueType
+	public sealed partial class AsyncTaskMethodBuilder<TResult> : ValueType
 	{
 		public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class YieldAwaitable : ValueType
+	public sealed partial class YieldAwaitable : ValueType
 	{
 		public YieldAwaitable(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		public sealed class YieldAwaiter : ValueType
+		public sealed partial class YieldAwaiter : ValueType
 		{
 			public YieldAwaiter(IntPtr pointer) : base(pointer)
 			{

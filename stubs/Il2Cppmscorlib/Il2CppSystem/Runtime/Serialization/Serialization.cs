@@ -4,14 +4,14 @@ using System;
 
 namespace Il2CppSystem.Runtime.Serialization
 {
-	public sealed class SerializationInfo : Object
+	public sealed partial class SerializationInfo : Object
 	{
 		public SerializationInfo(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
 
-	public sealed class StreamingContext : ValueType
+	public sealed partial class StreamingContext : ValueType
 	{
 		public StreamingContext(IntPtr pointer) : base(pointer)
 		{
