@@ -2,7 +2,7 @@ using System;
 using TMPro;
 using UnityEngine.UI;
 
-public class AmmoSettingsItem : UI_ListViewItem
+public partial class AmmoSettingsItem : UI_ListViewItem
 {
     /// <summary>
     /// Wraps an existing native object by pointer; no native constructor runs.

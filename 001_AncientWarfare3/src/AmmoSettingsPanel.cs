@@ -13,6 +13,7 @@ using TMPro;
 public class AmmoSettingsPanel : MonoBehaviour
 {
     public AmmoSettingsPanel(IntPtr pointer) : base(pointer) { }
+    public AmmoSettingsPanel() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<AmmoSettingsPanel>()) => UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 
     public static AmmoSettingsPanel instance;
     public UI_ListView listView;
@@ -23,8 +24,9 @@ public class AmmoSettingsPanel : MonoBehaviour
 	    {
 	    }
 
-	    public AmmoSettingsItemData(BulletDatabase.Caliber caliber, int amount)
+	    public AmmoSettingsItemData(BulletDatabase.Caliber caliber, int amount) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<AmmoSettingsItemData>())
 	    {
+	        UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 	        this.caliber = caliber;
 	        this.amount = amount;
 	    }
@@ -242,7 +244,7 @@ public class AmmoSettingsPanel : MonoBehaviour
     /// </summary>
     public void AmountChanged()
     {
-        UnhollowerBaseLib.Il2CppReferenceArray<UI_ListView.UI_ListViewItem> list = listView.itemList;
+        UnhollowerBaseLib.Il2CppReferenceArray<UI_ListViewItem> list = listView.itemList;
         data.ToDreadfulEnumerable().Do((x,i) => x.DrawItem(list[i], true, i));
     }
 }

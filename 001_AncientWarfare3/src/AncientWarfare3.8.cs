@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 using UnityEngine.AI;
-using BinConversion;
+using MELDEVEX.BinConversion;
 
 public partial class PlacementList : MonoBehaviour
 	{

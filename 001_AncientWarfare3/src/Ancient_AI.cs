@@ -37,7 +37,7 @@ public class Ancient_AI : AI
   }
 
   [CallerCount(1)]
-  [CachedScanResults(RefRangeStart = 10567U, RefRangeEnd = 10568U, XrefRangeStart = 10461U, XrefRangeEnd = 10567U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+  [CachedScanResults(RefRangeStart = 10567, RefRangeEnd = 10568, XrefRangeStart = 10461, XrefRangeEnd = 10567, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public override unsafe void OnStart()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -49,7 +49,7 @@ public class Ancient_AI : AI
   }
 
   [CallerCount(2)]
-  [CachedScanResults(RefRangeStart = 10584U, RefRangeEnd = 10586U, XrefRangeStart = 10568U, XrefRangeEnd = 10584U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+  [CachedScanResults(RefRangeStart = 10584, RefRangeEnd = 10586, XrefRangeStart = 10568, XrefRangeEnd = 10584, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe void SetAgentSettings()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -60,7 +60,7 @@ public class Ancient_AI : AI
   }
 
   [CallerCount(0)]
-  [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 10586U, XrefRangeEnd = 10591U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10586, XrefRangeEnd = 10591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public override unsafe void OnUpdate()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -70,7 +70,7 @@ public class Ancient_AI : AI
   }
 
   [CallerCount(0)]
-  [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 10591U, XrefRangeEnd = 10622U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10591, XrefRangeEnd = 10622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public override unsafe void OnEndUpdate()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -80,7 +80,7 @@ public class Ancient_AI : AI
   }
 
   [CallerCount(0)]
-  [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 10622U, XrefRangeEnd = 10641U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10622, XrefRangeEnd = 10641, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public override unsafe void OnAttackPossible()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -95,7 +95,7 @@ public class Ancient_AI : AI
   /// allocation alone leaves the native fields uninitialised.
   /// </summary>
   [CallerCount(0)]
-  [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 10680U, XrefRangeEnd = 10684U, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10680, XrefRangeEnd = 10684, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe Ancient_AI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ancient_AI>.NativeClassPtr))
   {
     IntPtr intPtr = default(IntPtr);

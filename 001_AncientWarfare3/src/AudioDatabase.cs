@@ -22,7 +22,7 @@ public partial class AudioDatabase : ScriptableObject
   /// Each call forwards the clip to the native method; the managed wrapper keeps no copy of the
   /// list.
   /// </summary>
-  [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 26303L, XrefRangeEnd = 26312L)]
+  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26303, XrefRangeEnd = 26312)]
   [CallerCount(0)]
   public unsafe void AddItem(AudioClip clip)
   {
@@ -39,7 +39,7 @@ public partial class AudioDatabase : ScriptableObject
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
-  [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 26312L, XrefRangeEnd = 26316L)]
+  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26312, XrefRangeEnd = 26316)]
   [CallerCount(0)]
   public unsafe AudioDatabase()
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioDatabase>.NativeClassPtr))

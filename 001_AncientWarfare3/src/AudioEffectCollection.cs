@@ -20,7 +20,7 @@ public class AudioEffectCollection : ScriptableObject
   /// </summary>
   public unsafe int RandomIndex
   {
-    [CachedScanResults(RefRangeStart = 26321L, RefRangeEnd = 26336L, XrefRangeStart = 26316L, XrefRangeEnd = 26321L)] [CallerCount(15)] get
+    [CachedScanResults(RefRangeStart = 26321, RefRangeEnd = 26336, XrefRangeStart = 26316, XrefRangeEnd = 26321)] [CallerCount(15)] get
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = default(IntPtr);
@@ -38,7 +38,7 @@ public class AudioEffectCollection : ScriptableObject
   /// </summary>
   public unsafe AudioClip RandomEffect
   {
-    [CachedScanResults(RefRangeStart = 26338L, RefRangeEnd = 26340L, XrefRangeStart = 26336L, XrefRangeEnd = 26338L)] [CallerCount(2)] get
+    [CachedScanResults(RefRangeStart = 26338, RefRangeEnd = 26340, XrefRangeStart = 26336, XrefRangeEnd = 26338)] [CallerCount(2)] get
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = default(IntPtr);
@@ -50,7 +50,7 @@ public class AudioEffectCollection : ScriptableObject
     }
   }
 
-  [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 26340L, XrefRangeEnd = 26341L)]
+  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26340, XrefRangeEnd = 26341)]
   [CallerCount(0)]
   public unsafe AudioEffectCollection()
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioEffectCollection>.NativeClassPtr))

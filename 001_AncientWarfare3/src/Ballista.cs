@@ -219,7 +219,7 @@ public class Ballista : SiegeWeapon
 
     // Method : OnStart
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 26745L, XrefRangeEnd = 26785L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26745, XrefRangeEnd = 26785, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnStart()
     {
 
@@ -236,7 +236,7 @@ public class Ballista : SiegeWeapon
 
     // Method : OnUpdate
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 26785L, XrefRangeEnd = 26815L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26785, XrefRangeEnd = 26815, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnUpdate()
     {
 
@@ -250,7 +250,7 @@ public class Ballista : SiegeWeapon
 
     // Method : Reload
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 26906L, RefRangeEnd = 26907L, XrefRangeStart = 26873L, XrefRangeEnd = 26906L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 26906, RefRangeEnd = 26907, XrefRangeStart = 26873, XrefRangeEnd = 26906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Reload()
     {
 
@@ -266,7 +266,7 @@ public class Ballista : SiegeWeapon
 
     // Method : OnAttackPossible
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 26907L, XrefRangeEnd = 26918L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26907, XrefRangeEnd = 26918, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnAttackPossible()
     {
 
@@ -281,7 +281,7 @@ public class Ballista : SiegeWeapon
 
     // Constructor
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 26948L, XrefRangeEnd = 26965L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26948, XrefRangeEnd = 26965, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Ballista() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Ballista>.NativeClassPtr))
     {
 

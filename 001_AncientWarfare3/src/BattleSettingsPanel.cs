@@ -217,7 +217,7 @@ public class BattleSettingsPanel : UnityEngine.MonoBehaviour
     /// through exc and is rethrown as a managed exception after the call.
     /// </summary>
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 27348L, XrefRangeEnd = 27364L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27348, XrefRangeEnd = 27364)]
     public unsafe void Start()
     {
         // This first call only checks that the wrapper points at a live native object. It throws
@@ -229,7 +229,7 @@ public class BattleSettingsPanel : UnityEngine.MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 27364L, XrefRangeEnd = 27381L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27364, XrefRangeEnd = 27381)]
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -239,7 +239,7 @@ public class BattleSettingsPanel : UnityEngine.MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 27381L, XrefRangeEnd = 27382L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27381, XrefRangeEnd = 27382)]
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -253,7 +253,7 @@ public class BattleSettingsPanel : UnityEngine.MonoBehaviour
     /// target, but that logic lives in native code.
     /// </summary>
     [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 27386L, RefRangeEnd = 27388L, XrefRangeStart = 27382L, XrefRangeEnd = 27386L)]
+    [CachedScanResults(RefRangeStart = 27386, RefRangeEnd = 27388, XrefRangeStart = 27382, XrefRangeEnd = 27386)]
     public unsafe void GameModeSelectionChanged()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -280,7 +280,7 @@ public class BattleSettingsPanel : UnityEngine.MonoBehaviour
     /// native method.
     /// </summary>
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 27388L, XrefRangeEnd = 27389L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27388, XrefRangeEnd = 27389)]
     public unsafe void _Start_b__6_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -20,5 +20,5 @@ public struct Bullet
 
 	public float fireChance;
 
-	public ObjectPoolId overwritePool;
+	public ObjectPoolExSettings.ObjectPoolId overwritePool;
 }

@@ -1,4 +1,4 @@
-using BinConversion;
+using MELDEVEX.BinConversion;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;

@@ -4,7 +4,7 @@ using Il2CppSystem.Xml;
 using Il2CppSystem.Xml.Schema;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using BinConversion;
+using MELDEVEX.BinConversion;
 
 public partial class CustomBattleData : Il2CppSystem.Object
 {
@@ -41,7 +41,7 @@ public partial class CustomBattleData : Il2CppSystem.Object
 	}
 
 	[Serializable]
-	public class AmmoSettings : Il2CppSystem.Object
+	public partial class AmmoSettings : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_ammo;
 

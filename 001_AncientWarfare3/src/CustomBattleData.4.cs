@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 

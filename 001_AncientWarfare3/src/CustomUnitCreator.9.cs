@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using UnhollowerRuntimeLib;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using AncientWarfare3.CustomCreators;
 
 #pragma warning disable IDE1006

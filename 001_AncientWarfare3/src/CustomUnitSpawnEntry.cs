@@ -2,7 +2,7 @@ using System;
 using System.Security.Cryptography;
 using Assets.Scripts.Building;
 using Assets.Scripts.Core;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
