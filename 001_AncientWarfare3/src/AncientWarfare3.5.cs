@@ -9,6 +9,7 @@ using UnityEngine.Events;
 using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using static CustomBattleData.CustomTerrainData;
 
 
 public partial class ImpactMaterial : MonoBehaviour

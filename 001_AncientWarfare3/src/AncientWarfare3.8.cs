@@ -6,6 +6,7 @@ using UnityEngine.UI;
 using TMPro;
 using UnityEngine.AI;
 using MELDEVEX.BinConversion;
+using AncientWarfare3;
 
 public partial class PlacementList : MonoBehaviour
 	{

@@ -2,6 +2,7 @@ using Il2CppSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using Object = Il2CppSystem.Object;
 public partial class AncientWeapon : Weapon
 {
 	private static readonly nint NativeFieldInfoPtr_damage;

@@ -8,6 +8,7 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
 using System.Security.Principal;
+using AncientWarfare3;
 
 public partial class ArsenalInventoryPanel : MonoBehaviour
 {

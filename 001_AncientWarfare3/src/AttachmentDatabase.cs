@@ -7,6 +7,7 @@ using AncientWarfare3.VisualScripting;
 using AncientWarfare3.CustomCreators;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 public partial class AttachmentDatabase : ScriptableObject
 {

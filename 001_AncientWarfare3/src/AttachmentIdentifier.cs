@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed wrapper over a native AttachmentIdentifier; every member reads or writes the native

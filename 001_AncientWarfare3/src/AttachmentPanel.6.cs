@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnhollowerBaseLib;
+using AncientWarfare3;
 
 public partial class AttachmentPanel : MonoBehaviour
 {

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 public partial class AttachmentPanel : UnityEngine.MonoBehaviour {
     public sealed partial class __c__DisplayClass56_0 : Il2CppSystem.Object {

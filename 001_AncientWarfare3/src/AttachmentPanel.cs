@@ -1,3 +1,4 @@
+using AncientWarfare3;
 public partial class AttachmentPanel : UnityEngine.MonoBehaviour
 {
     // Fields

@@ -1,5 +1,6 @@
 using System;
 using UnhollowerBaseLib;
+using AncientWarfare3;
 
 [Serializable]
 public class AttachmentTuple : Il2CppSystem.Object {

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 /// <summary>
 /// Wrapper over the native Ballista object: every property reads or writes the game's own field

@@ -1,6 +1,7 @@
 using Il2CppSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 [System.Serializable]
 public unsafe class CampaignSave : Il2CppSystem.Object {

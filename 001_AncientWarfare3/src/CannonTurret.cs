@@ -4,6 +4,7 @@ using AncientWarfare3.AW3AI;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy over a native CannonTurret object. Every property and method here reads or writes

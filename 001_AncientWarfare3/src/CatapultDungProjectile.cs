@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using AncientWarfare3;
 
 public class CatapultDungProjectile : CatapultProjectile
 {

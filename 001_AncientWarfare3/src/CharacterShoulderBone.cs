@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 public class CharacterShoulderBone : MonoBehaviour
 {

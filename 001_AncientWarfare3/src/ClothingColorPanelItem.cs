@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object of the same name; every property reads or writes the

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
+using static CustomBattleData.CustomTerrainData;
 
 /// <summary>
 /// Managed proxy over the native CloudGenerator, a plain object rather than a component, so it is

@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed wrapper over the game's native list item. Its state lives in the IL2CPP object, so each

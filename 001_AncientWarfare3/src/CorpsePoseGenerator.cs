@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 using Il2CppSystem.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using CustomAnimation;
+using static CustomAnimation;
 
 public abstract class CorpsePoseGenerator : Il2CppSystem.Object
 {

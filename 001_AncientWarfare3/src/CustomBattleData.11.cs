@@ -5,6 +5,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 public partial class CustomBattleData : Il2CppSystem.Object
 {

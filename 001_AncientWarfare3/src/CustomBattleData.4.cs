@@ -3,6 +3,7 @@ using UnityEngine;
 using MELDEVEX.BinConversion;
 using System.Xml.Schema;
 using System.Xml.Serialization;
+using AncientWarfare3;
 
 public partial class CustomBattleData
 {

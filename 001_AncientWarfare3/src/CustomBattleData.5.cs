@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 public partial class CustomBattleData : Il2CppSystem.Object
 {

@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
+using AncientWarfare3;
 
 public partial class CustomBattleData : Il2CppSystem.Object
 {

@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
 {

@@ -1,6 +1,6 @@
 using static EnvironmentDatabase;
 using Il2CppSystem.Text;
-using ObjectDatabase;
+using static ObjectDatabase;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -9,6 +9,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using static Unit;
 using static UI_ListView;
+using AncientWarfare3;
 
 public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
 {

@@ -10,8 +10,8 @@ using UnhollowerBaseLib.Attributes;
 using TMPro;
 
 using static CustomBattleData;
-using CustomMapData;
 using static CustomUnitCreator;
+using AncientWarfare3;
 
 public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
 {

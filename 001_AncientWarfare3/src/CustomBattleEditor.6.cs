@@ -13,6 +13,7 @@ using Convert = System.Convert;
 using Exception = System.Exception;
 using String = System.String;
 using Terrain = UnityEngine.Terrain;
+using AncientWarfare3;
 
 public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
 {

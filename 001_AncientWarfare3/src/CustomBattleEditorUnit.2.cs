@@ -5,6 +5,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnhollowerBaseLib;
+using AncientWarfare3;
 
 public partial class CustomBattleEditorUnit : Unit
 {

@@ -56,7 +56,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 90962uL, XrefRangeEnd = 90980uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90962, XrefRangeEnd = 90980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void Awake()
     {
         IntPtr exc = default(IntPtr);
@@ -68,7 +68,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 90980uL, XrefRangeEnd = 91047uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90980, XrefRangeEnd = 91047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void Start()
     {
         IntPtr exc = default(IntPtr);
@@ -80,7 +80,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 91076uL, RefRangeEnd = 91077uL, XrefRangeStart = 91047uL, XrefRangeEnd = 91076uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 91076, RefRangeEnd = 91077, XrefRangeStart = 91047, XrefRangeEnd = 91076, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void PrepareAITrigger(GameObject aiTrigger)
     {
         IntPtr exc = default(IntPtr);
@@ -96,7 +96,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 91110uL, RefRangeEnd = 91111uL, XrefRangeStart = 91077uL, XrefRangeEnd = 91110uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 91110, RefRangeEnd = 91111, XrefRangeStart = 91077, XrefRangeEnd = 91110, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void UpdatePosition()
     {
         IntPtr exc = default(IntPtr);
@@ -108,7 +108,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 91112uL, XrefRangeEnd = 91143uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91112, XrefRangeEnd = 91143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void Interact()
     {
         IntPtr exc = default(IntPtr);
@@ -120,7 +120,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(3)]
-    [CachedScanResults(RefRangeStart = 91147uL, RefRangeEnd = 91150uL, XrefRangeStart = 91143uL, XrefRangeEnd = 91147uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 91147, RefRangeEnd = 91150, XrefRangeStart = 91143, XrefRangeEnd = 91147, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void Open()
     {
         IntPtr exc = default(IntPtr);
@@ -132,7 +132,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 91154uL, RefRangeEnd = 91156uL, XrefRangeStart = 91150uL, XrefRangeEnd = 91154uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 91154, RefRangeEnd = 91156, XrefRangeStart = 91150, XrefRangeEnd = 91154, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void Close()
     {
         IntPtr exc = default(IntPtr);
@@ -144,7 +144,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(5)]
-    [CachedScanResults(RefRangeStart = 91161uL, RefRangeEnd = 91166uL, XrefRangeStart = 91159uL, XrefRangeEnd = 91161uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 91161, RefRangeEnd = 91166, XrefRangeStart = 91159, XrefRangeEnd = 91161, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void UpdateObstacle()
     {
         IntPtr exc = default(IntPtr);
@@ -156,7 +156,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 91189uL, XrefRangeEnd = 91190uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91189, XrefRangeEnd = 91190, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void StopCurrentAnimation()
     {
         IntPtr exc = default(IntPtr);
@@ -168,7 +168,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 91201uL, XrefRangeEnd = 91209uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91201, XrefRangeEnd = 91209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void OnDestroy()
     {
         IntPtr exc = default(IntPtr);
@@ -185,7 +185,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     public virtual string InteractionDescription
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 91209uL, XrefRangeEnd = 91219uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91209, XrefRangeEnd = 91219, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IntPtr exc = default(IntPtr);
@@ -268,7 +268,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 91219uL, XrefRangeEnd = 91230uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91219, XrefRangeEnd = 91230, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual GameObject GetGameObject()
     {
         IntPtr exc = default(IntPtr);
@@ -333,7 +333,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 91230uL, XrefRangeEnd = 91237uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91230, XrefRangeEnd = 91237, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual void Register()
     {
         IntPtr exc = default(IntPtr);
@@ -368,7 +368,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 91237uL, XrefRangeEnd = 91265uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 91237, XrefRangeEnd = 91265, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void _PrepareAITrigger_b__42_0(Collider other)
     {
         IntPtr exc = default(IntPtr);
@@ -1195,7 +1195,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
         /// Advances one step. It returns false once the iterator has finished.
         /// </summary>
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 90802uL, XrefRangeEnd = 90858uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90802, XrefRangeEnd = 90858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public bool MoveNext()
         {
             IntPtr exc = default(IntPtr);
@@ -1223,7 +1223,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 90858uL, XrefRangeEnd = 90864uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90858, XrefRangeEnd = 90864, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void System_Collections_IEnumerator_Reset()
         {
             IntPtr exc = default(IntPtr);
@@ -1417,7 +1417,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 90864uL, XrefRangeEnd = 90907uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90864, XrefRangeEnd = 90907, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public bool MoveNext()
         {
             IntPtr exc = default(IntPtr);
@@ -1445,7 +1445,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 90907uL, XrefRangeEnd = 90913uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90907, XrefRangeEnd = 90913, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void System_Collections_IEnumerator_Reset()
         {
             IntPtr exc = default(IntPtr);
@@ -1673,7 +1673,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 90913uL, XrefRangeEnd = 90956uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90913, XrefRangeEnd = 90956, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public bool MoveNext()
         {
             IntPtr exc = default(IntPtr);
@@ -1701,7 +1701,7 @@ public unsafe class CustomObjectDoor : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 90956uL, XrefRangeEnd = 90962uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90956, XrefRangeEnd = 90962, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void System_Collections_IEnumerator_Reset()
         {
             IntPtr exc = default(IntPtr);

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 [Serializable]
 public class CustomPrefabData : Il2CppSystem.Object

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using AncientWarfare3;
 
 /// <summary>
 /// Pointer handlers do nothing here; subclasses override them to show content.

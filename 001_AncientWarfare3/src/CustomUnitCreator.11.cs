@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using uui = UnityEngine.UI;
 using Type = Il2CppSystem.Type;
+using AncientWarfare3;
 
 public partial class CustomUnitCreator : SingletonMonoBehaviour<CustomUnitCreator>
 {

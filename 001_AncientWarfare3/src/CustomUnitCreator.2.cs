@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using System;
 using UnhollowerBaseLib;
+using AncientWarfare3;
 
 public partial class CustomUnitCreator : SingletonMonoBehaviour<CustomUnitCreator>
 {

@@ -1,13 +1,13 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using Global;
 using UnityEngine.Events;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Text = UnityEngine.UI.Text;
 using TMPro;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 public partial class CustomUnitCreator : SingletonMonoBehaviour<CustomUnitCreator>
 {

@@ -1,6 +1,4 @@
-using Culture;
 using UnityEngine;
-using Utilities;
 
 public partial class CustomUnitCreator : SingletonMonoBehaviour<CustomUnitCreator>
 {

@@ -3,13 +3,11 @@ using UnityEngine;
 
 using System.IO.Compression;
 using UnityEngine.UI;
-using Il2CppRLToolkit;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnityEngine.EventSystems;
 using Steamworks;
 
-using PopupPanel = MessageInputPopupPanel;
 
 public partial class CustomUnitCreatorWorkshopPanel : SingletonMonoBehaviour<CustomUnitCreatorWorkshopPanel>
 {

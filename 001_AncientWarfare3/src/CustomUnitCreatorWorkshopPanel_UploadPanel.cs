@@ -2,12 +2,10 @@ using UnityEngine;
 
 using System.IO.Compression;
 using UnityEngine.UI;
-using Il2CppRLToolkit;
 using UnhollowerRuntimeLib;
 using UnityEngine.EventSystems;
 using Steamworks;
 
-using PopupPanel = MessageInputPopupPanel;
 
 public partial class CustomUnitCreatorWorkshopPanel : SingletonMonoBehaviour<CustomUnitCreatorWorkshopPanel>
 {

@@ -1,13 +1,12 @@
 using System;
 using System.Security.Cryptography;
-using Assets.Scripts.Building;
-using Assets.Scripts.Core;
 using MELDEVEX.BinConversion;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 using Object = Il2CppSystem.Object;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy for the game's native CustomUnitItem list row; every member reads or writes the

@@ -1,7 +1,5 @@
 using System;
 using System.Security.Cryptography;
-using Assets.Scripts.Building;
-using Assets.Scripts.Core;
 using MELDEVEX.BinConversion;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
