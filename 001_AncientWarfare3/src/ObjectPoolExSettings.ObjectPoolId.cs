@@ -1,8 +1,8 @@
 public partial class ObjectPoolExSettings
 {
 	/// <summary>
-	/// Names one of the object pools (bullets, shells, effects ...). Pool entries, bullets and
-	/// weapons store it raw in native memory; no value of it is named by the callers.
+	/// Names one of the object pools that the settings fill (bullets, shells, projectiles); the
+	/// value is stored inline in the native entries and weapon fields.
 	/// </summary>
 	public enum ObjectPoolId
 	{
