@@ -19,7 +19,6 @@ using UnityEngine.Analytics;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
 using Steamworks;
-using TheraBytes.BetterUi;
 
 public class TransportVehicleSettingsPanel : EditorObjectSettingsPanel
 {

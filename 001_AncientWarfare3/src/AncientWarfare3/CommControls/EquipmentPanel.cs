@@ -2,7 +2,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using SPG.Equipment;
 using UnhollowerBaseLib;
 #endregion
 

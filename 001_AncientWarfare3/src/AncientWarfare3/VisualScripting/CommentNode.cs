@@ -1,5 +1,4 @@
 using System;
-using B83.ExpressionParser;
 using Steamworks;
 using TMPro;
 using UnhollowerBaseLib;

@@ -1,7 +1,5 @@
 using AncientWarfare3.CustomCreators;
-using Battlehub.VideoCapturing.VideoControls;
 using TMPro;
-using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.UI;
 

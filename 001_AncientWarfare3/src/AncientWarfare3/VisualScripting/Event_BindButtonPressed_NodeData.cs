@@ -1,8 +1,5 @@
 using AncientWarfare3.VisualScripting.Runtime;
-using CurveExtended;
 using Il2CppSystem.Reflection;
-using Lasm.Nodes;
-using Lasm.SerializableObjects;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

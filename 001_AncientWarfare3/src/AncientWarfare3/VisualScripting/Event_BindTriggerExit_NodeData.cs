@@ -1,12 +1,9 @@
 using System;
 using AncientWarfare3.VisualScripting.Runtime;
-using CurveExtended;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using Lasm.Nodes;
-using Lasm.SerializableObjects;
 
 namespace AncientWarfare3.VisualScripting
 {

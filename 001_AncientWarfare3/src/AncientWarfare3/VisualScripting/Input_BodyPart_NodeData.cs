@@ -4,10 +4,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using AncientWarfare3.Libs;
 using UnityEngine;
-using Terra.Models;
 using AncientWarfare3.VisualScripting;
 using AncientWarfare3.VisualScripting.Runtime;
-using Terra.Core;
 
 namespace AncientWarfare3.VisualScripting
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ZalriRo;
 using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
 using TMPro;

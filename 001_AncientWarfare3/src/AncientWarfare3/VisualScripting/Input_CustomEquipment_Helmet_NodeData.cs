@@ -8,7 +8,6 @@ using Common;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
-using MTJobSystem;
 using Steamworks.Ugc;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

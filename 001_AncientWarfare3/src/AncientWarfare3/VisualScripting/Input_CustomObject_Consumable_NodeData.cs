@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using VisualBT;
 using AncientWarfare3.CustomCreators;
 
 namespace AncientWarfare3.VisualScripting

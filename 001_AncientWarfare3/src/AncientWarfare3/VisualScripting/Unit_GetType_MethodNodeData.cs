@@ -1,4 +1,3 @@
-using CommandPost.Network;
 using Steamworks;
 using System;
 using UnhollowerBaseLib;

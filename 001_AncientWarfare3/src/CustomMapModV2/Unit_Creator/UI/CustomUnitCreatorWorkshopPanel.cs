@@ -8,7 +8,6 @@ using UI;
 using MelonLoader;
 using UI.SteamWorkshop;
 using UI.CustomUnits;
-using TankWars;
 using Steamworks;
 using Steamworks.Ugc;
 
