@@ -6,6 +6,7 @@ using Steamworks.Ugc;
 using static Hash.IO;
 using Hash;
 using System.IO;
+using Unity.IL2CPP.CompilerServices;
 
     public partial class TSteamWorkshopV2<T>
     {
