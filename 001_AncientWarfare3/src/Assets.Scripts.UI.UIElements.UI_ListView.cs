@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// through the IL2CPP runtime or reads and writes the native object's fields in place, so state
 /// lives only on the native side.
 /// </summary>
-public unsafe class UI_ListView : MonoBehaviour
+public unsafe partial class UI_ListView : MonoBehaviour
 {
 	public UI_ListView(IntPtr pointer) : base(pointer)
 	{

@@ -1,4 +1,3 @@
-using DebugProfiler;
 using UnityEngine;
 using UnhollowerBaseLib;
 using Il2CppSystem.Text;

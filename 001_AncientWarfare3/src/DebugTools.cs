@@ -49,6 +49,16 @@ public abstract class DebugSW
 // debug tool base class
 public abstract class DebugToolBehaviour : MonoBehaviour
 {
+    /// <summary>
+    /// The console destroys a tool with this set when a scene loads and makes a new one; a tool
+    /// without it lives on into the next scene.
+    /// </summary>
+    public bool DestroyOnSceneLoad = true;
+    /// <summary>
+    /// The console's ResetTools resets only the tools with this set.
+    /// </summary>
+    public bool ResetCallback = true;
+
     public abstract void ResetTool();
 }
 
