@@ -65,6 +65,11 @@ public partial class LearningNodeData : Il2CppSystem.Object
 		NativeFieldInfoPtr_showMethod = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, "showMethod");
 		NativeFieldInfoPtr_conditionMethod = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, "conditionMethod");
 		NativeFieldInfoPtr_isBlocking = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, "isBlocking");
+		NativeFieldInfoPtr_internalLabel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, "internalLabel");
+		NativeFieldInfoPtr_skipped = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, "skipped");
+		NativeFieldInfoPtr_tipTitle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, "tipTitle");
+		NativeFieldInfoPtr_tipText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, "tipText");
+		NativeFieldInfoPtr_uiIndicator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, "uiIndicator");
 		// The constructor is found by metadata token, not by name, so this token must match the
 		// loaded assembly.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LearningNodeData>.NativeClassPtr, 100671208);
