@@ -189,6 +189,7 @@ public partial class DebugConsole : MonoBehaviour
         {
             UpdateCommandSuggestions();
         });
+        consoleInputField.onSubmit.AddListener(TryExecuteCommand);
         consoleSuggestionList.onSelectedItemChanged = new Action<UI_ListView, UI_ListView.UI_ListViewItemData>(
             (list, itemData) => consoleInputField.text += CMD_SUGGESTION_PREFIX + list.CurrentSelectedItem.text);
         // The scene callback is a static event that outlives this object. It can fire after

@@ -4,6 +4,9 @@ using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
+	// Sequential, as wrappers of the runtime's value types declare themselves, which a derived
+	// class may only do over a base class of sequential layout.
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public partial class Il2CppObjectBase
 	{
 		IntPtr pointer;

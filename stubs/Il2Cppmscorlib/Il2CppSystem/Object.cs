@@ -5,6 +5,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public partial class Object : Il2CppObjectBase
 	{
 		public Object(IntPtr pointer) : base(pointer)
@@ -30,6 +31,7 @@ namespace Il2CppSystem
 		public static implicit operator Object(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
 	}
 
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public partial class ValueType : Object
 	{
 		public ValueType(IntPtr pointer) : base(pointer)
