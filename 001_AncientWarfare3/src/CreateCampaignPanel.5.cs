@@ -33,7 +33,7 @@ public partial class CreateCampaignPanel : MonoBehaviour
   public CreateCampaignPanel _4__this;
  }
  [CompilerGenerated]
- public sealed class __c__DisplayClass63_3
+ public sealed partial class __c__DisplayClass63_3
  {
   public Il2CppSystem.Net.WebClient downloadClient;
  }

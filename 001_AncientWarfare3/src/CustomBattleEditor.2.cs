@@ -3,6 +3,7 @@ using UnityEngine;
 using System;
 using UnhollowerBaseLib;
 using AncientWarfare3.RandomizedUnits;
+using AncientWarfare3;
 
 public unsafe partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
 {

@@ -266,7 +266,7 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 55101, XrefRangeEnd = 55122, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnDestroy()
+    protected override unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
