@@ -1,16 +1,17 @@
 using System;
+using UnityEngine;
 
-public partial class ToggleButtonSwitch
+public partial class ToggleButtonSwitch : MonoBehaviour
 {
-	/// <summary>
-	/// Wraps a switch that the runtime already holds, as the rows that keep one in a native field
-	/// read it.
-	/// </summary>
-	public ToggleButtonSwitch(IntPtr pointer) : base(pointer)
-	{
-	}
+    /// <summary>
+    /// Wraps the component of an existing native object, as the creator panels that hold one in a
+    /// field read it back.
+    /// </summary>
+    public ToggleButtonSwitch(IntPtr pointer) : base(pointer)
+    {
+    }
 
-	public ToggleButtonSwitch()
-	{
-	}
+    public ToggleButtonSwitch()
+    {
+    }
 }
