@@ -1,4 +1,3 @@
-using AncientWarfare3.AWNet;
 using AncientWarfare3.VisualScripting;
 using System;
 using UnhollowerBaseLib;

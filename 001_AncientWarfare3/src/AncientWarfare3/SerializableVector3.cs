@@ -19,7 +19,7 @@ namespace AncientWarfare3
         public static unsafe SerializableVector3 zero
         {
             [CallerCount(0)]
-            [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 49316L, XrefRangeEnd = 49320L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 49316, XrefRangeEnd = 49320, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
                 IntPtr exc = default(IntPtr);
@@ -35,7 +35,7 @@ namespace AncientWarfare3
         }
 
         [CallerCount(3)]
-        [CachedScanResults(RefRangeStart = 49399L, RefRangeEnd = 49402L, XrefRangeStart = 49383L, XrefRangeEnd = 49399L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 49399, RefRangeEnd = 49402, XrefRangeStart = 49383, XrefRangeEnd = 49399, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Il2CppStructArray<UnityEngine.Vector3> ArrayToSerializableVector3(Il2CppStructArray<SerializableVector3> source)
         {
             IntPtr exc = default(IntPtr);
@@ -58,7 +58,7 @@ namespace AncientWarfare3
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 49369L, XrefRangeEnd = 49383L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 49369, XrefRangeEnd = 49383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Vector3> ListToVector3List(Il2CppSystem.Collections.Generic.List<SerializableVector3> source)
         {
             IntPtr exc = default(IntPtr);

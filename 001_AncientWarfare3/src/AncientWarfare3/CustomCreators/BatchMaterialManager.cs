@@ -16,7 +16,7 @@ namespace AncientWarfare3.CustomCreators
         /// The scan attribute lists one known caller of Clear in native code. The reference ranges
         /// describe where that call sits, not how Clear behaves.
         /// </summary>
-        [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 242649L, RefRangeEnd = 242650L, XrefRangeStart = 242601L, XrefRangeEnd = 242649L)]
+        [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 242649, RefRangeEnd = 242650, XrefRangeStart = 242601, XrefRangeEnd = 242649)]
         [CallerCount(1)]
         public unsafe static void Clear()
         {

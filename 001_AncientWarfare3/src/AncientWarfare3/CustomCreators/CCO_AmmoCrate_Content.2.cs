@@ -12,7 +12,7 @@ namespace AncientWarfare3.CustomCreators
 		[Serializable]
 		public struct CCO_AmmoCrate_ContentItem
 		{
-			public Caliber caliber;
+			public BulletDatabase.Caliber caliber;
 
 			public int amount;
 		}

@@ -1,5 +1,5 @@
 using System;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using SolleRix.Noise;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,5 +1,4 @@
 using System;
-using Serialization;
 
 namespace AncientWarfare3.CustomCreators;
 

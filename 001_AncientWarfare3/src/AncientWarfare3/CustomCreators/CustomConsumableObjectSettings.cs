@@ -1,4 +1,3 @@
-using AICore;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

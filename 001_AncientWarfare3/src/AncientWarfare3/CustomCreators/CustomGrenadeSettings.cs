@@ -9,7 +9,7 @@ namespace AncientWarfare3.CustomCreators;
 /// properties read and write its memory at offsets looked up at runtime.
 /// </summary>
 [Serializable]
-public class CustomGrenadeSettings : CustomThrowableSettings
+public partial class CustomGrenadeSettings : CustomThrowableSettings
 {
 	/// <summary>
 	/// Native field handles, filled once by the static constructor. Every accessor turns them into

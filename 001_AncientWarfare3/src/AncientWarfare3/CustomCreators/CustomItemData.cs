@@ -3,7 +3,7 @@ using System;
 namespace AncientWarfare3.CustomCreators
 {
     [Serializable]
-    public class CustomItemData
+    public partial class CustomItemData : Il2CppSystem.Object
     {
         public CustomItemId id;
         public CustomItemAuthor author;

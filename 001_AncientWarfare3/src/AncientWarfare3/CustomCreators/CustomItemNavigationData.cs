@@ -92,7 +92,7 @@ namespace AncientWarfare3.CustomCreators
 		}
 
 		[CallerCount(4)]
-		[CachedScanResults(RefRangeStart = 253359UL, RefRangeEnd = 253363UL, XrefRangeStart = 253355UL, XrefRangeEnd = 253359UL)]
+		[CachedScanResults(RefRangeStart = 253359, RefRangeEnd = 253363, XrefRangeStart = 253355, XrefRangeEnd = 253359)]
 		public unsafe CustomItemNavigationData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomItemNavigationData>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -100,7 +100,7 @@ namespace AncientWarfare3.CustomCreators
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[CachedScanResults(RefRangeStart = 253376UL, RefRangeEnd = 253377UL, XrefRangeStart = 253363UL, XrefRangeEnd = 253376UL)]
+		[CachedScanResults(RefRangeStart = 253376, RefRangeEnd = 253377, XrefRangeStart = 253363, XrefRangeEnd = 253376)]
 		[CallerCount(1)]
 		public unsafe CustomItemNavigationData DeepClone()
 		{
@@ -122,7 +122,7 @@ namespace AncientWarfare3.CustomCreators
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 253377UL, XrefRangeEnd = 253427UL)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253377, XrefRangeEnd = 253427)]
 		public unsafe virtual void ReadXml(XmlReader reader)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -133,7 +133,7 @@ namespace AncientWarfare3.CustomCreators
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 253427UL, XrefRangeEnd = 253518UL)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253427, XrefRangeEnd = 253518)]
 		[CallerCount(0)]
 		public unsafe virtual void WriteXml(XmlWriter writer)
 		{

@@ -328,7 +328,7 @@ namespace AncientWarfare3.CustomCreators {
 		/// object.
 		/// </summary>
 		[CallerCount(19)]
-		[CachedScanResults(RefRangeStart = 254516L, RefRangeEnd = 254535L, XrefRangeStart = 254463L, XrefRangeEnd = 254516L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 254516, RefRangeEnd = 254535, XrefRangeStart = 254463, XrefRangeEnd = 254516, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void ApplyToParticleSystem(ParticleSystem ps) {
 			// Throws here, before any native call, if this wrapper has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -346,7 +346,7 @@ namespace AncientWarfare3.CustomCreators {
 		}
 
 		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = 254628L, RefRangeEnd = 254630L, XrefRangeStart = 254535L, XrefRangeEnd = 254628L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 254628, RefRangeEnd = 254630, XrefRangeStart = 254535, XrefRangeEnd = 254628, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe CustomParticleSystemData()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomParticleSystemData>.NativeClassPtr)) {
 			IntPtr intPtr = default(IntPtr);

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using Steamworks;
 using Steamworks.Ugc;
 using UnhollowerBaseLib;

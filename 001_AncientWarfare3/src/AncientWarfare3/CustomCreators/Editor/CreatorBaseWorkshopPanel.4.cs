@@ -6,7 +6,6 @@ using Steamworks;
 using Steamworks.Ugc;
 using TMPro;
 using UnhollowerBaseLib.Attributes;
-using AncientWarfare3.Steam.Workshop;
 
 namespace AncientWarfare3.CustomCreators.Editor
 {

@@ -4,13 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using AncientWarfare3.CustomCreators.Editor.SettingsUI;
 using Il2CppSystem.Reflection;
-using AncientWarfare3.CustomCreators.Editor.Settings;
 using UnityEngine.UI;
-using AncientWarfare3.CustomCreators.Editor.Settings.AttributeSubclasses;
-using AncientWarfare3.CustomCreators.Editor.CustomItems.PartFunctions;
-using AncientWarfare3.CustomCreators.Editor.GizmoTypes;
-using AncientWarfare3.CustomCreators.Editor.Validation;
-using AncientWarfare3.CustomCreators.Editor.FileData;
 
 namespace AncientWarfare3.CustomCreators.Editor;
 

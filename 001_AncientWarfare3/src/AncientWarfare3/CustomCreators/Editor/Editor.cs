@@ -18,7 +18,7 @@ public class PRO_SightAimPoint : PreviewRenderOverlay
 	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PRO_SightAimPoint>.NativeClassPtr));
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279899L, XrefRangeEnd = 279910L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279899, XrefRangeEnd = 279910, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Init(SettingsEditor settingsEditor)
 	{
 		// Throws before any native call if this wrapper has no native object.
@@ -37,7 +37,7 @@ public class PRO_SightAimPoint : PreviewRenderOverlay
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279910L, XrefRangeEnd = 279929L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279910, XrefRangeEnd = 279929, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -99,7 +99,7 @@ public class RefSizeOverlay : RenderOverlay
 	public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RefSizeOverlay>.NativeClassPtr));
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279929L, XrefRangeEnd = 279955L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279929, XrefRangeEnd = 279955, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Render()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -111,7 +111,7 @@ public class RefSizeOverlay : RenderOverlay
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 279955L, XrefRangeEnd = 279965L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279955, XrefRangeEnd = 279965, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static RefSizeOverlay Create(Mesh mesh, Material material)
 	{
 		IntPtr exc = default(IntPtr);

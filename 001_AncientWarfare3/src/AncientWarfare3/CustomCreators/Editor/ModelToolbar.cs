@@ -2,7 +2,7 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using TMPro;
 using UnityEngine;
-using BinConversion;
+using MELDEVEX.BinConversion;
 
 namespace AncientWarfare3.CustomCreators.Editor;
 

@@ -1,4 +1,3 @@
-using ActionMenu.UI;
 using AncientWarfare3.CustomCreators.Editor;
 using UnityEngine.UI;
 using static UnityEngine.UI.Button;

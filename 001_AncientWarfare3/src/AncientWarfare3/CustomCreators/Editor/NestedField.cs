@@ -1,14 +1,8 @@
 using UnityEngine;
-using ActionMenu;
-using WarfareInterfaces;
 using System.Reflection;
 using UnityEngine.UI;
-using AncientWarfareCustomCreators;
 using static UnityEngine.UI.GridLayoutGroup;
-using ActionMenu.UI;
-using static WarfareInterfaces.Framework;
 using static UnityEngine.UI.Dropdown;
-using MultiObjectType = AncientWarfareCustomCreators.MultiObject.MultiObjectType;
 
 namespace AncientWarfare3.CustomCreators.Editor
 {

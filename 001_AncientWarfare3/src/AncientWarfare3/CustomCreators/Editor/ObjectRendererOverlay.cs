@@ -1,5 +1,4 @@
 using System;
-using AncientWarfare3.Creators;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,10 +1,6 @@
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using AncientWarfare3.CustomCreators.Items;
-using AncientWarfare3.ModelEditor;
-using AncientWarfare3.Controls;
-using AncientWarfare3.COMP;
 
 namespace AncientWarfare3.CustomCreators.Editor
 {

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine.Events;
 using UnityEngine;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using MIConvexHull;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

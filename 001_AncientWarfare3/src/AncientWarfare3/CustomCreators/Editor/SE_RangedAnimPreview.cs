@@ -48,7 +48,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 
 	public override unsafe string Name
 	{
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 287261L, XrefRangeEnd = 287263L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287261, XrefRangeEnd = 287263)]
 		[CallerCount(0)]
 		get
 		{
@@ -95,7 +95,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 		}
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 287263L, XrefRangeEnd = 287269L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287263, XrefRangeEnd = 287269)]
 	[CallerCount(0)]
 	public override unsafe void Init()
 	{
@@ -106,7 +106,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 287269L, XrefRangeEnd = 287277L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287269, XrefRangeEnd = 287277)]
 	[CallerCount(0)]
 	public override unsafe void InitUI(ItemSettingsEditorPanel panel)
 	{
@@ -120,7 +120,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 287277L, XrefRangeEnd = 287327L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287277, XrefRangeEnd = 287327)]
 	[CallerCount(0)]
 	public override unsafe void Update()
 	{
@@ -131,7 +131,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 287327L, XrefRangeEnd = 287332L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287327, XrefRangeEnd = 287332)]
 	[CallerCount(0)]
 	public override unsafe void Close()
 	{
@@ -142,7 +142,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 287350L, XrefRangeEnd = 287361L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287350, XrefRangeEnd = 287361)]
 	[CallerCount(0)]
 	public unsafe void AlignHandleDelayed()
 	{
@@ -159,7 +159,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 	/// This is the only wrapper with recorded native callers, three of them, so renaming or
 	/// removing it breaks the code that calls it from native.
 	/// </summary>
-	[CachedScanResults(RefRangeStart = 287366L, RefRangeEnd = 287369L, XrefRangeStart = 287361L, XrefRangeEnd = 287366L)]
+	[CachedScanResults(RefRangeStart = 287366, RefRangeEnd = 287369, XrefRangeStart = 287361, XrefRangeEnd = 287366)]
 	[CallerCount(3)]
 	public unsafe void AlignHandle()
 	{
@@ -171,7 +171,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 287369L, XrefRangeEnd = 287383L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287369, XrefRangeEnd = 287383)]
 	public unsafe SE_RangedAnimPreview()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SE_RangedAnimPreview>.NativeClassPtr))
 	{
@@ -185,7 +185,7 @@ public class SE_RangedAnimPreview : SE_CharacterPreview
 	/// This is the compiler-generated callback of AlignHandleDelayed; it is exposed only so native
 	/// code can reach it and is not meant for direct calls.
 	/// </summary>
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 287388L, XrefRangeEnd = 287389L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287388, XrefRangeEnd = 287389)]
 	[CallerCount(0)]
 	public unsafe void _AlignHandleDelayed_b__15_0()
 	{

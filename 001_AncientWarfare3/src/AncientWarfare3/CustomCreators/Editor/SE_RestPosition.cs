@@ -8,7 +8,7 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 
-using static AncientWarfare3.CustomWeaponSettings;
+using static AncientWarfare3.CustomCreators.CustomWeaponSettings;
 
 namespace AncientWarfare3.CustomCreators.Editor
 {

@@ -1,8 +1,4 @@
 using System;
-using AncientWarfare3.Core.Editor;
-using AncientWarfare3.Editor;
-using AncientWarfare3.LevelEditor;
-using AncientWarfare3.UI.Editor;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;

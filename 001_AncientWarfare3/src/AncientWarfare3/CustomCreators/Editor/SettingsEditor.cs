@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using AncientWarfare3.CustomItems.Settings;
 using Il2CppSystem.Reflection;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

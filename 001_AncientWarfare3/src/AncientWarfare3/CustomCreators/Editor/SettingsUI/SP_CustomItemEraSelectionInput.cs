@@ -1,5 +1,4 @@
 using System;
-using AncientWarfare3.CustomCreators.Editor.Models;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine.UI;

@@ -40,7 +40,7 @@ public class SP_CustomItemLadderCollectionInput : SP_LabeledElement
 			return (intPtr != IntPtr.Zero) ? new CustomItemLadderCollection(intPtr2) : null;
 		}
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 289312L, RefRangeEnd = 289313L, XrefRangeStart = 289310L, XrefRangeEnd = 289312L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 289312, RefRangeEnd = 289313, XrefRangeStart = 289310, XrefRangeEnd = 289312, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -53,7 +53,7 @@ public class SP_CustomItemLadderCollectionInput : SP_LabeledElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 289313L, XrefRangeEnd = 289322L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289313, XrefRangeEnd = 289322, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -72,7 +72,7 @@ public class SP_CustomItemLadderCollectionInput : SP_LabeledElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 289347L, XrefRangeEnd = 289365L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289347, XrefRangeEnd = 289365, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _Awake_b__6_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -65,7 +65,7 @@ public class SP_SliderInput : SP_LabeledElement
 	public virtual unsafe float Value
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290542L, XrefRangeEnd = 290543L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290542, XrefRangeEnd = 290543, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
@@ -77,7 +77,7 @@ public class SP_SliderInput : SP_LabeledElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290545L, XrefRangeEnd = 290561L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290545, XrefRangeEnd = 290561, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		IntPtr exc = IntPtr.Zero;
@@ -86,7 +86,7 @@ public class SP_SliderInput : SP_LabeledElement
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 290577L, RefRangeEnd = 290578L, XrefRangeStart = 290569L, XrefRangeEnd = 290577L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 290577, RefRangeEnd = 290578, XrefRangeStart = 290569, XrefRangeEnd = 290577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void IsPercentage()
 	{
 		IntPtr exc = IntPtr.Zero;
@@ -95,7 +95,7 @@ public class SP_SliderInput : SP_LabeledElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290578L, XrefRangeEnd = 290582L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290578, XrefRangeEnd = 290582, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe SP_SliderInput()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SP_SliderInput>.NativeClassPtr))
 	{
@@ -105,7 +105,7 @@ public class SP_SliderInput : SP_LabeledElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290601L, XrefRangeEnd = 290607L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290601, XrefRangeEnd = 290607, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _Awake_b__9_1()
 	{
 		IntPtr exc = IntPtr.Zero;

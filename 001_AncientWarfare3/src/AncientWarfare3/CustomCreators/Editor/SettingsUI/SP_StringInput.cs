@@ -38,7 +38,7 @@ public class SP_StringInput : SP_LabeledElement
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290607L, XrefRangeEnd = 290609L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290607, XrefRangeEnd = 290609, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IntPtr exc = IntPtr.Zero;
@@ -53,7 +53,7 @@ public class SP_StringInput : SP_LabeledElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290609L, XrefRangeEnd = 290619L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290609, XrefRangeEnd = 290619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		IntPtr exc = IntPtr.Zero;
@@ -71,7 +71,7 @@ public class SP_StringInput : SP_LabeledElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290619L, XrefRangeEnd = 290626L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290619, XrefRangeEnd = 290626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _Awake_b__4_0(string text)
 	{
 		IntPtr exc = IntPtr.Zero;

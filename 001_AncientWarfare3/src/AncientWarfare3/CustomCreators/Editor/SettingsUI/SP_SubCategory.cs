@@ -206,7 +206,7 @@ namespace AncientWarfare3.CustomCreators.Editor.SettingsUI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290645, XrefRangeEnd = 290646, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void RedrawIfRequiredPostLayout(AncientWarfare3.CustomCreators.Editor.SettingsUI.CustomItemSettings currentSettings)
+        public override unsafe void RedrawIfRequiredPostLayout(AncientWarfare3.CustomCreators.CustomItemSettings currentSettings)
         {
             var il2cppManagedValue1 = default(global::System.IntPtr);
             var intPtr4 = stackalloc global::System.IntPtr[1];

@@ -39,7 +39,7 @@ public class SP_Vector2Input : SP_LabeledElement
 	public virtual unsafe SerializableVector2 Value
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290706L, XrefRangeEnd = 290708L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290706, XrefRangeEnd = 290708, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -56,7 +56,7 @@ public class SP_Vector2Input : SP_LabeledElement
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290714L, XrefRangeEnd = 290729L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290714, XrefRangeEnd = 290729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -43,7 +43,7 @@ public class SP_Vector3Input : SP_LabeledElement
 	public virtual unsafe SerializableVector3 Value
 	{
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290729L, XrefRangeEnd = 290732L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290729, XrefRangeEnd = 290732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -63,7 +63,7 @@ public class SP_Vector3Input : SP_LabeledElement
 	/// callbacks defined below.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 290740L, XrefRangeEnd = 290763L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 290740, XrefRangeEnd = 290763, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
