@@ -34,7 +34,7 @@ public class WeaponAttachmentGen : ScriptableObject
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(settings);
 		// Native exceptions come back through exc instead of unwinding, so the next line must run
 		// right after each invoke or a failure is silently lost.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Generate_Public_Void_UnitEquipmentData_GenSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Generate_Public_Void_UnitEquipmentData_GenSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -52,7 +52,7 @@ public class WeaponAttachmentGen : ScriptableObject
 		// change the fields of the object given here; it cannot hand back a different instance.
 		// Pass a non-null object if the caller wants to read the pick.
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(selected);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PickAttachment_Private_Boolean_ArrayOf_AttachmentIdWProb_Func_2_AttachmentIdWProb_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PickAttachment_Private_Boolean_ArrayOf_AttachmentIdWProb_Func_2_AttachmentIdWProb_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool; unboxing reads it in place, so the result must be
 		// read before any further native call that could let the box be collected.
@@ -66,7 +66,7 @@ public class WeaponAttachmentGen : ScriptableObject
 		IntPtr exc = default(IntPtr);
 		// The native constructor takes no arguments, so a null argument block is passed.
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -205,7 +205,7 @@ public class WeaponAttachmentGen : ScriptableObject
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -217,7 +217,7 @@ public class WeaponAttachmentGen : ScriptableObject
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(id);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Generate_b__0_Internal_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Generate_b__0_Internal_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -229,7 +229,7 @@ public class WeaponAttachmentGen : ScriptableObject
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(id);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Generate_b__1_Internal_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Generate_b__1_Internal_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -242,7 +242,7 @@ public class WeaponAttachmentGen : ScriptableObject
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(id);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Generate_b__2_Internal_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Generate_b__2_Internal_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -311,7 +311,7 @@ public class WeaponAttachmentGen : ScriptableObject
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -323,7 +323,7 @@ public class WeaponAttachmentGen : ScriptableObject
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(n);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PickAttachment_b__0_Internal_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PickAttachment_b__0_Internal_Boolean_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -390,7 +390,7 @@ public class WeaponAttachmentGen : ScriptableObject
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -401,7 +401,7 @@ public class WeaponAttachmentGen : ScriptableObject
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(n);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PickAttachment_b__4_1_Internal_Single_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PickAttachment_b__4_1_Internal_Single_AttachmentIdWProb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

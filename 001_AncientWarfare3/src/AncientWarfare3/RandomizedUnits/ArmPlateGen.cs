@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace AncientWarfare3.RandomizedUnits;
 
-public class ArmPlateGen : ScriptableObject
+public partial class ArmPlateGen : ScriptableObject
 {
   /// <summary>
   /// Kept within 0 to 1 so it can serve as a probability.

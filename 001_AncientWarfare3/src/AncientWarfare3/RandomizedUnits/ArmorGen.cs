@@ -23,15 +23,15 @@ public partial class ArmorGen : ScriptableObject
   {
     // Helmets follow only HasHelmet, whatever the armored mode; the piece types below also require
     // a minimum armored mode.
-    if (settings.HasHelmet)
-      helmetGen.Generate(data, settings, GetArmorClassFilter(ArmorArea.Helmet, settings.ArmoredMode));
+    if (settings.helmetArmor)
+      helmetGen.Generate(data, settings, GetArmorClassFilter(ArmorArea.Helmet, settings.armoredMode));
     // Chest plates need at least Light mode, while arm and leg plates need FullyArmored, so a unit
     // gains pieces as the mode rises.
-    if (settings.HasChest && settings.ArmoredMode >= ArmoredMode.Light)
-      chestPlateGen.Generate(data, settings, GetArmorClassFilter(ArmorArea.Chest, settings.ArmoredMode));
-    if (settings.HasArms && settings.ArmoredMode >= ArmoredMode.FullyArmored)
-      armPlateGen.Generate(data, settings, GetArmorClassFilter(ArmorArea.Other, settings.ArmoredMode));
-    if (settings.HasLegs && settings.ArmoredMode >= ArmoredMode.FullyArmored)
-      legPlateGen.Generate(data, settings, GetArmorClassFilter(ArmorArea.Other, settings.ArmoredMode));
+    if (settings.chestArmor && settings.armoredMode >= ArmoredMode.Light)
+      chestPlateGen.Generate(data, settings, GetArmorClassFilter(ArmorArea.Chest, settings.armoredMode));
+    if (settings.armPlates && settings.armoredMode >= ArmoredMode.FullyArmored)
+      armPlateGen.Generate(data, settings, GetArmorClassFilter(ArmorArea.Other, settings.armoredMode));
+    if (settings.legPlates && settings.armoredMode >= ArmoredMode.FullyArmored)
+      legPlateGen.Generate(data, settings, GetArmorClassFilter(ArmorArea.Other, settings.armoredMode));
   }
 }

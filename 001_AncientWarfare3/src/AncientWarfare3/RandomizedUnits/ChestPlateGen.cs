@@ -14,7 +14,7 @@ namespace AncientWarfare3.RandomizedUnits
     /// Managed wrapper over a native ChestPlateGen asset; it owns no data itself, and every member
     /// reads or calls through the native pointer held by the base class.
     /// </summary>
-    public class ChestPlateGen : ScriptableObject
+    public partial class ChestPlateGen : ScriptableObject
     {
         static ChestPlateGen()
         {

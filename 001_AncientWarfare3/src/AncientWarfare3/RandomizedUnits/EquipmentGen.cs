@@ -15,11 +15,11 @@ namespace AncientWarfare3.RandomizedUnits
 			// instance.
 			settings ??= new GenSettings();
 			
-			clothingGen.Generate(data.clothing, settings);
+			clothingGen.Generate(data, settings);
 			// Armour takes the whole data, not one slot.
 			armorGen.Generate(data, settings);
-			shieldGen.Generate(data.shield, settings);
-			attachmentGen.Generate(data.attachment, settings);
+			shieldGen.Generate(data, settings);
+			attachmentGen.Generate(data, settings);
 		}
 
 		public static bool PickRandom(EquipmentItem[] items, out EquipmentId id, out EquipmentRenderOption variant)
@@ -35,7 +35,7 @@ namespace AncientWarfare3.RandomizedUnits
 				// item at the front is chosen when the pick is exactly 0.
 				if (rngSum >= rngPick)
 				{
-					id = equipmentItem.id;
+					id = equipmentItem.equipment;
 					variant = equipmentItem.variant;
 					return true;
 				}
@@ -50,15 +50,15 @@ namespace AncientWarfare3.RandomizedUnits
 		public static bool PickRandom(EquipmentItemWProb[] items, out EquipmentId id, out EquipmentRenderOption variant)
 		{
 			IEnumerable<EquipmentItemWProb> enumerable = items;
-			float totalLikelihood = items.Sum(n => n.Probability);
+			float totalLikelihood = items.Sum(n => n.prob);
 			float rngPick = RandEx.Range(0f, totalLikelihood);
 			float rngSum = 0f;
 			foreach (EquipmentItemWProb equipmentItem in enumerable)
 			{
-				rngSum += equipmentItem.Probability;
+				rngSum += equipmentItem.prob;
 				if (rngSum >= rngPick)
 				{
-					id = equipmentItem.id;
+					id = equipmentItem.equipment;
 					variant = equipmentItem.variant;
 					return true;
 				}
@@ -74,7 +74,7 @@ namespace AncientWarfare3.RandomizedUnits
 			// empty match gives a total of 0, and the method then returns true with the first
 			// matching item or false when none match.
 			IEnumerable<EquipmentItemArmor> enumerable = from n in items
-				where n.klass == filter
+				where n.classification == filter
 				select n;
 			float totalLikelihood = enumerable.Sum(n => n.likelihood);
 			float rngPick = RandEx.Range(0f, totalLikelihood);
@@ -84,7 +84,7 @@ namespace AncientWarfare3.RandomizedUnits
 				rngSum += equipmentItem.likelihood;
 				if (rngSum >= rngPick)
 				{
-					id = equipmentItem.id;
+					id = equipmentItem.equipment;
 					variant = equipmentItem.variant;
 					return true;
 				}

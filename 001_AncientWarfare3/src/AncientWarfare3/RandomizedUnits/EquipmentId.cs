@@ -7,7 +7,7 @@ namespace AncientWarfare3.RandomizedUnits
 {
     // Namespace: AncientWarfare3.RandomizedUnits
     [Serializable]
-    public class EquipmentId : Il2CppSystem.Object
+    public partial class EquipmentId : Il2CppSystem.Object
     {
         public unsafe int id
         {

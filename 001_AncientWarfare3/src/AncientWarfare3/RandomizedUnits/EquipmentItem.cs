@@ -7,7 +7,7 @@ namespace AncientWarfare3.RandomizedUnits
 {
     // Namespace: AncientWarfare3.RandomizedUnits
     [Serializable]
-    public class EquipmentItem : Il2CppSystem.Object
+    public partial class EquipmentItem : Il2CppSystem.Object
     {
         public unsafe EquipmentId equipment
         {

@@ -12,7 +12,7 @@ namespace AncientWarfare3.RandomizedUnits
     /// Managed handle to a native ScriptableObject that holds the helmet item pool. Instances are
     /// normally native assets wrapped through the pointer constructor.
     /// </summary>
-    public class HelmetGen : ScriptableObject
+    public partial class HelmetGen : ScriptableObject
     {
         public HelmetGen(IntPtr pointer) : base(pointer)
         {

@@ -12,7 +12,7 @@ namespace AncientWarfare3.RandomizedUnits
     /// Managed handle to the native leg plate generator. It holds an armour item pool and a float
     /// chance value named lowerChance.
     /// </summary>
-    public class LegPlateGen : ScriptableObject
+    public partial class LegPlateGen : ScriptableObject
     {
         [CallerCount(0)]
         public unsafe LegPlateGen() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LegPlateGen>.NativeClassPtr))
