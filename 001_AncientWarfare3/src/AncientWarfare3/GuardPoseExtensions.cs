@@ -9,7 +9,7 @@ namespace AncientWarfare3
 	/// <summary>
 	/// Holds only native method handles for the guard-pose helpers; it has no callable members.
 	/// </summary>
-	public static class GuardPoseExtensions
+	public static partial class GuardPoseExtensions
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_IsInvalidMeleeAttackPose_Public_Static_Boolean_GuardPose_0;
 

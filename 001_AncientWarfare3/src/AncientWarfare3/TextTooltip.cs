@@ -5,6 +5,8 @@ namespace AncientWarfare3
 {
     public partial class TextTooltip : MonoBehaviour
     {
+        public TextTooltip(System.IntPtr pointer) : base(pointer) { }
+        public TextTooltip() : base() { }
         /// <summary>
         /// Defaults to false here; nothing in this class reads it, so its effect depends on other
         /// code.

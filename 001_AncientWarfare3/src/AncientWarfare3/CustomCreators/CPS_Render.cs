@@ -6,6 +6,7 @@ namespace AncientWarfare3.CustomCreators
     [Serializable]
     public partial class CPS_Render : CPS_Module
     {
+        public CPS_Render(IntPtr pointer) : base(pointer) { }
         public override string Name { get; }
 
         //	Fields
@@ -28,6 +29,7 @@ namespace AncientWarfare3.CustomCreators
     [Serializable]
     public class CPS_Float : Il2CppSystem.Object
     {
+        public CPS_Float(IntPtr pointer) : base(pointer) { }
         //	Fields
         public CPS_FloatType type;
 

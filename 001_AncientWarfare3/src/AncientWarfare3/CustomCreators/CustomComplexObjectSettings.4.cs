@@ -6,6 +6,7 @@ public partial class CustomComplexObjectSettings : CustomGenericObjectSettings
 {
 	public partial class CCO_TextComponent
 	{
+		public CCO_TextComponent(IntPtr pointer) : base(pointer) { }
 		public InfoField warningMessage;
 
 		/// <summary>

@@ -8,6 +8,8 @@ namespace AncientWarfare3.CustomCreators
 	[Serializable]
 	public class CustomObjectSettings : CustomItemSettings
 	{
+	public CustomObjectSettings(IntPtr pointer) : base(pointer) { }
+	public CustomObjectSettings() : base() { }
 
 	}
 }

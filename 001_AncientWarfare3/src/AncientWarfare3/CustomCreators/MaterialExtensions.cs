@@ -6,7 +6,7 @@ namespace AncientWarfare3.CustomCreators;
 /// <summary>
 /// Holds native method pointers only; no managed entry points exist here to call them.
 /// </summary>
-public static class MaterialExtensions
+public static partial class MaterialExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_SetRenderMode_Public_Static_Void_Material_Int32_0;
 

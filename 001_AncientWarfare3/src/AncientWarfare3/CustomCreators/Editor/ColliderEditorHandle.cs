@@ -7,6 +7,8 @@ namespace AncientWarfare3.CustomCreators.Editor
 {
     public class ColliderEditorHandle : MonoBehaviour
     {
+        public ColliderEditorHandle(IntPtr pointer) : base(pointer) { }
+        public ColliderEditorHandle() : base() { }
         /// <summary>
         /// Shared registry of live handles; each adds itself in Awake and removes itself in
         /// OnDestroy. Null until the first handle wakes.

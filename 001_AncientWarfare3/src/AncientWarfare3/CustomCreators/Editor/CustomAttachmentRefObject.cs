@@ -13,6 +13,8 @@ namespace AncientWarfare3.CustomCreators.Editor;
 /// </summary>
 public class CustomAttachmentRefObject : MonoBehaviour
 {
+	public CustomAttachmentRefObject(System.IntPtr pointer) : base(pointer) { }
+	public CustomAttachmentRefObject() : base() { }
 	public Transform topSight;
 
 	public Transform sideSight;

@@ -8,6 +8,8 @@ namespace AncientWarfare3.CustomCreators.Editor;
 
 public abstract class ModelTool : MonoBehaviour
 {
+    public ModelTool(IntPtr pointer) : base(pointer) { }
+    public ModelTool() : base() { }
     public Button closeButton;
     public GameObject[] currentModels;
     public Action closeCallback;

@@ -9,6 +9,8 @@ namespace AncientWarfare3.CustomCreators.Editor
 {
     public class SE_ColliderCollection : SettingsEditor
     {
+        public SE_ColliderCollection(IntPtr pointer) : base(pointer) { }
+        public SE_ColliderCollection() : base() { }
         public static readonly float polygonColliderVertexSize = 0.3f;
         public static readonly float polygonColliderPreviewVertexSize = 0.15f;
         public static readonly float polygonColliderLineWidth = 0.25f;

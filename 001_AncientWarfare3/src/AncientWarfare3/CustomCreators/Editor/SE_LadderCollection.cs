@@ -554,6 +554,7 @@ namespace AncientWarfare3.CustomCreators.Editor
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SE_LadderCollection>.NativeClassPtr, 100679809);
             SE_LadderCollection.NativeMethodInfoPtr__SaveLadders_b__30_0_Private_CustomItemLadder_LadderEditor_0 =
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SE_LadderCollection>.NativeClassPtr, 100679810);
+            NativeMethodInfoPtr_CustomItemLadderFromEditor_Private_CustomItemLadder_LadderEditor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SE_LadderCollection>.NativeClassPtr, false, "CustomItemLadderFromEditor", "CustomItemLadder", "LadderEditor");
         }
 
         /// <summary>

@@ -7,6 +7,8 @@ namespace AncientWarfare3.CustomCreators.Editor.ParticleSystemEditor
 {
 	public partial class UI_CurveEditor : MonoBehaviour
 	{
+		public UI_CurveEditor(IntPtr pointer) : base(pointer) { }
+		public UI_CurveEditor() : base() { }
 		/// <summary>
 		/// Wires each preset button once on creation, so presetButtons must be assigned before
 		/// Awake runs.

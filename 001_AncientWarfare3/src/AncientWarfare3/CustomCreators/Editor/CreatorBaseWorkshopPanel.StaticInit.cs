@@ -1,0 +1,110 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace AncientWarfare3.CustomCreators.Editor
+{
+	public partial class CreatorBaseWorkshopPanel
+	{
+		static CreatorBaseWorkshopPanel()
+		{
+			Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.CustomCreators.Editor", "CreatorBaseWorkshopPanel");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr);
+			NativeFieldInfoPtr_bUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "bUI");
+			NativeFieldInfoPtr_bdUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "bdUI");
+			NativeFieldInfoPtr_browseDetailPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "browseDetailPanel");
+			NativeFieldInfoPtr_browsePanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "browsePanel");
+			NativeFieldInfoPtr_browseUpdatePanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "browseUpdatePanel");
+			NativeFieldInfoPtr_buUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "buUI");
+			NativeFieldInfoPtr_cUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "cUI");
+			NativeFieldInfoPtr_cdUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "cdUI");
+			NativeFieldInfoPtr_ceUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "ceUI");
+			NativeFieldInfoPtr_collectionDetailPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "collectionDetailPanel");
+			NativeFieldInfoPtr_collectionEditPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "collectionEditPanel");
+			NativeFieldInfoPtr_collectionEditorImageQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "collectionEditorImageQueue");
+			NativeFieldInfoPtr_collectionPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "collectionPanel");
+			NativeFieldInfoPtr_collectionSelectPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "collectionSelectPanel");
+			NativeFieldInfoPtr_currentCollectionEditorItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "currentCollectionEditorItem");
+			NativeFieldInfoPtr_currentData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "currentData");
+			NativeFieldInfoPtr_currentDataValid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "currentDataValid");
+			NativeFieldInfoPtr_currentUpdateItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "currentUpdateItem");
+			NativeFieldInfoPtr_imageQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "imageQueue");
+			NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "instance");
+			NativeFieldInfoPtr_loadingGroups = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "loadingGroups");
+			NativeFieldInfoPtr_loadingPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "loadingPanel");
+			NativeFieldInfoPtr_loadingPanelProgress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "loadingPanelProgress");
+			NativeFieldInfoPtr_missingIconSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "missingIconSprite");
+			NativeFieldInfoPtr_modeSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "modeSwitch");
+			NativeFieldInfoPtr_reportPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "reportPanel");
+			NativeFieldInfoPtr_upUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "upUI");
+			NativeFieldInfoPtr_updateButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "updateButton");
+			NativeFieldInfoPtr_updatedCollectionItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "updatedCollectionItem");
+			NativeFieldInfoPtr_uploadPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "uploadPanel");
+			NativeFieldInfoPtr_workshop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "workshop");
+			NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "Awake", "Void");
+			NativeMethodInfoPtr_BeginLoadingOperation_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "BeginLoadingOperation", "Void", "String");
+			NativeMethodInfoPtr_DeleteCurrentListIcons_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "DeleteCurrentListIcons", "Void");
+			NativeMethodInfoPtr_DeletePanelIcons_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "DeletePanelIcons", "Void", "Boolean");
+			NativeMethodInfoPtr_DownloadAndLoadItem_Private_Void_Item_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "DownloadAndLoadItem", "Void", "Item");
+			NativeMethodInfoPtr_GetItemTypeFromTags_Private_Static_CustomItemType_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "GetItemTypeFromTags", "CustomItemType", "ArrayOf");
+			NativeMethodInfoPtr_InitCollectionDetailPanel_Private_Void_CustomItemWorkshopPanelCollectionData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "InitCollectionDetailPanel", "Void", "CustomItemWorkshopPanelCollectionData");
+			NativeMethodInfoPtr_InitCollectionEditor_Private_Void_CustomItemWorkshopPanelCollectionData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "InitCollectionEditor", "Void", "CustomItemWorkshopPanelCollectionData");
+			NativeMethodInfoPtr_InitUploadPanel_Private_Void_CustomItemData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "InitUploadPanel", "Void", "CustomItemData");
+			NativeMethodInfoPtr_Init_Public_Void_CustomItemData_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "Init", "Void", "CustomItemData", "Boolean");
+			NativeMethodInfoPtr_LoadItemIntoEditor_Private_Void_Item_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "LoadItemIntoEditor", "Void", "Item");
+			NativeMethodInfoPtr_ModeSwitchChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "ModeSwitchChanged", "Void");
+			NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "OnDestroy", "Void");
+			NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "OnDisable", "Void");
+			NativeMethodInfoPtr_PrepareBrowsePanelOverlay_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "PrepareBrowsePanelOverlay", "Void", "Boolean");
+			NativeMethodInfoPtr_PrepareCollectionPanelOverlay_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "PrepareCollectionPanelOverlay", "Void", "Boolean");
+			NativeMethodInfoPtr_QueryCollections_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "QueryCollections", "Void");
+			NativeMethodInfoPtr_Query_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "Query", "Void");
+			NativeMethodInfoPtr_RestoreBrowsePanelOverlay_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "RestoreBrowsePanelOverlay", "Void");
+			NativeMethodInfoPtr_RestoreCollectionPanelOverlay_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "RestoreCollectionPanelOverlay", "Void");
+			NativeMethodInfoPtr_SetLoadingProgress_Private_Void_Single_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "SetLoadingProgress", "Void", "Single", "String");
+			NativeMethodInfoPtr_ShowDetailPanel_Private_Void_CustomItemWorkshopPanelItemData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "ShowDetailPanel", "Void", "CustomItemWorkshopPanelItemData");
+			NativeMethodInfoPtr_ShowOwnItemSelectPanel_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "ShowOwnItemSelectPanel", "Void");
+			NativeMethodInfoPtr_ShowUpdatePanel_Private_Void_CustomItemWorkshopPanelItemData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "ShowUpdatePanel", "Void", "CustomItemWorkshopPanelItemData");
+			NativeMethodInfoPtr_StopLoadingOperation_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "StopLoadingOperation", "Void");
+			NativeMethodInfoPtr_SubmitCollection_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "SubmitCollection", "Void");
+			NativeMethodInfoPtr_SubmitCurrentItem_Private_Void_String_String_WorkshopVisibility_Texture2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "SubmitCurrentItem", "Void", "String", "String", "WorkshopVisibility", "Texture2D");
+			NativeMethodInfoPtr_SubscribeCollectionItem_Private_Task_Item_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "SubscribeCollectionItem", "Task", "Item");
+			NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "Update", "Void");
+			NativeMethodInfoPtr__Awake_b__31_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_0", "Void");
+			NativeMethodInfoPtr__Awake_b__31_10_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_10", "Void");
+			NativeMethodInfoPtr__Awake_b__31_11_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_11", "Void");
+			NativeMethodInfoPtr__Awake_b__31_12_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_12", "Void");
+			NativeMethodInfoPtr__Awake_b__31_13_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_13", "Void");
+			NativeMethodInfoPtr__Awake_b__31_14_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_14", "Void");
+			NativeMethodInfoPtr__Awake_b__31_15_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_15", "Void");
+			NativeMethodInfoPtr__Awake_b__31_16_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_16", "Void");
+			NativeMethodInfoPtr__Awake_b__31_17_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_17", "Void");
+			NativeMethodInfoPtr__Awake_b__31_18_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_18", "Void", "String");
+			NativeMethodInfoPtr__Awake_b__31_19_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_19", "Void");
+			NativeMethodInfoPtr__Awake_b__31_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_1", "Void");
+			NativeMethodInfoPtr__Awake_b__31_20_Private_Void_UI_ListView_UI_ListViewItemData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_20", "Void", "UI", "ListView", "UI", "ListViewItemData");
+			NativeMethodInfoPtr__Awake_b__31_21_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_21", "Void");
+			NativeMethodInfoPtr__Awake_b__31_22_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_22", "Void");
+			NativeMethodInfoPtr__Awake_b__31_23_Private_Void_String_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_23", "Void", "String", "Object");
+			NativeMethodInfoPtr__Awake_b__31_24_Private_Void_String_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_24", "Void", "String", "Object");
+			NativeMethodInfoPtr__Awake_b__31_25_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_25", "Void");
+			NativeMethodInfoPtr__Awake_b__31_26_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_26", "Void");
+			NativeMethodInfoPtr__Awake_b__31_27_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_27", "Void");
+			NativeMethodInfoPtr__Awake_b__31_29_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_29", "Void");
+			NativeMethodInfoPtr__Awake_b__31_2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_2", "Void");
+			NativeMethodInfoPtr__Awake_b__31_31_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_31", "Void");
+			NativeMethodInfoPtr__Awake_b__31_3_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_3", "Void");
+			NativeMethodInfoPtr__Awake_b__31_4_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_4", "Void");
+			NativeMethodInfoPtr__Awake_b__31_5_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_5", "Void");
+			NativeMethodInfoPtr__Awake_b__31_6_Private_Void_UI_ListView_UI_ListViewItemData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_6", "Void", "UI", "ListView", "UI", "ListViewItemData");
+			NativeMethodInfoPtr__Awake_b__31_7_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_7", "Void", "String");
+			NativeMethodInfoPtr__Awake_b__31_8_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_8", "Void");
+			NativeMethodInfoPtr__Awake_b__31_9_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<Awake>b__31_9", "Void");
+			NativeMethodInfoPtr__DownloadAndLoadItem_b__47_0_Private_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<DownloadAndLoadItem>b__47_0", "Void", "Single");
+			NativeMethodInfoPtr__ShowOwnItemSelectPanel_b__45_0_Private_Void_Nullable_1_Item_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<ShowOwnItemSelectPanel>b__45_0", "Void", "Nullable_1", "Item");
+			NativeMethodInfoPtr__SubmitCurrentItem_b__46_0_Private_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<SubmitCurrentItem>b__46_0", "Void", "Single");
+			NativeMethodInfoPtr__SubmitCurrentItem_b__46_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<SubmitCurrentItem>b__46_1", "Void");
+			NativeMethodInfoPtr__SubmitCurrentItem_b__46_2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, "<SubmitCurrentItem>b__46_2", "Void");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, false, ".ctor", "Void");
+		}
+	}
+}
