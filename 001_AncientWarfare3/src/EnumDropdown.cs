@@ -2,7 +2,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class EnumDropdown : MonoBehaviour
+public partial class EnumDropdown : MonoBehaviour
 {
     public string targetEnum;
 

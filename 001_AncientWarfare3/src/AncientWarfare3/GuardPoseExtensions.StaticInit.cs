@@ -7,10 +7,10 @@ namespace AncientWarfare3
 	{
 		static GuardPoseExtensions()
 		{
-			Il2CppClassPointerStore<GuardPoseExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3", "GuardPoseExtensions");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GuardPoseExtensions>.NativeClassPtr);
-			NativeMethodInfoPtr_IsInvalidMeleeAttackPose_Public_Static_Boolean_GuardPose_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GuardPoseExtensions>.NativeClassPtr, false, "IsInvalidMeleeAttackPose", "Boolean", "GuardPose");
-			NativeMethodInfoPtr_LegLayerAnimName_Public_Static_String_GuardPose_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GuardPoseExtensions>.NativeClassPtr, false, "LegLayerAnimName", "String", "GuardPose");
+			IntPtr classPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3", "GuardPoseExtensions");
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeMethodInfoPtr_IsInvalidMeleeAttackPose_Public_Static_Boolean_GuardPose_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInvalidMeleeAttackPose", "Boolean", "GuardPose");
+			NativeMethodInfoPtr_LegLayerAnimName_Public_Static_String_GuardPose_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LegLayerAnimName", "String", "GuardPose");
 		}
 	}
 }

@@ -34,7 +34,7 @@ public abstract class MTDispatcher : Il2CppSystem.Object
     public static unsafe void Update()
     {
         var intPtr = IntPtr.Zero;
-        var ptr = (IntPtr*) 0;
+        var ptr = (void**) 0;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Static_Void_0, (IntPtr) 0, ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -19,7 +19,7 @@ public class Moon : MonoBehaviour
     public unsafe Moon() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Moon>.NativeClassPtr))
     {
         var intPtr = IntPtr.Zero;
-        var ptr = (IntPtr*) 0;
+        var ptr = (void**) 0;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         // Rethrows any native exception as a managed one; without this a failed native constructor

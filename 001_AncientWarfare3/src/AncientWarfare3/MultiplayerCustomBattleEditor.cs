@@ -23,7 +23,7 @@ public class MultiplayerCustomBattleEditor : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = IntPtr.Zero;
-        var ptr = (IntPtr*) 0;
+        var ptr = (void**) 0;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -33,7 +33,7 @@ public class MultiplayerCustomBattleEditor : MonoBehaviour
     public unsafe MultiplayerCustomBattleEditor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiplayerCustomBattleEditor>.NativeClassPtr))
     {
         var intPtr = IntPtr.Zero;
-        var ptr = (IntPtr*) 0;
+        var ptr = (void**) 0;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

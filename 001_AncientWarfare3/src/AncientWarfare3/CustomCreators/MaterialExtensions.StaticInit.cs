@@ -7,10 +7,10 @@ namespace AncientWarfare3.CustomCreators
 	{
 		static MaterialExtensions()
 		{
-			Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.CustomCreators", "MaterialExtensions");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr);
-			NativeMethodInfoPtr_ApplySettings_Public_Static_Void_Material_Color_Single_Single_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr, false, "ApplySettings", "Void", "Material", "Color", "Single", "Single", "Color");
-			NativeMethodInfoPtr_SetRenderMode_Public_Static_Void_Material_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MaterialExtensions>.NativeClassPtr, false, "SetRenderMode", "Void", "Material", "Int32");
+			IntPtr classPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.CustomCreators", "MaterialExtensions");
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeMethodInfoPtr_ApplySettings_Public_Static_Void_Material_Color_Single_Single_Color_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ApplySettings", "Void", "Material", "Color", "Single", "Single", "Color");
+			NativeMethodInfoPtr_SetRenderMode_Public_Static_Void_Material_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetRenderMode", "Void", "Material", "Int32");
 		}
 	}
 }

@@ -206,7 +206,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 258841, XrefRangeEnd = 258927, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = IntPtr.Zero;

@@ -25,7 +25,7 @@ namespace AncientWarfare3.CustomCreators.Editor
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public override unsafe void OnDestroy()
+        protected override unsafe void OnDestroy()
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;

@@ -1,6 +1,5 @@
 using System;
 
-using AncientWarfare3.Statics;
 
 using UnityEngine.UI;
 using UnityEngine;

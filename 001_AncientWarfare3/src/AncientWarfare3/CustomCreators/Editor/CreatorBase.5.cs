@@ -1,14 +1,10 @@
-using BinConversion.Extensions;
 using UnityEngine;
 using UnityEngine.UI;
-using AncientWarfare3.Editor;
 using UnityEngine.SceneManagement;
 using UnhollowerBaseLib;
-using AncientWarfare3.CustomCreators.Model;
 using UnhollowerRuntimeLib;
 using UnityEngine.EventSystems;
 using Steamworks.Ugc;
-using AncientWarfare3.UI;
 using TMPro;
 using static TMPro.TMP_Dropdown;
 

@@ -6,11 +6,7 @@ using Battlehub.RTHandles;
 using Battlehub.RTCommon;
 using Il2CppSystem.Xml.Serialization;
 using System.Xml.XPath;
-using AW.SaveLoad;
-using BW;
 using Il2CppSystem.IO;
-using AW.Controller;
-using AW.Damage;
 using UnhollowerBaseLib;
 
 namespace AncientWarfare3.CustomCreators.Editor

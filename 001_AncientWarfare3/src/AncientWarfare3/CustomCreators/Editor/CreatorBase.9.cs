@@ -122,7 +122,7 @@ namespace AncientWarfare3.CustomCreators.Editor {
             /// one model identifier against the captured state.
             /// </summary>
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
-            public unsafe bool _ValidateCurrentItemSettings_b__0(AncientWarfare3.CustomCreators.Editor.ModelIdentifier n) {;
+            public unsafe bool _ValidateCurrentItemSettings_b__0(AncientWarfare3.CustomCreators.ModelIdentifier n) {;
                 // Fails early when this wrapper has no native object, before any argument buffer
                 // is built.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -161,11 +161,11 @@ namespace AncientWarfare3.CustomCreators.Editor {
             /// These are the ranged weapon settings captured during the settings check. The value
             /// is null when the current item has none.
             /// </summary>
-            public unsafe AncientWarfare3.CustomCreators.Editor.CustomRangedWeaponSettings crw {
+            public unsafe AncientWarfare3.CustomCreators.CustomRangedWeaponSettings crw {
                 get {
                     System.IntPtr v = *(IntPtr*)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AncientWarfare3.CustomCreators.Editor.CreatorBase.__c__DisplayClass170_0.NativeFieldInfoPtr_crw));
-                    AncientWarfare3.CustomCreators.Editor.CustomRangedWeaponSettings val;
-                    if (v == System.IntPtr.Zero) {val = null;} else {val = new AncientWarfare3.CustomCreators.Editor.CustomRangedWeaponSettings(v);}
+                    AncientWarfare3.CustomCreators.CustomRangedWeaponSettings val;
+                    if (v == System.IntPtr.Zero) {val = null;} else {val = new AncientWarfare3.CustomCreators.CustomRangedWeaponSettings(v);}
                     return val;
                 }
                 set {
@@ -189,13 +189,13 @@ namespace AncientWarfare3.CustomCreators.Editor {
             /// This is the shared error list that the validation callbacks add to. Replacing it
             /// detaches later errors from any list a caller already holds.
             /// </summary>
-            public unsafe Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.Editor.CustomItemSettingsValidationError> errors {
+            public unsafe Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.CustomItemSettingsValidationError> errors {
                 get {
                     System.IntPtr v = *(IntPtr*)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AncientWarfare3.CustomCreators.Editor.CreatorBase.__c__DisplayClass170_0.NativeFieldInfoPtr_errors));
-                    Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.Editor.CustomItemSettingsValidationError> val;
+                    Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.CustomItemSettingsValidationError> val;
                     // A zero pointer means no list was captured. A non-null result wraps the
                     // native list, so adding through it changes the native contents.
-                    if (v == System.IntPtr.Zero) {val = null;} else {val = new Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.Editor.CustomItemSettingsValidationError>(v);}
+                    if (v == System.IntPtr.Zero) {val = null;} else {val = new Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.CustomItemSettingsValidationError>(v);}
                     return val;
                 }
                 set {
@@ -241,7 +241,7 @@ namespace AncientWarfare3.CustomCreators.Editor {
             }
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
             [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute( RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 258575, XrefRangeEnd = 258600, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public unsafe bool _ValidateCurrentItemSettings_b__2(AncientWarfare3.CustomCreators.Editor.CustomItemCollider n) {;
+            public unsafe bool _ValidateCurrentItemSettings_b__2(AncientWarfare3.CustomCreators.CustomItemCollider n) {;
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
                 // One slot is needed, for the collider argument.
@@ -277,13 +277,13 @@ namespace AncientWarfare3.CustomCreators.Editor {
             /// This is the list of model identifiers found unreferenced during the check. It is
             /// null until the check assigns it.
             /// </summary>
-            public unsafe Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.Editor.ModelIdentifier> unreferenced {
+            public unsafe Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.ModelIdentifier> unreferenced {
                 get {
                     System.IntPtr v = *(IntPtr*)(void*)((IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AncientWarfare3.CustomCreators.Editor.CreatorBase.__c__DisplayClass170_1.NativeFieldInfoPtr_unreferenced));
-                    Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.Editor.ModelIdentifier> val;
+                    Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.ModelIdentifier> val;
                     // Each read wraps the same native list again. Changes made through any wrapper
                     // are visible to the native code.
-                    if (v == System.IntPtr.Zero) {val = null;} else {val = new Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.Editor.ModelIdentifier>(v);}
+                    if (v == System.IntPtr.Zero) {val = null;} else {val = new Il2CppSystem.Collections.Generic.List<AncientWarfare3.CustomCreators.ModelIdentifier>(v);}
                     return val;
                 }
                 set {

@@ -4,6 +4,8 @@ using UnityEngine.UI;
 namespace AncientWarfare3.CustomCreators.Editor {
 
 public class CreatorBaseTypeSelector : MonoBehaviour {
+  public CreatorBaseTypeSelector(System.IntPtr pointer) : base(pointer) { }
+  public CreatorBaseTypeSelector() : base() { }
   public delegate void Selected(CustomItemType type);
 
   public event Selected onSelected;

@@ -4,6 +4,8 @@ namespace AncientWarfare3.CustomCreators.Editor
 {
     public class CreatorCamera : MonoBehaviour
     {
+        public CreatorCamera(System.IntPtr pointer) : base(pointer) { }
+        public CreatorCamera() : base() { }
         public delegate void Changed();
 
         private Camera cam;

@@ -4,6 +4,8 @@ namespace AncientWarfare3.CustomCreators.Editor
 {
     public partial class LightControl : MonoBehaviour
     {
+        public LightControl(System.IntPtr pointer) : base(pointer) { }
+        public LightControl() : base() { }
         public void Awake()
         {
             this.lightComp = base.GetComponent<Light>();

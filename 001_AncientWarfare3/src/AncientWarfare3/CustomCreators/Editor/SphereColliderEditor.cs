@@ -68,12 +68,12 @@ public class SphereColliderEditor : ColliderEditor
 		[CachedScanResults(RefRangeStart = 287873, RefRangeEnd = 287874, XrefRangeStart = 287853, XrefRangeEnd = 287873, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
 			// Offset is not virtual, so the method pointer is invoked directly with no override
 			// lookup.
-			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset_Public_Vector3_0, ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 			// A native exception is reported through exc and rethrown here as a managed exception;
 			// the result is only read after this check passes.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -91,10 +91,10 @@ public class SphereColliderEditor : ColliderEditor
 		[CallerCount(0)]
 		get
 		{
-			((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Radius_Public_Single_0, ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Radius_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float comes back boxed and is unboxed here; this is the native Radius getter,
 			// separate from the radius field below.
@@ -106,12 +106,12 @@ public class SphereColliderEditor : ColliderEditor
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287875, XrefRangeEnd = 287900, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnAwake()
 	{
-		((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** param = null;
 		// Virtual members resolve the override on the native object's real class before invoking,
 		// so a subclass's OnAwake runs rather than this class's.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_OnAwake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -123,10 +123,10 @@ public class SphereColliderEditor : ColliderEditor
 		[CallerCount(0)]
 		get
 		{
-			((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_Center_Public_Virtual_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Center_Public_Virtual_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Center is virtual, so a subclass may compute it differently from Offset.
 			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -142,10 +142,10 @@ public class SphereColliderEditor : ColliderEditor
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288024, XrefRangeEnd = 288029, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_SelectionEnabled_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SelectionEnabled_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boolean is read from the boxed result the native getter returns.
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -156,11 +156,11 @@ public class SphereColliderEditor : ColliderEditor
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288034, XrefRangeEnd = 288039, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void ShowHandles()
 	{
-		((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** param = null;
 		// Shows the drag handles through the native override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_ShowHandles_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowHandles_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -168,11 +168,11 @@ public class SphereColliderEditor : ColliderEditor
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288039, XrefRangeEnd = 288044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void HideHandles()
 	{
-		((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** param = null;
 		// Hides the drag handles through the native override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_HideHandles_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HideHandles_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -180,11 +180,11 @@ public class SphereColliderEditor : ColliderEditor
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288044, XrefRangeEnd = 288050, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DeselectHandles()
 	{
-		((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** param = null;
 		// Clears handle selection through the native override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_DeselectHandles_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeselectHandles_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -192,11 +192,11 @@ public class SphereColliderEditor : ColliderEditor
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288083, XrefRangeEnd = 288096, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void ResetColor()
 	{
-		((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** param = null;
 		// Restores ring colours through the native override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_ResetColor_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetColor_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -208,7 +208,7 @@ public class SphereColliderEditor : ColliderEditor
 		IntPtr exc = default(IntPtr);
 		void** param = null;
 		// Allocation alone leaves native fields at their defaults until this constructor call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -268,7 +268,7 @@ public class SphereColliderEditor : ColliderEditor
 		{
 			// The field lives inside the native object, so its address is the object pointer plus
 			// the offset the runtime reports for "sphere"; nothing is cached on the managed side.
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sphere));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sphere));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Transform result;
 			// A zero pointer in the native field means no object is assigned, so null is returned
@@ -287,10 +287,10 @@ public class SphereColliderEditor : ColliderEditor
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the garbage collector's write barrier; storing
 			// the pointer directly could leave the collector unaware of the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sphere)), ((Il2CppObjectBase)value).Il2CppObjectBaseToPtr());
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sphere)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -301,7 +301,7 @@ public class SphereColliderEditor : ColliderEditor
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rings));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rings));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Il2CppReferenceArray<Transform> result;
 			if (intPtr2 == IntPtr.Zero)
@@ -316,8 +316,8 @@ public class SphereColliderEditor : ColliderEditor
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rings)), ((Il2CppObjectBase)value).Il2CppObjectBaseToPtr());
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rings)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -328,7 +328,7 @@ public class SphereColliderEditor : ColliderEditor
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handles));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handles));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Il2CppReferenceArray<ColliderEditorHandle> result;
 			if (intPtr2 == IntPtr.Zero)
@@ -343,8 +343,8 @@ public class SphereColliderEditor : ColliderEditor
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handles)), ((Il2CppObjectBase)value).Il2CppObjectBaseToPtr());
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handles)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -352,14 +352,14 @@ public class SphereColliderEditor : ColliderEditor
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius));
 			// Value fields are read straight from native memory with no unboxing and no null check
 			// on the field itself.
 			return *(float*)(void*)intPtr;
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius)) = value;
 		}
 	}
 
@@ -370,7 +370,7 @@ public class SphereColliderEditor : ColliderEditor
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			SphereCollider result;
 			if (intPtr2 == IntPtr.Zero)
@@ -385,8 +385,8 @@ public class SphereColliderEditor : ColliderEditor
 		}
 		set
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col)), ((Il2CppObjectBase)value).Il2CppObjectBaseToPtr());
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -394,14 +394,14 @@ public class SphereColliderEditor : ColliderEditor
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultRingColor));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultRingColor));
 			// Color is a value type copied out of the native field, so changing the returned value
 			// does not change the editor until it is assigned back.
 			return *(Color*)(void*)intPtr;
 		}
 		set
 		{
-			*(Color*)((byte*)((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull() + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultRingColor)) = value;
+			*(Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultRingColor)) = value;
 		}
 	}
 }

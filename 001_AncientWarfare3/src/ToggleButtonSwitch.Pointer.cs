@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+
+public partial class ToggleButtonSwitch : MonoBehaviour
+{
+    /// <summary>
+    /// Wraps the component of an existing native object, as the creator panels that hold one in a
+    /// field read it back.
+    /// </summary>
+    public ToggleButtonSwitch(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public ToggleButtonSwitch()
+    {
+    }
+}
