@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using static CustomBattleData;
 using AncientWarfare3.AW3AI;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Turret that fires on a random cooldown at targetData.target and reports fixed targeting settings

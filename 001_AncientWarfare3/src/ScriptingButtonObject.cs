@@ -8,27 +8,9 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
     using UnityEngine;
-    using Assets.Scripts.Unity;
-    using Assets.Scripts.Unity.UI_New;
-    using Assets.Scripts.Unity.UI_New.DevConsole;
-    using Assets.Scripts.Unity.UI_New.InGame_Menus.Feedbacks;
-    using Assets.Scripts.Unity.UI_New.Main_Menus;
-    using Assets.Scripts.Unity.UI_New.Main_Menus.CompanyStatues;
-    using Assets.Scripts.Unity.UI_New.Main_Menus.CompanyStatues.VictorCompany;
-    using Assets.Scripts.Unity.UI_New.Main_Menus.Heraldry;
-    using Assets.Scripts.Unity.UI_New.Main_Menus.Workshop;
-    using Assets.Scripts.Unity.UI_New.Main_Menus.Workshop.Templates;
-    using Assets.Scripts.Unity.UI_New.Popups;
-    using Assets.Scripts.Unity.UI_New.Popups.CurrentMap;
-    using Assets.Scripts.Unity.UI_New.Trophies;
-    using BinConversion;
-    using Il2CppDummyDLL;
     using MIConvexHull;
     using Steamworks;
     using Steamworks.Data;
-    using BinConversion.Rust;
-    using BinConversion.Rust.Serializable;
-    using BinConversion.Rust.SerializedState;
     using SolleRix.Noise;
     using UnityEngine.AI;
     using UnityEngine.Assertions.Must;
@@ -42,7 +24,6 @@ using UnhollowerRuntimeLib.XrefScans;
     using AncientWarfare3;
     using AncientWarfare3.VisualScripting;
     using AncientWarfare3.VisualScripting.Runtime;
-    using AncientWarfare3.VisualScripting.Runtime.Conditions;
 
 /// <summary>
 /// Managed wrapper over a native ScriptingButtonObject. Fields live in native memory and methods

@@ -9,7 +9,6 @@ using Il2CppSystem.Reflection;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;
 using AncientWarfare3.VisualScripting;
-using InstantPathLib;
 
 public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel>
 {

@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed view of a native panel object. Every member reads or writes native memory or invokes a

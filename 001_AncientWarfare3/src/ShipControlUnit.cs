@@ -4,6 +4,7 @@ using AncientWarfare3.ShipMovement;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed view of the native ship unit. Every member either forwards to a native method through

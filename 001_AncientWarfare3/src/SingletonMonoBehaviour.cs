@@ -12,6 +12,10 @@ public abstract partial class SingletonMonoBase : MonoBehaviour
     public SingletonMonoBase(IntPtr pointer) : base(pointer)
     {
     }
+
+    protected SingletonMonoBase()
+    {
+    }
     
     public abstract ResetMode DestructionMode { get; }
     public abstract void ClearRef();
@@ -23,6 +27,10 @@ public abstract partial class SingletonMonoBase : MonoBehaviour
 public class SingletonMonoBehaviour<T> : SingletonMonoBase where T : Component
 {
 	public SingletonMonoBehaviour(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	protected SingletonMonoBehaviour()
 	{
 	}
 	

@@ -6,6 +6,7 @@ using Steamworks;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.AI;
+using AncientWarfare3;
 
 /// <summary>
 /// Wrapper for the game's native SpectateHUD singleton. Every member forwards to the native object

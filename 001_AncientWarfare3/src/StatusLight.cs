@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed wrapper over a native StatusLight object. State lives in the native object, and each

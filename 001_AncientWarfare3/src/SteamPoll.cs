@@ -1,4 +1,5 @@
 using Steamworks.Data;
+using AncientWarfare3;
 
 public class SteamPoll
 {

@@ -7,6 +7,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using AncientWarfare3;
 using static UnhollowerBaseLib.IL2CPP;
 
 public class SteamPollUI : MonoBehaviour

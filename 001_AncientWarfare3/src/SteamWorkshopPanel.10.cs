@@ -4,7 +4,6 @@ using Steamworks.Data;
 using UnityEngine.SceneManagement;
 using TMPro;
 using Steamworks.Ugc;
-using BinConversion;
 
 public partial class SteamWorkshopPanel : SingletonMonoBehaviour<SteamWorkshopPanel>
 {

@@ -1,4 +1,3 @@
-using CraftingTableAddon.Object;
 using MelonLoader;
 using System;
 using System.Security.Policy;

@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using TMPro;
-using AncientWarfare3.GameSettings;
 
 public partial class SteamWorkshopPanel : SingletonMonoBehaviour<SteamWorkshopPanel>
 {

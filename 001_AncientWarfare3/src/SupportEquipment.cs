@@ -5,6 +5,7 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
+using AncientWarfare3;
 
 public unsafe partial class SupportEquipment : MonoBehaviour
 {

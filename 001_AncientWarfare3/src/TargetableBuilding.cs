@@ -4,6 +4,7 @@ using AncientWarfare3.AW3AI;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed view of a native building component that targeting code can treat like a unit. Every

@@ -4,6 +4,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 public class Tooltip : MonoBehaviour
 {

@@ -5,6 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy over a native TraderItem object. Every property reads or writes the native field

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using BinConversion;
 using MIConvexHull;
-using Analytics;
-using GameDataEditor;
 using SolleRix.Noise;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -19,7 +16,6 @@ using UnityEngine.Analytics;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
 using Steamworks;
-using TheraBytes.BetterUi;
 
 public class TransportVehicleSettingsPanel : EditorObjectSettingsPanel
 {

@@ -1,5 +1,4 @@
 using System;
-using ILCheck = BinConversion.ILCheck;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

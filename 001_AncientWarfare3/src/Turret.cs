@@ -1,9 +1,7 @@
 using System;
 using UnityEngine;
-using BinConversion;
 using UnityEngine.AI;
-using W4754;
-using Netcode;
+using AncientWarfare3;
 
 public partial class Turret : MonoBehaviour{
     public GameObject[] attackPoints;

@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy over a native UI_ClickSelector instance. Every member forwards to the native

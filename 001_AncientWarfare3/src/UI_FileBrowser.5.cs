@@ -1,4 +1,3 @@
-using BinConversion.Binary;
 using Il2CppSystem.IO;
 using System;
 using UnhollowerBaseLib;

@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 public class UI_FileBrowserItem : UI_StackPanelItem
 {

@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
+using AncientWarfare3;
 
 /// <summary>
 /// Toggle state and its per-state display settings; the methods that apply them to the linked

@@ -5,6 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed view of the native UnitData object. Every property reads or writes native memory

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using AncientWarfare3;
 
 public partial class UnitEquipment : MonoBehaviour
 {

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
+using AncientWarfare3;
 
 public partial class UnitEquipment : MonoBehaviour
 {

@@ -1,5 +1,6 @@
 using System;
 using UnhollowerBaseLib;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy for the game's flashlight attachment; it holds only a native pointer, and every

@@ -1,5 +1,6 @@
 using System;
 using UnhollowerBaseLib;
+using AncientWarfare3;
 
 /// <summary>
 /// Proxy for the laser attachment; TurnOn and TurnOff dispatch virtually in native code, while

@@ -1,4 +1,5 @@
 using UnityEngine;
+using AncientWarfare3;
 
 public class WeaponSettingsItem : UI_ListViewItem
 {

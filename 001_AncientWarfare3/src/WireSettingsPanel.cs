@@ -4,6 +4,7 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy for the game's native WireSettingsPanel. It keeps no state of its own. Every field

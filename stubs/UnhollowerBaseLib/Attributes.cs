@@ -14,10 +14,11 @@ namespace UnhollowerBaseLib.Attributes
 	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
 	public partial class CachedScanResultsAttribute : Attribute
 	{
-		public int RefRangeStart;
-		public int RefRangeEnd;
-		public int XrefRangeStart;
-		public int XrefRangeEnd;
+		// The files write the ranges as int, uint (195130U) and long (155733L) literals: long takes all three.
+		public long RefRangeStart;
+		public long RefRangeEnd;
+		public long XrefRangeStart;
+		public long XrefRangeEnd;
 		public long MetadataInitTokenRva;
 		public long MetadataInitFlagRva;
 	}
