@@ -106,7 +106,7 @@ public class ScriptingFogAreaSettingsPanel : EditorObjectSettingsPanel
         }));
 
     }
-    public override void Activate(List<GameObject> selectedUnits)
+    public override void Activate(Il2CppSystem.Collections.Generic.List<GameObject> selectedUnits)
     {
         for(int i = 0; i < selectedUnits.Count; i++)
         {

@@ -152,7 +152,7 @@ public class ScriptingWallSettingsPanel : EditorObjectSettingsPanel
 	/// merged settings. Any exception, including one thrown by Merge, is swallowed here, so the
 	/// panel can be left showing stale values.
 	/// </summary>
-	protected override void Activate(Il2CppSystem.Collections.Generic.List<GameObject> selectedUnits)
+	public override void Activate(Il2CppSystem.Collections.Generic.List<GameObject> selectedUnits)
 	{
 		try
 		{
