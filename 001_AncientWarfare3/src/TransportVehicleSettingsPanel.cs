@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using BinConversion;
 using MIConvexHull;
-using Analytics;
-using GameDataEditor;
 using SolleRix.Noise;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,5 +1,4 @@
 using System;
-using Serialization;
 
 namespace AncientWarfare3.CustomCreators;
 
@@ -7,6 +6,7 @@ public partial class CustomComplexObjectSettings : CustomGenericObjectSettings
 {
 	public partial class CCO_TextComponent
 	{
+		public CCO_TextComponent(IntPtr pointer) : base(pointer) { }
 		public InfoField warningMessage;
 
 		/// <summary>
