@@ -1,6 +1,6 @@
 using System;
 
-public abstract class DespawnData : Il2CppSystem.Object
+public abstract partial class DespawnData : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr__minBodyPartTime_k__BackingField;
 	private static readonly nint NativeFieldInfoPtr__maxBodyPartTime_k__BackingField;

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
+using AncientWarfare3;
 
 /// <summary>
 /// This managed wrapper over the native cuboid obstacle holds no managed state. Every member reads,

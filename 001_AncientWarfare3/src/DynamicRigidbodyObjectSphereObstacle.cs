@@ -7,6 +7,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// This class is a sphere-shaped obstacle attached to a moving rigidbody in the land movement

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using MyMeshClass;
 using UnhollowerBaseLib;
 using UnityEngine;

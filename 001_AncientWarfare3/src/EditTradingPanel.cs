@@ -6,6 +6,7 @@ using UnityEngine.UI;
 using UnhollowerBaseLib;
 using AncientWarfare.Equipment.Attachment;
 using static EquipmentDatabase;
+using AncientWarfare3;
 
 public class EditTradingPanel : MonoBehaviour
 {

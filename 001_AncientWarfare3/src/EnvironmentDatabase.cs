@@ -4,6 +4,7 @@ using AncientWarfare3.CustomCreators;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 public partial class EnvironmentDatabase : ScriptableObject
 {

@@ -3,6 +3,7 @@ using AncientWarfare3.VisualScripting;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 public partial class EquipmentDatabase : ScriptableObject
 {

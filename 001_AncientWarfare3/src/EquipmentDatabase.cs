@@ -1,5 +1,6 @@
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 public partial class EquipmentDatabase : UnityEngine.ScriptableObject
 {

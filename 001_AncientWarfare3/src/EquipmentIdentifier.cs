@@ -2,6 +2,7 @@ using UnityEngine;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed view of the native component placed on equipment objects; every property reads or writes

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 #nullable disable
 
@@ -78,7 +79,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76944L, XrefRangeEnd = 76947L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76944, XrefRangeEnd = 76947, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _GetFilteredList_b__3(UI_ListView.UI_ListViewItemData n)
 		{
 			// This throws early if the wrapper no longer points at a native object, before any
@@ -169,7 +170,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76947L, XrefRangeEnd = 76950L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76947, XrefRangeEnd = 76950, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _AddTemporaryItemIfRequired_b__0(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -246,7 +247,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76950L, XrefRangeEnd = 76953L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76950, XrefRangeEnd = 76953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__0(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -259,7 +260,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76953L, XrefRangeEnd = 76956L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76953, XrefRangeEnd = 76956, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__1(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -272,7 +273,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76956L, XrefRangeEnd = 76959L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76956, XrefRangeEnd = 76959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__2(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -285,7 +286,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76959L, XrefRangeEnd = 76962L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76959, XrefRangeEnd = 76962, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__3(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -298,7 +299,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76962L, XrefRangeEnd = 76965L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76962, XrefRangeEnd = 76965, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__4(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -311,7 +312,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76965L, XrefRangeEnd = 76968L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76965, XrefRangeEnd = 76968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__5(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -324,7 +325,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76968L, XrefRangeEnd = 76971L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76968, XrefRangeEnd = 76971, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__6(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -337,7 +338,7 @@ public partial class EquipmentPanel : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 76971L, XrefRangeEnd = 76974L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76971, XrefRangeEnd = 76974, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__7(UI_ListView.UI_ListViewItemData n)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,5 +1,6 @@
 using System;
 using UnhollowerBaseLib;
+using AncientWarfare3;
 
 public partial class EquipmentPanel : UnityEngine.MonoBehaviour
 {

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
+using AncientWarfare3;
 
 public partial class EquipmentPanel : MonoBehaviour
 {

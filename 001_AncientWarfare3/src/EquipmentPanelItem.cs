@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 public class EquipmentPanelItem : UI_ListViewItem
 {

@@ -6,6 +6,7 @@ using UnityEngine.UI;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
+using AncientWarfare3;
 
 public class EquipmentPanelScrollView : MonoBehaviour
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using MIConvexHull;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 /// <summary>
 /// Plain native object, not a component, built from airdrop settings and used to pick equipment.

@@ -5,6 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object of the same name. Every member forwards to the native

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed wrapper over the native FlameCatapultProjectile object; every member reads or calls

@@ -8,7 +8,7 @@ using UnityEngine;
 public class FogVolumeLight : MonoBehaviour
 {
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 3077L, XrefRangeEnd = 3094L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3077, XrefRangeEnd = 3094, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnEnable()
 	{
 		// The result is discarded; the call only rejects a wrapper whose native pointer is zero
@@ -24,7 +24,7 @@ public class FogVolumeLight : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 3094L, XrefRangeEnd = 3097L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3094, XrefRangeEnd = 3097, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe FogVolumeLight() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FogVolumeLight>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);

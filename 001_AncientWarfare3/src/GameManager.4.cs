@@ -11,6 +11,7 @@ using UnityEngine.SceneManagement;
 
 using Object = UnityEngine.Object;
 using Steamworks;
+using AncientWarfare3;
 
 
 public partial class GameManager : MonoBehaviour

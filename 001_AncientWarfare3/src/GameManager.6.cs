@@ -2,7 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using MIConvexHull;
 using Steamworks;
 using TMPro;

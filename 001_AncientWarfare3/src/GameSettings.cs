@@ -13,13 +13,13 @@ using UnityEngine.UI;
 /// Load, Save and ApplyModified forward to the native methods.
 /// </summary>
 [Serializable]
-public class GameSettings : BaseSettings
+public partial class GameSettings : BaseSettings
 {
 	/// <summary>
 	/// This returns the file name reported by the native object. Virtual dispatch is used, so the
 	/// result depends on the object's actual runtime class.
 	/// </summary>
-	public unsafe override string FileName { [CallerCount(0)] [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 125236, XrefRangeEnd = 125238, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get {
+	protected unsafe override string FileName { [CallerCount(0)] [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 125236, XrefRangeEnd = 125238, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get {
 		// This throws on the managed side if the wrapper holds no native object, before any
 		// runtime call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Steamworks;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -15,7 +15,7 @@ public partial class GraphicSettings : BaseSettings
 	/// Name of the file these settings are stored in. It is taken from the native override, so
 	/// BaseSettings can find the file for this settings type.
 	/// </summary>
-	public override unsafe string FileName
+	protected override unsafe string FileName
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129253, XrefRangeEnd = 129255, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

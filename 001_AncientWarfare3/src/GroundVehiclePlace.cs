@@ -125,7 +125,7 @@ public partial class GroundVehiclePlace : MonoBehaviour
   }
 
   /// <summary>
-  /// The whole Pose struct is copied in and out. Changing a member of the returned copy does not
+  /// The whole Pose value is copied in and out. Changing a member of the returned copy does not
   /// reach the field unless the copy is assigned back.
   /// </summary>
   public unsafe GroundVehiclePlace.Pose pose

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed wrapper over a native Hostage component. Every member either calls into the native

@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed wrapper over the game's native IconSwitchButton component. Every field is read or

@@ -4,6 +4,7 @@ using UnhollowerBaseLib.Attributes;
 using System;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
+using AncientWarfare3;
 
 [Serializable]
 [StructLayout(LayoutKind.Explicit)]

@@ -1,4 +1,4 @@
-using BinConversion;
+using MELDEVEX.BinConversion;
 using Steamworks;
 using System;
 using TMPro;

@@ -1,4 +1,4 @@
-using BinConversion;
+using MELDEVEX.BinConversion;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
 using Il2CppSystem.Linq;

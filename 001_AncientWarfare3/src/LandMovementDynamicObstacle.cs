@@ -1,5 +1,6 @@
 using UnityEngine;
 using MIConvexHull;
+using AncientWarfare3;
 
 public partial class LandMovementDynamicObstacle : MonoBehaviour
 {

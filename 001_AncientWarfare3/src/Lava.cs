@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Managed proxy over the native Lava component; the code shown only moves pointers and raw field

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using AncientWarfare3;
 
 /// <summary>
 /// Per-frame variant of Lava: damage is checked in Update, not through trigger callbacks.
