@@ -1,8 +1,13 @@
+using System;
 using UnityEngine;
 using UnityEngine.UI;
 
 public class DialogNodeAnswerItem : MonoBehaviour
 {
+    public DialogNodeAnswerItem() : base() { }
+
+    public DialogNodeAnswerItem(IntPtr pointer) : base(pointer) { }
+
     public RectTransform Rt
     {
         get

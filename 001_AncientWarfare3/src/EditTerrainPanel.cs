@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using MELDEVEX.BinConversion;
-using MyMeshClass;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
-using MapDetailCreator;
-using FPScontrol;
 
 /// <summary>
 /// A single shared instance of the panel comes through the SingletonMonoBehaviour base class.

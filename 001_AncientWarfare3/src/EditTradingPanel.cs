@@ -4,7 +4,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using UnhollowerBaseLib;
-using AncientWarfare.Equipment.Attachment;
 using static EquipmentDatabase;
 using AncientWarfare3;
 

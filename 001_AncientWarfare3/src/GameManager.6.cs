@@ -14,7 +14,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Color = UnityEngine.Color;
-using TMPro.SpriteAssetUtilities;
 
 public partial class GameManager : MonoBehaviour
 {

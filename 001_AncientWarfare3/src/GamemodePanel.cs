@@ -8,7 +8,7 @@ using UnityEngine;
 /// Managed proxy for the native GamemodePanel; every member forwards to the game's own code, so
 /// behaviour lives natively and only the call plumbing is here.
 /// </summary>
-public class GamemodePanel : MonoBehaviour
+public partial class GamemodePanel : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
 

@@ -33,7 +33,7 @@ public abstract partial class GenericBuildingSystem : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetCurrentData_Public_Static_GenericBuildingSystemData_0;
 
-	public static Dictionary<int, List<GenericBuildingSystemObject>> RegisteredObjects
+	public static unsafe Dictionary<int, List<GenericBuildingSystemObject>> RegisteredObjects
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 126029, XrefRangeEnd = 126033, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -2,7 +2,6 @@ using MELDEVEX.BinConversion;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
 using Il2CppSystem.Linq;
-using rensaria;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
