@@ -336,8 +336,8 @@ public class DynamicRigidbodyObjectSphereObstacle : DynamicRigidbodyObjectObstac
 		// The argument array holds raw native pointers in parameter order: data first, then
 		// blocked. A null argument is passed as a zero pointer, not rejected here.
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blocked);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blocked);
 		// The method is resolved through the object's virtual table first, so a native subclass
 		// that overrides UpdateObstacle runs its own version. Invoking the stored method pointer
 		// directly would always run this class's version instead.

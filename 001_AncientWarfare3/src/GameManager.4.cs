@@ -178,7 +178,7 @@ public partial class GameManager : MonoBehaviour
 	
 	#region MATERIAL SYSTEMS =================================================
 	// Pool used for cloth material handling for performance.
-	public MeshPool<MaterialProp> ArmorMeshPool { get; private set; }
+	public MeshPool<Armor.MaterialProp> ArmorMeshPool { get; private set; }
 	public MeshPool<ClothingMatProp> ClothingMeshPool { get; private set; }
 	public ClothingTextureMaterialPool<SerializableColor> ClothingTextureMaterialPool { get; private set; }
 	#endregion

@@ -936,7 +936,7 @@ public abstract class LandMovementSystemGenerator : global::Il2CppSystem.Object
 			}
 		}
 
-		public unsafe NavigationBalance navBalance
+		public unsafe CustomBattleData.NavigationBalance navBalance
 		{
 			get
 			{
@@ -946,7 +946,7 @@ public abstract class LandMovementSystemGenerator : global::Il2CppSystem.Object
 				{
 					return null;
 				}
-				return new NavigationBalance(intPtr);
+				return new CustomBattleData.NavigationBalance(intPtr);
 			}
 			set
 			{

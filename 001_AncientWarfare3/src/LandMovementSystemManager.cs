@@ -340,7 +340,7 @@ public class LandMovementSystemManager : SingletonMonoBehaviour<LandMovementSyst
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0);
-            return Unbox<bool>(InvokeNative(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args));
+            return LandMovementSystemManager.Unbox<bool>(InvokeNative(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args));
         }
 
         [CallerCount(0)]
@@ -349,7 +349,7 @@ public class LandMovementSystemManager : SingletonMonoBehaviour<LandMovementSyst
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0);
-            return Unbox<int>(InvokeNative(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null));
+            return LandMovementSystemManager.Unbox<int>(InvokeNative(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null));
         }
 
         [CallerCount(1)]
@@ -410,7 +410,7 @@ public class LandMovementSystemManager : SingletonMonoBehaviour<LandMovementSyst
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0);
-            return Unbox<int>(InvokeNative(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null));
+            return LandMovementSystemManager.Unbox<int>(InvokeNative(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null));
         }
 
         [CallerCount(0)]
@@ -421,7 +421,7 @@ public class LandMovementSystemManager : SingletonMonoBehaviour<LandMovementSyst
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0);
-            return Unbox<bool>(InvokeNative(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args));
+            return LandMovementSystemManager.Unbox<bool>(InvokeNative(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args));
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
