@@ -559,7 +559,7 @@ public partial class GameManager : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// There is one argument slot, for the UnitKilled delegate.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_add_onUnitKilled_Public_Void_UnitKilled_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -577,7 +577,7 @@ public partial class GameManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(value));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_remove_onUnitKilled_Public_Void_UnitKilled_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -12,7 +12,7 @@ public partial class LearningNodeLinkData
 	public string after;
 }
 
-public class LearningHelperGraph : ScriptableObject
+public partial class LearningHelperGraph : ScriptableObject
 {
 	public class LinkedNode
 	{
