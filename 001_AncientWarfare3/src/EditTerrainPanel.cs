@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using BinConversion;
-using MyMeshClass;
+using MELDEVEX.BinConversion;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
-using MapDetailCreator;
-using FPScontrol;
 
 /// <summary>
 /// A single shared instance of the panel comes through the SingletonMonoBehaviour base class.

@@ -4,8 +4,8 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using UnhollowerBaseLib;
-using AncientWarfare.Equipment.Attachment;
 using static EquipmentDatabase;
+using AncientWarfare3;
 
 public class EditTradingPanel : MonoBehaviour
 {

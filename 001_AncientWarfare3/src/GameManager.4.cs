@@ -11,6 +11,7 @@ using UnityEngine.SceneManagement;
 
 using Object = UnityEngine.Object;
 using Steamworks;
+using AncientWarfare3;
 
 
 public partial class GameManager : MonoBehaviour
@@ -177,7 +178,7 @@ public partial class GameManager : MonoBehaviour
 	
 	#region MATERIAL SYSTEMS =================================================
 	// Pool used for cloth material handling for performance.
-	public MeshPool<MaterialProp> ArmorMeshPool { get; private set; }
+	public MeshPool<Armor.MaterialProp> ArmorMeshPool { get; private set; }
 	public MeshPool<ClothingMatProp> ClothingMeshPool { get; private set; }
 	public ClothingTextureMaterialPool<SerializableColor> ClothingTextureMaterialPool { get; private set; }
 	#endregion

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using MIConvexHull;
 using Steamworks;
 using TMPro;
@@ -14,7 +14,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Color = UnityEngine.Color;
-using TMPro.SpriteAssetUtilities;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,8 +1,7 @@
-using BinConversion;
+using MELDEVEX.BinConversion;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
 using Il2CppSystem.Linq;
-using rensaria;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
