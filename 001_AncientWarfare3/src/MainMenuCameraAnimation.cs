@@ -14,7 +14,7 @@ using UnityEngine;
 public class MainMenuCameraAnimation : MonoBehaviour
 {
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 155633L, XrefRangeEnd = 155649L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 155633, XrefRangeEnd = 155649, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		// Throws here if this proxy has no native object, before any invoke is attempted.
@@ -29,7 +29,7 @@ public class MainMenuCameraAnimation : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 155649L, XrefRangeEnd = 155652L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 155649, XrefRangeEnd = 155652, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MainMenuCameraAnimation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MainMenuCameraAnimation>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);

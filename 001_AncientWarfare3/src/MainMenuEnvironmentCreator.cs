@@ -13,7 +13,7 @@ using UnhollowerRuntimeLib;
 public class MainMenuEnvironmentCreator : SingletonMonoBehaviour<MainMenuEnvironmentCreator>
 {
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 155652L, XrefRangeEnd = 155662L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 155652, XrefRangeEnd = 155662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
 	{
 		// Fails early on a proxy with no native object.
@@ -26,7 +26,7 @@ public class MainMenuEnvironmentCreator : SingletonMonoBehaviour<MainMenuEnviron
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 155662L, XrefRangeEnd = 155666L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 155662, XrefRangeEnd = 155666, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MainMenuEnvironmentCreator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MainMenuEnvironmentCreator>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);

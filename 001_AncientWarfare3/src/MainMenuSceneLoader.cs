@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using AssetBundleHandler;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using UI;
 using System.Collections;
 using UnityEngine;

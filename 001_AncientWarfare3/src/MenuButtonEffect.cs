@@ -51,7 +51,7 @@ public class MenuButtonEffect : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 155697L, XrefRangeEnd = 155699L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 155697, XrefRangeEnd = 155699, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -72,7 +72,7 @@ public class MenuButtonEffect : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 155699L, XrefRangeEnd = 155733L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 155699, XrefRangeEnd = 155733, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void OnPointerExit(PointerEventData eventData)
 	{
 		IntPtr intPtr = default(IntPtr);

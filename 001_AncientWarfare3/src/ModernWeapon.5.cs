@@ -306,15 +306,15 @@ public partial class ModernWeapon : Weapon
 		}
 	}
 
-	public unsafe ModernWeapon.Caliber caliber
+	public unsafe BulletDatabase.Caliber caliber
 	{
 		get
 		{
-			return *(ModernWeapon.Caliber*)((byte*)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ModernWeapon.NativeFieldInfoPtr_caliber));
+			return *(BulletDatabase.Caliber*)((byte*)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ModernWeapon.NativeFieldInfoPtr_caliber));
 		}
 		set
 		{
-			*(ModernWeapon.Caliber*)((byte*)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ModernWeapon.NativeFieldInfoPtr_caliber)) = value;
+			*(BulletDatabase.Caliber*)((byte*)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ModernWeapon.NativeFieldInfoPtr_caliber)) = value;
 		}
 	}
 

@@ -126,7 +126,7 @@ public class MultiselectDropdown : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 166836L, XrefRangeEnd = 166838L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166836, XrefRangeEnd = 166838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe void _Update_b__3()
 		{
@@ -233,7 +233,7 @@ public class MultiselectDropdown : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 166838L, XrefRangeEnd = 166840L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166838, XrefRangeEnd = 166840, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe void _Update_b__0()
 		{
@@ -329,7 +329,7 @@ public class MultiselectDropdown : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 166840L, XrefRangeEnd = 166858L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166840, XrefRangeEnd = 166858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe void _Update_b__1()
 		{
@@ -448,7 +448,7 @@ public class MultiselectDropdown : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 166858L, XrefRangeEnd = 166861L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166858, XrefRangeEnd = 166861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[SpecialName]
 	public unsafe void add_onValueChanged(ValueChanged value)
 	{
@@ -462,7 +462,7 @@ public class MultiselectDropdown : MonoBehaviour
 
 	[CallerCount(0)]
 	[SpecialName]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 166861L, XrefRangeEnd = 166864L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166861, XrefRangeEnd = 166864, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_onValueChanged(ValueChanged value)
 	{
 		// Removing a handler that was never added goes through the native remove, which leaves the
@@ -475,7 +475,7 @@ public class MultiselectDropdown : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 166864L, XrefRangeEnd = 166867L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166864, XrefRangeEnd = 166867, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe void Awake()
 	{
@@ -488,7 +488,7 @@ public class MultiselectDropdown : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 166867L, XrefRangeEnd = 167001L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166867, XrefRangeEnd = 167001, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe void Update()
 	{
@@ -499,7 +499,7 @@ public class MultiselectDropdown : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 167020L, RefRangeEnd = 167023L, XrefRangeStart = 167001L, XrefRangeEnd = 167020L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 167020, RefRangeEnd = 167023, XrefRangeStart = 167001, XrefRangeEnd = 167020, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(3)]
 	public unsafe void UpdateToggleVisuals(Toggle toggle)
 	{
@@ -511,7 +511,7 @@ public class MultiselectDropdown : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167026L, XrefRangeEnd = 167034L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167026, XrefRangeEnd = 167034, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe MultiselectDropdown()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiselectDropdown>.NativeClassPtr))

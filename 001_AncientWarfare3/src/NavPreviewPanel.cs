@@ -6,7 +6,7 @@ using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;
-using BinConversion;
+using MELDEVEX.BinConversion;
 
 public class NavPreviewPanel : MonoBehaviour
 {

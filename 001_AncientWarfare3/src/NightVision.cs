@@ -15,7 +15,7 @@ using UnityEngine;
 public class NightVision : MonoBehaviour
 {
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0L, XrefRangeStart = 169040, XrefRangeEnd = 169058L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169040, XrefRangeEnd = 169058, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
         IntPtr intPtr = default;
@@ -29,7 +29,7 @@ public class NightVision : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0L, XrefRangeStart = 169058, XrefRangeEnd = 169093L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169058, XrefRangeEnd = 169093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnRenderImage(RenderTexture source, RenderTexture destination)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -44,7 +44,7 @@ public class NightVision : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0L, XrefRangeStart = 169093, XrefRangeEnd = 169096L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169093, XrefRangeEnd = 169096, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe NightVision() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NightVision>.NativeClassPtr))
     {
         IntPtr intPtr = default;

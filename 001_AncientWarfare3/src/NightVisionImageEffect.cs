@@ -15,7 +15,7 @@ using UnityEngine;
 public class NightVisionImageEffect : MonoBehaviour
 {
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0L, XrefRangeStart = 169096, XrefRangeEnd = 169111L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169096, XrefRangeEnd = 169111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnRenderImage(RenderTexture source, RenderTexture destination)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

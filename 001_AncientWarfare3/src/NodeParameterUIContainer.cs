@@ -67,7 +67,7 @@ public class NodeParameterUIContainer : HoverDetector
     // Methods
     private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
 
-    [CallerCount(0), CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 226478L, XrefRangeEnd = 226519L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 226478, XrefRangeEnd = 226519, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void Awake()
     {
         IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -81,7 +81,7 @@ public class NodeParameterUIContainer : HoverDetector
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    [CallerCount(0), CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 226519L, XrefRangeEnd = 226523L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 226519, XrefRangeEnd = 226523, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public NodeParameterUIContainer() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<NodeParameterUIContainer>.NativeClassPtr))
     {
         IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -115,7 +115,7 @@ public class NodeParameterUIContainer : HoverDetector
 
     private static readonly nint NativeMethodInfoPtr__Awake_b__3_0_Private_Void_0;
 
-    [CallerCount(0), CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 226523L, XrefRangeEnd = 226527L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 226523, XrefRangeEnd = 226527, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void _Awake_b__3_0()
     {
         IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -129,7 +129,7 @@ public class NodeParameterUIContainer : HoverDetector
 
     private static readonly nint NativeMethodInfoPtr__Awake_b__3_1_Private_Void_0;
 
-    [CallerCount(0), CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 226527L, XrefRangeEnd = 226531L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 226527, XrefRangeEnd = 226531, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void _Awake_b__3_1()
     {
         IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -30,7 +30,7 @@ public class NoiseController : Il2CppSystem.Object
 	public unsafe float LastNoiseTimer
 	{
 		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = 169111, RefRangeEnd = 169113L, XrefRangeStart = 169111, XrefRangeEnd = 169111L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 169111, RefRangeEnd = 169113, XrefRangeStart = 169111, XrefRangeEnd = 169111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -72,7 +72,7 @@ public class NoiseController : Il2CppSystem.Object
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 169115, RefRangeEnd = 169117L, XrefRangeStart = 169113, XrefRangeEnd = 169115L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 169115, RefRangeEnd = 169117, XrefRangeStart = 169113, XrefRangeEnd = 169115, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -82,7 +82,7 @@ public class NoiseController : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0L, XrefRangeStart = 169117, XrefRangeEnd = 169119L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169117, XrefRangeEnd = 169119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe NoiseController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NoiseController>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

@@ -155,7 +155,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 174700L, XrefRangeEnd = 174714L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174700, XrefRangeEnd = 174714, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Awake()
 	{
 		// Throws early when this wrapper has no native object, before the virtual lookup below
@@ -170,7 +170,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 174714L, XrefRangeEnd = 174737L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174714, XrefRangeEnd = 174737, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe void Start()
 	{
@@ -179,7 +179,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 174820L, RefRangeEnd = 174821L, XrefRangeStart = 174737L, XrefRangeEnd = 174820L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 174820, RefRangeEnd = 174821, XrefRangeStart = 174737, XrefRangeEnd = 174820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1)]
 	public unsafe void FindNeighbours()
 	{
@@ -196,7 +196,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 174847L, RefRangeEnd = 174851L, XrefRangeStart = 174821L, XrefRangeEnd = 174847L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 174847, RefRangeEnd = 174851, XrefRangeStart = 174821, XrefRangeEnd = 174847, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(4)]
 	public unsafe static void ConnectAllPoints()
 	{
@@ -207,7 +207,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 174975L, RefRangeEnd = 174976L, XrefRangeStart = 174851L, XrefRangeEnd = 174975L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 174975, RefRangeEnd = 174976, XrefRangeStart = 174851, XrefRangeEnd = 174975, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void DrawWires()
 	{
 		IntPtr exc = default;
@@ -215,7 +215,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 175062L, RefRangeEnd = 175064L, XrefRangeStart = 174976L, XrefRangeEnd = 175062L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 175062, RefRangeEnd = 175064, XrefRangeStart = 174976, XrefRangeEnd = 175062, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(2)]
 	public unsafe static bool LineExists(Powerline p1, Powerline p2)
 	{
@@ -233,7 +233,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 175107L, XrefRangeEnd = 175119L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175107, XrefRangeEnd = 175119, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDrawGizmosSelected()
 	{
 		IntPtr exc = default;
@@ -241,7 +241,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 175119L, XrefRangeEnd = 175126L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175119, XrefRangeEnd = 175126, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe Powerline()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Powerline>.NativeClassPtr))
@@ -319,7 +319,7 @@ public class Powerline : InstancedMonoBehaviour<Powerline>
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 174693L, XrefRangeEnd = 174700L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174693, XrefRangeEnd = 174700, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe float _FindNeighbours_b__0(Powerline n)
 		{

@@ -1,7 +1,7 @@
 using UnhollowerRuntimeLib;
 using Machine.Ceras;
 using UnityEngine;
-using BinConversion;
+using MELDEVEX.BinConversion;
 
 public class RotateInEditor : MonoBehaviour
 {

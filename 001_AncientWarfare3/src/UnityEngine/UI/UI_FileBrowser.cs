@@ -43,7 +43,7 @@ public partial class UI_FileBrowser : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 84323L, XrefRangeEnd = 84324L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84323, XrefRangeEnd = 84324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(string path, Il2CppSystem.Object result, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
@@ -244,7 +244,7 @@ public partial class UI_FileBrowser : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 84347L, XrefRangeEnd = 84348L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84347, XrefRangeEnd = 84348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(string path, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);

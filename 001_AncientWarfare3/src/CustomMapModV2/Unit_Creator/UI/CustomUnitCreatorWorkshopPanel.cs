@@ -13,7 +13,7 @@ using Steamworks;
 using Steamworks.Ugc;
 
 using Object = UnityEngine.Object;
-using BinConversion;
+using MELDEVEX.BinConversion;
 
     public partial class CustomUnitCreatorWorkshopPanel : SingletonMonoBehaviour<CustomUnitCreatorWorkshopPanel>
     {

@@ -7,7 +7,7 @@ namespace WelnoLio.ObjectSlicer.Samples
 {
     public class MoveCamera : MonoBehaviour
     {
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 346896L, XrefRangeEnd = 346944L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 346896, XrefRangeEnd = 346944, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe void Update()
         {
@@ -72,7 +72,7 @@ namespace WelnoLio.ObjectSlicer.Samples
             }
         }
 
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 346944L, XrefRangeEnd = 346947L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 346944, XrefRangeEnd = 346947, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe MoveCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MoveCamera>.NativeClassPtr))
         {
