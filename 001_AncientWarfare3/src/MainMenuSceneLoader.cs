@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using AssetBundleHandler;
 using MELDEVEX.BinConversion;
-using UI;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.SceneManagement;

@@ -5,6 +5,7 @@ using Steamworks.Data;
 using Steamworks.Ugc;
 using UnityEngine;
 using UnityEngine.UI;
+using Color = UnityEngine.Color;
 
 public class MapCompetition : MonoBehaviour
 {

@@ -1,12 +1,12 @@
 using System.Threading.Tasks;
 using Steamworks.Data;
-using UI;
-using UI.Fields;
 using UnityEngine;
 using UnityEngine.UI;
 using Steamworks;
 using TMPro;
 using DG.Tweening;
+using ListView = UI_ListView;
+using ListViewItemData = UI_ListView.UI_ListViewItemData;
 
 public partial class MultiplayerPanel : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using JNI;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

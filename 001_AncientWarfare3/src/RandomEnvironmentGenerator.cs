@@ -14,7 +14,7 @@ using UnityEngine.SceneManagement;
 /// holds state of its own besides those handles, so two wrappers over the same pointer see the same
 /// data.
 /// </summary>
-public class RandomEnvironmentGenerator : SingletonMonoBehaviour<RandomEnvironmentGenerator>
+public partial class RandomEnvironmentGenerator : SingletonMonoBehaviour<RandomEnvironmentGenerator>
 {
     private static readonly IntPtr NativeFieldInfoPtr_daySkybox;
 

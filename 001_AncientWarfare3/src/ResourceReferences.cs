@@ -1,13 +1,14 @@
-using AncientWarfare.Assets.UI;
-using AncientWarfare.RegistryExtension;
 using AncientWarfare.UI.Utility;
-using AncientWarfare.Utilities;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Video;
 
 public partial class ResourceReferences : ScriptableObject
 {
+	public ResourceReferences(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Partial ScriptableObject holding asset references; each [Category] groups fields by section,
 	/// and the class itself stores no logic, so any field left unassigned stays null until a caller

@@ -1,6 +1,5 @@
 using System;
 using UnhollowerRuntimeLib;
-using Machine.Ceras;
 using UnityEngine;
 
 public class RoofWallConnection : MonoBehaviour

@@ -1,5 +1,4 @@
 using UnhollowerRuntimeLib;
-using Machine.Ceras;
 using UnityEngine;
 using MELDEVEX.BinConversion;
 

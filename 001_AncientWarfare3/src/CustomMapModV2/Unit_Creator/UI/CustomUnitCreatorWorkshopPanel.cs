@@ -3,12 +3,8 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using UnityEngine.UI;
-using UI;
 
 using MelonLoader;
-using UI.SteamWorkshop;
-using UI.CustomUnits;
-using TankWars;
 using Steamworks;
 using Steamworks.Ugc;
 

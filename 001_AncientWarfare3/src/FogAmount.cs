@@ -1,0 +1,6 @@
+/// <summary>
+/// How much fog a generated environment has.
+/// </summary>
+public enum FogAmount
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Size of a generated battle map.
+/// </summary>
+public enum TerrainSize
+{
+}
