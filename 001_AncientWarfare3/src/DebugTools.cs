@@ -47,7 +47,7 @@ public abstract class DebugSW
 }
 
 // debug tool base class
-public abstract class DebugToolBehaviour : MonoBehaviour
+public abstract partial class DebugToolBehaviour : MonoBehaviour
 {
     public abstract void ResetTool();
 }

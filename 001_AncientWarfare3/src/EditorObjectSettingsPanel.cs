@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Attributes;
 /// This is a managed wrapper over a native MonoBehaviour. Each member forwards to the native
 /// object, and the state lives only on the native side.
 /// </summary>
-public class EditorObjectSettingsPanel : UnityEngine.MonoBehaviour
+public partial class EditorObjectSettingsPanel : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// The handles below are resolved once in the static constructor and then reused by every

@@ -314,7 +314,7 @@ public struct SerializableBounds
 
 [Serializable]
 [StructLayout(LayoutKind.Explicit)]
-public struct SerializableColor32
+public partial struct SerializableColor32
 {
     /// <summary>
     /// One byte per channel in r, g, b, a order gives a four-byte struct, so each channel ranges

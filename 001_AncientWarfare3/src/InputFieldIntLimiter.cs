@@ -9,7 +9,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 
-public class InputFieldIntLimiter : MonoBehaviour
+public partial class InputFieldIntLimiter : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_min;
 

@@ -6,6 +6,7 @@ using Steamworks.Ugc;
 using UnityEngine;
 using UnityEngine.UI;
 using Color = UnityEngine.Color;
+using Image = UnityEngine.UI.Image;
 
 public class MapCompetition : MonoBehaviour
 {

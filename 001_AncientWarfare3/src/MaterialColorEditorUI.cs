@@ -5,6 +5,10 @@ using Random = UnityEngine.Random;
 
 public class MaterialColorEditorUI : MonoBehaviour
 {
+    public MaterialColorEditorUI(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Text label;
     public Image border;
     public Image preview;

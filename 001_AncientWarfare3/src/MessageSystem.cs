@@ -81,7 +81,7 @@ public class MessageSystem : UnityEngine.MonoBehaviour
         }
     }
     
-    public static MessageSystem Instance
+    public static unsafe MessageSystem Instance
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 158285, XrefRangeEnd = 158287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -96,7 +96,7 @@ public class MessageSystem : UnityEngine.MonoBehaviour
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 158287, XrefRangeEnd = 158332, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public void Awake()
+    public unsafe void Awake()
     {
         // Throws early if this wrapper has no native object, before the invoke is attempted; the
         // result is discarded and the pointer is fetched again for the call.
@@ -120,7 +120,7 @@ public class MessageSystem : UnityEngine.MonoBehaviour
     
     [CallerCount(10)]
     [CachedScanResults(RefRangeStart = 158616, RefRangeEnd = 158626, XrefRangeStart = 158605, XrefRangeEnd = 158616, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public void Hide()
+    public unsafe void Hide()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
@@ -130,7 +130,7 @@ public class MessageSystem : UnityEngine.MonoBehaviour
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 158626, XrefRangeEnd = 158630, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public static void UseLastInstance()
+    public static unsafe void UseLastInstance()
     {
         IntPtr exc = default(IntPtr);
         IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseLastInstance_Public_Static_Void_0, IntPtr.Zero, null, ref exc);

@@ -50,7 +50,7 @@ public class MiniMapGenerator : Il2CppSystem.Object
     
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 158955, RefRangeEnd = 158957, XrefRangeStart = 158926, XrefRangeEnd = 158955, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual void Dispose()
+    public virtual unsafe void Dispose()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

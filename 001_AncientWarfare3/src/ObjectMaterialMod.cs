@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-public class ObjectMaterialMod : MonoBehaviour
+public partial class ObjectMaterialMod : ObjectMod
 {
     public unsafe bool overwriteColor
     {
@@ -56,22 +56,6 @@ public class ObjectMaterialMod : MonoBehaviour
         }
     }
 
-    public unsafe float metallic
-    {
-        get
-        {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectMaterialMod.NativeFieldInfoPtr_metallic);
-            // The float is returned exactly as stored; this layer clamps and validates nothing.
-            return *(float*)(void*)intPtr2;
-        }
-        set
-        {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(float*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectMaterialMod.NativeFieldInfoPtr_metallic)) = value;
-        }
-    }
-
     public unsafe bool overwriteSmoothness
     {
         get
@@ -84,21 +68,6 @@ public class ObjectMaterialMod : MonoBehaviour
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             *(bool*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectMaterialMod.NativeFieldInfoPtr_overwriteSmoothness)) = value;
-        }
-    }
-
-    public unsafe float smoothness
-    {
-        get
-        {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectMaterialMod.NativeFieldInfoPtr_smoothness);
-            return *(float*)(void*)intPtr2;
-        }
-        set
-        {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(float*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectMaterialMod.NativeFieldInfoPtr_smoothness)) = value;
         }
     }
 

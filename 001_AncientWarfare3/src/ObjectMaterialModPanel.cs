@@ -12,7 +12,7 @@ using Object = Il2CppSystem.Object;
 /// Panel for the look of the selected scenery objects. Each entry in selected pairs a unit with the
 /// first of its object mods whose colors list is not empty.
 /// </summary>
-public class ObjectMaterialModPanel : EditorObjectSettingsPanel
+public partial class ObjectMaterialModPanel : EditorObjectSettingsPanel
 {
     public float defaultHeight;
     public float transparentHeight;
@@ -45,7 +45,7 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
 
     public override void Init()
     {
-        this.loadColorButton.onClick.AddListener((UnityAction)delegate
+        this.loadColorButton.onClick.AddListener((Action)delegate
         {
             var list = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<CustomBattleEditorUnit, ObjectMaterialMod>>();
             foreach (var m in this.selected)
@@ -55,12 +55,12 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
             cbui.unitEditorButtons.loadModal.Display("Colors", ObjectMod.PathFromName(ObjectModType.ObjectMaterialMod), this.selected, UI_UnitEditorButtons.LoadType.SelectedObjects, list, UI_UnitEditorButtons.Ending.ColorPanel);
         });
         
-        this.saveColorButton.onClick.AddListener((UnityAction)delegate
+        this.saveColorButton.onClick.AddListener((Action)delegate
         {
             cbui.unitEditorButtons.SaveModal("Colors", this.selected, UI_UnitEditorButtons.LoadType.SelectedObjects, ObjectMod.PathFromName(ObjectModType.ObjectMaterialMod));
         });
 
-        this.pickColorButton.onClick.AddListener((UnityAction)delegate
+        this.pickColorButton.onClick.AddListener((Action)delegate
         {
             this.colorPicker.SelectPixel();
         });
@@ -75,19 +75,20 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
             this.UpdateSelectedObjectsColor(c);
         };
 
-        this.rInput.minValue = 0;
-        this.rInput.maxValue = 255;
+        this.rInput.min = 0;
+        this.rInput.max = 255;
         this.rSlider.minValue = 0f;
         this.rSlider.maxValue = 1f;
-        this.rSlider.onValueChanged.AddListener((UnityAction<float>)delegate (float to)
+        this.rSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             // The slider runs 0..1 and the field runs 0..255, so a slider value of 0.5 shows as
             // 128 after rounding. Only the field's listener writes currentColor and pushes it to
             // the objects.
             this.rInput.SetTextWithoutNotify((to * 255f).RoundToInt());
         });
-        this.rInput.onValueChanged.AddListener((UnityAction<int>)delegate (int to)
+        this.rInput.add_onValueChanged((Action)delegate
         {
+            int to = this.rInput.Value;
             this.rSlider.SetValueWithoutNotify((float)to / 255f);
             // The field is limited to 0..255, so the byte cast does not wrap.
             this.currentColor.r = (byte)to;
@@ -97,48 +98,51 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
             this.UpdateSelectedObjectsColor(currentColor);
         });
 
-        this.gInput.minValue = 0;
-        this.gInput.maxValue = 255;
+        this.gInput.min = 0;
+        this.gInput.max = 255;
         this.gSlider.minValue = 0f;
         this.gSlider.maxValue = 1f;
-        this.gSlider.onValueChanged.AddListener((UnityAction<float>)delegate (float to)
+        this.gSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             this.gInput.SetTextWithoutNotify((to * 255f).RoundToInt());
         });
-        this.gInput.onValueChanged.AddListener((UnityAction<int>)delegate (int to)
+        this.gInput.add_onValueChanged((Action)delegate
         {
+            int to = this.gInput.Value;
             this.gSlider.SetValueWithoutNotify((float)to / 255f);
             this.currentColor.g = (byte)to;
             colorPicker.SetColorWithoutNotify(currentColor);
             this.UpdateSelectedObjectsColor(currentColor);
         });
 
-        this.bInput.minValue = 0;
-        this.bInput.maxValue = 255;
+        this.bInput.min = 0;
+        this.bInput.max = 255;
         this.bSlider.minValue = 0f;
         this.bSlider.maxValue = 1f;
-        this.bSlider.onValueChanged.AddListener((UnityAction<float>)delegate (float to)
+        this.bSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             this.bInput.SetTextWithoutNotify((to * 255f).RoundToInt());
         });
-        this.bInput.onValueChanged.AddListener((UnityAction<int>)delegate (int to)
+        this.bInput.add_onValueChanged((Action)delegate
         {
+            int to = this.bInput.Value;
             this.bSlider.SetValueWithoutNotify((float)to / 255f);
             this.currentColor.b = (byte)to;
             colorPicker.SetColorWithoutNotify(currentColor);
             this.UpdateSelectedObjectsColor(currentColor);
         });
 
-        this.aInput.minValue = 0;
-        this.aInput.maxValue = 255;
+        this.aInput.min = 0;
+        this.aInput.max = 255;
         this.aSlider.minValue = 0f;
         this.aSlider.maxValue = 1f;
-        this.aSlider.onValueChanged.AddListener((UnityAction<float>)delegate (float to)
+        this.aSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             this.aInput.SetTextWithoutNotify((to * 255f).RoundToInt());
         });
-        this.aInput.onValueChanged.AddListener((UnityAction<int>)delegate (int to)
+        this.aInput.add_onValueChanged((Action)delegate
         {
+            int to = this.aInput.Value;
             this.aSlider.SetValueWithoutNotify((float)to / 255f);
             this.currentColor.a = (byte)to;
             colorPicker.SetColorWithoutNotify(currentColor);
@@ -148,28 +152,30 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
 
         this.smoothnessSlider.minValue = 0f;
         this.smoothnessSlider.maxValue = 1f;
-        this.smoothnessSlider.onValueChanged.AddListener((UnityAction<float>)delegate (float to)
+        this.smoothnessSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             // Smoothness and metallic show as percentages, so a slider value of 0.37 displays as
             // 37 and an entry of 37 becomes 0.37.
             this.smoothnessInput.SetTextWithoutNotify((to * 100f).RoundToInt());
             this.UpdateSmoothnessSetting(to);
         });
-        this.smoothnessInput.onValueChanged.AddListener((UnityAction<int>)delegate (int to)
+        this.smoothnessInput.add_onValueChanged((Action)delegate
         {
+            int to = this.smoothnessInput.Value;
             this.smoothnessSlider.SetValueWithoutNotify((float)to / 100f);
             this.UpdateSmoothnessSetting((float)to / 100f);
         });
 
         this.metallicSlider.minValue = 0f;
         this.metallicSlider.maxValue = 1f;
-        this.metallicSlider.onValueChanged.AddListener((UnityAction<float>)delegate (float to)
+        this.metallicSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             this.metallicInput.SetTextWithoutNotify((to * 100f).RoundToInt());
             this.UpdateMetallicSetting(to);
         });
-        this.metallicInput.onValueChanged.AddListener((UnityAction<int>)delegate (int to)
+        this.metallicInput.add_onValueChanged((Action)delegate
         {
+            int to = this.metallicInput.Value;
             this.metallicSlider.SetValueWithoutNotify((float)to / 100f);
             this.UpdateMetallicSetting((float)to / 100f);
         });
@@ -185,7 +191,7 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
         {
             obj.Item2.Deactivate(cbui.environment);
             obj.Item2.colors.Clear();
-            obj.Item2.colors.Add(new Tuple<SerializableColor32, int>(SerializableColor32.FromColor32(color), 3));
+            obj.Item2.colors.Add(new System.Tuple<SerializableColor32, int>(SerializableColor32.FromColor32(color), 3));
             obj.Item2.Activate(cbui.environment);
         }
     }
@@ -199,7 +205,7 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
         {
             obj.Item2.Deactivate(cbui.environment);
             obj.Item2.smoothness.Clear();
-            obj.Item2.smoothness.Add(new Tuple<float, int>(newValue, 3));
+            obj.Item2.smoothness.Add(new System.Tuple<float, int>(newValue, 3));
             obj.Item2.Activate(cbui.environment);
         }
     }
@@ -213,12 +219,12 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
         {
             obj.Item2.Deactivate(cbui.environment);
             obj.Item2.metallic.Clear();
-            obj.Item2.metallic.Add(new Tuple<float, int>(newValue, 3));
+            obj.Item2.metallic.Add(new System.Tuple<float, int>(newValue, 3));
             obj.Item2.Activate(cbui.environment);
         }
     }
 
-    protected override void Activate(Il2CppSystem.Collections.Generic.List<GameObject> selectedUnits)
+    public override void Activate(Il2CppSystem.Collections.Generic.List<GameObject> selectedUnits)
     {
         base.Activate(selectedUnits);
 
@@ -271,8 +277,12 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
             
             this.aSlider.value = this.currentColor.a / (float)byte.MaxValue;
             // This assumes the first mod has at least one smoothness and one metallic entry.
-            this.smoothnessSlider.value = first.smoothness[0].Item1;
-            this.metallicSlider.value = first.metallic[0].Item1;
+            // Shown without notification: the sliders' listeners would give every selected object
+            // the first one's values.
+            this.smoothnessSlider.SetValueWithoutNotify(first.smoothness[0].Item1);
+            this.smoothnessInput.SetTextWithoutNotify((first.smoothness[0].Item1 * 100f).RoundToInt());
+            this.metallicSlider.SetValueWithoutNotify(first.metallic[0].Item1);
+            this.metallicInput.SetTextWithoutNotify((first.metallic[0].Item1 * 100f).RoundToInt());
         }
 
         // This is cleared so that later Activate calls skip the refresh until a picker change sets
@@ -337,9 +347,9 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
         
         this.selected = next;
 
-        Il2CppSystem.Collections.Generic.List<Tuple<SerializableColor32, int>> colors = new Il2CppSystem.Collections.Generic.List<Tuple<SerializableColor32, int>>();
-        Il2CppSystem.Collections.Generic.List<Tuple<float, int>> metallic = new Il2CppSystem.Collections.Generic.List<Tuple<float, int>>();
-        Il2CppSystem.Collections.Generic.List<Tuple<float, int>> smoothness = new Il2CppSystem.Collections.Generic.List<Tuple<float, int>>();
+        Il2CppSystem.Collections.Generic.List<System.Tuple<SerializableColor32, int>> colors = new Il2CppSystem.Collections.Generic.List<System.Tuple<SerializableColor32, int>>();
+        Il2CppSystem.Collections.Generic.List<System.Tuple<float, int>> metallic = new Il2CppSystem.Collections.Generic.List<System.Tuple<float, int>>();
+        Il2CppSystem.Collections.Generic.List<System.Tuple<float, int>> smoothness = new Il2CppSystem.Collections.Generic.List<System.Tuple<float, int>>();
 
         foreach (var obj in selected)
         {
@@ -361,9 +371,9 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
         // Find returns the first entry with the highest count, so ties go to whichever value was
         // seen first. Max is recomputed for every entry, which is quadratic in the number of
         // distinct values.
-        Tuple<SerializableColor32, int> color = colors.Find((Il2CppSystem.Predicate<Tuple<SerializableColor32, int>>)((n) => { return n.Item2 == colors.Max(m => m.Item2); }));
-        Tuple<float, int> metal = metallic.Find((Il2CppSystem.Predicate<Tuple<float, int>>)((n) => { return n.Item2 == metallic.Max(m => m.Item2); }));
-        Tuple<float, int> smooth = smoothness.Find((Il2CppSystem.Predicate<Tuple<float, int>>)((n) => { return n.Item2 == smoothness.Max(m => m.Item2); }));
+        System.Tuple<SerializableColor32, int> color = colors.Find((Predicate<System.Tuple<SerializableColor32, int>>)((n) => { return n.Item2 == colors.Max(m => m.Item2); }));
+        System.Tuple<float, int> metal = metallic.Find((Predicate<System.Tuple<float, int>>)((n) => { return n.Item2 == metallic.Max(m => m.Item2); }));
+        System.Tuple<float, int> smooth = smoothness.Find((Predicate<System.Tuple<float, int>>)((n) => { return n.Item2 == smoothness.Max(m => m.Item2); }));
 
         // Find returns null when every value was the default and nothing was counted. In that case
         // the setting is left alone.
@@ -380,7 +390,7 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
     /// first-seen order. The default value of T is never counted, so a metallic or smoothness of 0f
     /// casts no vote.
     /// </summary>
-    private static void CountSetting<T>(Il2CppSystem.Collections.Generic.List<Tuple<T, int>> list, Il2CppSystem.Func<T> setting)
+    private static void CountSetting<T>(Il2CppSystem.Collections.Generic.List<System.Tuple<T, int>> list, Func<T> setting)
     {
         if (EqualityComparer<T>.Default.Equals(setting(), default(T)))
             return;
@@ -390,11 +400,11 @@ public class ObjectMaterialModPanel : EditorObjectSettingsPanel
             {
                 // Tuples are immutable, so the entry is replaced with a count one higher. For
                 // example, (0.5, 2) becomes (0.5, 3).
-                list[i] = new Tuple<T, int>(list[i].Item1, list[i].Item2 + 1);
+                list[i] = new System.Tuple<T, int>(list[i].Item1, list[i].Item2 + 1);
                 return;
             }
         }
-        list.Add(new Tuple<T, int>(setting(), 1));
+        list.Add(new System.Tuple<T, int>(setting(), 1));
     }
 
     private void OnDisable()

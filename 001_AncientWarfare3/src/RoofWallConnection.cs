@@ -4,6 +4,10 @@ using UnityEngine;
 
 public class RoofWallConnection : MonoBehaviour
 {
+	public RoofWallConnection(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public Mesh[] stepMeshes = new Mesh[21];
 
 	public MeshFilter mf;

@@ -10,7 +10,7 @@ using UnityEngine.UI;
 /// Managed wrapper over a native IL2CPP object: every member reads native memory or invokes the
 /// native method, so the instance must wrap a live native pointer.
 /// </summary>
-public class UI_ColorPicker : MonoBehaviour
+public partial class UI_ColorPicker : MonoBehaviour
 {
 	public unsafe float Alpha
 	{

@@ -27,11 +27,11 @@ namespace DebugProfiler
                 // object and throws before any native call if it does not; the pointer is fetched
                 // again for the invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc;
+                IntPtr exc = default;
                 IntPtr* args = default;
                 // No arguments, so a null argument array is passed; any native exception comes
                 // back through exc rather than being thrown across the boundary.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LogContent_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LogContent_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // Turns a native exception reported in exc into a managed one, so callers never
                 // continue with a result from a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -261,12 +261,12 @@ namespace DebugProfiler
         public unsafe void ReportCustomData(DebugProfiler.Profiler.CustomData data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = default;
             // One slot per parameter, allocated on the stack, so it is released when this method
             // returns.
             IntPtr* args = stackalloc IntPtr[1];
             *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportCustomData_Public_Void_CustomData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportCustomData_Public_Void_CustomData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -275,9 +275,9 @@ namespace DebugProfiler
         public unsafe void StartRecording()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = default;
             IntPtr* args = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartRecording_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartRecording_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -286,9 +286,9 @@ namespace DebugProfiler
         public unsafe void StopRecording()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = default;
             IntPtr* args = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRecording_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRecording_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -300,9 +300,9 @@ namespace DebugProfiler
         public unsafe void ResetCustomData()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = default;
             IntPtr* args = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetCustomData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetCustomData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -315,9 +315,9 @@ namespace DebugProfiler
         public unsafe void Report()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = default;
             IntPtr* args = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Report_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Report_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -326,10 +326,10 @@ namespace DebugProfiler
         public unsafe void Report(string message)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = default;
             IntPtr* args = stackalloc IntPtr[1];
             *(args + 0) = IL2CPP.ManagedStringToIl2Cpp(message);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Report_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Report_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -340,9 +340,9 @@ namespace DebugProfiler
         public virtual unsafe void Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = default;
             IntPtr* args = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -11,7 +11,7 @@ namespace UnityEngine
     /// Each public method here is a thin wrapper: it passes its receiver as the only argument to a
     /// native static method and converts what comes back. All lookup logic runs on the native side.
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
         /// <summary>
         /// These handles are read-only after type setup; every wrapper depends on them being

@@ -39,9 +39,8 @@ public sealed partial class AsyncFileLoader<T> : Object
 			get
 			{
 				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass8_0.NativeFieldInfoPtr_data);
-				// With returnNewInstanceIfNull set, a null native reference yields a new instance
-				// instead of null, so this getter never returns null for reference-type T.
-				return IL2CPP.PointerToValueGeneric<T>(value, returnNewInstanceIfNull: true, isFieldPointer: false);
+				// The value is read from the field's address; a null native reference reads as null.
+				return IL2CPP.PointerToValueGeneric<T>(value, true, false);
 			}
 		}
 
@@ -305,8 +304,8 @@ public sealed partial class AsyncFileLoader<T> : Object
 			get
 			{
 				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SerializeToFile_d__8.NativeFieldInfoPtr_data);
-				// A null data reference yields a new instance rather than null.
-				return IL2CPP.PointerToValueGeneric<T>(value, returnNewInstanceIfNull: true, isFieldPointer: false);
+				// A null data reference reads as null.
+				return IL2CPP.PointerToValueGeneric<T>(value, true, false);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace UnityStandardAssets.ImageEffects
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237146, XrefRangeEnd = 237154, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual void Start()
+		public virtual unsafe void Start()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -57,7 +57,7 @@ namespace UnityStandardAssets.ImageEffects
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237182, XrefRangeEnd = 237189, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual void OnDisable()
+		public virtual unsafe void OnDisable()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
