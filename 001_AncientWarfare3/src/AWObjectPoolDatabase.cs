@@ -3,7 +3,8 @@ using UnhollowerBaseLib;
 using UnityEngine;
 
 /// <summary>
-/// Pool database of the effects spawned where bullets hit; the resources hold the one for impact effects.
+/// Pool database of the effects spawned where bullets hit; the resources hold the one for impact
+/// effects.
 /// </summary>
 public class AWObjectPoolDatabase : ScriptableObject
 {

@@ -3,7 +3,8 @@ using UnhollowerBaseLib;
 using UnityEngine;
 
 /// <summary>
-/// UI component that notices the pointer resting over its element; menus, placement items and node parameter fields are built on it.
+/// UI component that notices the pointer resting over its element; menus, placement items and node
+/// parameter fields are built on it.
 /// </summary>
 public class HoverDetector : MonoBehaviour
 {

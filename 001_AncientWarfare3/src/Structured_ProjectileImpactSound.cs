@@ -2,7 +2,8 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// The set of sounds a projectile impact plays, kept as one structure; the resources hold the default one.
+/// The set of sounds a projectile impact plays, kept as one structure; the resources hold the
+/// default one.
 /// </summary>
 [Serializable]
 public class Structured_ProjectileImpactSound : Il2CppSystem.Object

@@ -2,7 +2,8 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// Loads the subscribed workshop content (custom units) in the background; the main menu and the loading warning watch it.
+/// Loads the subscribed workshop content (custom units) in the background; the main menu and the
+/// loading warning watch it.
 /// </summary>
 public class WorkshopContentLoader : Il2CppSystem.Object
 {
