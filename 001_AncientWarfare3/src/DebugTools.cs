@@ -47,7 +47,7 @@ public abstract class DebugSW
 }
 
 // debug tool base class
-public abstract class DebugToolBehaviour : MonoBehaviour
+public abstract partial class DebugToolBehaviour : MonoBehaviour
 {
     /// <summary>
     /// The console destroys a tool with this set when a scene loads and makes a new one; a tool

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using AssetBundleHandler;
-using BinConversion;
-using UI;
+using MELDEVEX.BinConversion;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.SceneManagement;

@@ -5,6 +5,8 @@ using Steamworks.Data;
 using Steamworks.Ugc;
 using UnityEngine;
 using UnityEngine.UI;
+using Color = UnityEngine.Color;
+using Image = UnityEngine.UI.Image;
 
 public class MapCompetition : MonoBehaviour
 {

@@ -1,10 +1,13 @@
 using System;
 using UnhollowerRuntimeLib;
-using Machine.Ceras;
 using UnityEngine;
 
 public class RoofWallConnection : MonoBehaviour
 {
+	public RoofWallConnection(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public Mesh[] stepMeshes = new Mesh[21];
 
 	public MeshFilter mf;

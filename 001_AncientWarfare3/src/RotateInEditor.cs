@@ -1,7 +1,6 @@
 using UnhollowerRuntimeLib;
-using Machine.Ceras;
 using UnityEngine;
-using BinConversion;
+using MELDEVEX.BinConversion;
 
 public class RotateInEditor : MonoBehaviour
 {

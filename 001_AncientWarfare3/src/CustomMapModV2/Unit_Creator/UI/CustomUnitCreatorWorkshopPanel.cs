@@ -3,16 +3,13 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using UnityEngine.UI;
-using UI;
 
 using MelonLoader;
-using UI.SteamWorkshop;
-using UI.CustomUnits;
 using Steamworks;
 using Steamworks.Ugc;
 
 using Object = UnityEngine.Object;
-using BinConversion;
+using MELDEVEX.BinConversion;
 
     public partial class CustomUnitCreatorWorkshopPanel : SingletonMonoBehaviour<CustomUnitCreatorWorkshopPanel>
     {
