@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 namespace AncientWarfare3
 {
-    public class InputFieldFloatLimiter : MonoBehaviour
+    public partial class InputFieldFloatLimiter : MonoBehaviour
     {
         public delegate void ValueChanged();
         /// <summary>

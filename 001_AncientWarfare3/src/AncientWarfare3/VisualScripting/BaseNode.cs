@@ -1,5 +1,5 @@
 using System;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using System.Collections.Generic;
 using UnityEngine;
 using UnhollowerBaseLib;

@@ -1,5 +1,5 @@
 using System;
-using AncientWarfare3.Unity;
+using AncientWarfare3;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

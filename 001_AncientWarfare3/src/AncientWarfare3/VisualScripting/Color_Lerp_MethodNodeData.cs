@@ -22,7 +22,7 @@ public class Color_Lerp_MethodNodeData : NodeData
 	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Color_Lerp_MethodNodeData>.NativeClassPtr));
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 314080L, XrefRangeEnd = 314085L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314080, XrefRangeEnd = 314085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DrawNode(BaseNode nodeInstance)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -39,7 +39,7 @@ public class Color_Lerp_MethodNodeData : NodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 314085L, XrefRangeEnd = 314101L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314085, XrefRangeEnd = 314101, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override CPId Execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

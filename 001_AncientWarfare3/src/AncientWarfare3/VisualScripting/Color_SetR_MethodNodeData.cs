@@ -23,7 +23,7 @@ public class Color_SetR_MethodNodeData : NodeData
 	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Color_SetR_MethodNodeData>.NativeClassPtr));
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 314134L, XrefRangeEnd = 314139L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314134, XrefRangeEnd = 314139, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DrawNode(BaseNode nodeInstance)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -38,7 +38,7 @@ public class Color_SetR_MethodNodeData : NodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 314139L, XrefRangeEnd = 314148L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314139, XrefRangeEnd = 314148, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override CPId Execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -22,7 +22,7 @@ public class Color_Split_MethodNodeData : NodeData
 	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Color_Split_MethodNodeData>.NativeClassPtr));
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 314101L, XrefRangeEnd = 314106L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314101, XrefRangeEnd = 314106, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DrawNode(BaseNode nodeInstance)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -38,7 +38,7 @@ public class Color_Split_MethodNodeData : NodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 314106L, XrefRangeEnd = 314118L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 314106, XrefRangeEnd = 314118, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override CPId Execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,7 +1,7 @@
 using AncientWarfare3.CustomCreators;
 using Battlehub.VideoCapturing.VideoControls;
 using TMPro;
-using Unity.VisualScripting;
+using AncientWarfare3.VisualScripting;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,5 +1,5 @@
 using System;
-using Script.VisualScripting;
+using AncientWarfare3.VisualScripting.Runtime;
 
 namespace AncientWarfare3.VisualScripting
 {

@@ -28,7 +28,7 @@ namespace AncientWarfare3.VisualScripting
             // The single argument slot carries the node pointer. A null node becomes a zero
             // pointer.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
             // The virtual lookup on the native instance picks up any native override.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
             // A native failure surfaces here as a managed exception, not as a silent return.

@@ -28,7 +28,7 @@ namespace AncientWarfare3.VisualScripting
             // There is one argument slot, holding the node pointer. A null node is passed as a
             // zero pointer, not rejected.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
             // Virtual dispatch on the native object lets a native override take effect.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
             // Any exception raised natively is rethrown here as a managed exception.

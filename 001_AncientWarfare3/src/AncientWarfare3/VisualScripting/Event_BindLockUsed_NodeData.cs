@@ -26,7 +26,7 @@ namespace AncientWarfare3.VisualScripting
             IntPtr value = default(IntPtr);
             // The one argument slot holds the node pointer, and a null node is passed as zero.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
             // The method is resolved virtually on the native object, so native overrides apply.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
             // Native exceptions are rethrown here, so a failure cannot be silently skipped.

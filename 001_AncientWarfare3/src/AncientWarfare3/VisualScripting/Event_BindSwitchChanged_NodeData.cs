@@ -28,7 +28,7 @@ namespace AncientWarfare3.VisualScripting
             // The argument array has one slot per parameter. Here that is the node pointer, and a
             // null node passes a zero pointer.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
             // The method is looked up on the actual native object, so an override in a native
             // subclass runs instead of this type's own body.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);

@@ -31,6 +31,6 @@ public static class ExtensionMethods
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result is converted according to T, producing a new managed wrapper for reference
 		// types.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, valueTypeWasBoxed: false, returnNewGCObject: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 }

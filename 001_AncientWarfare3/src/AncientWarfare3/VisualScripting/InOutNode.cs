@@ -9,7 +9,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Object = System.Object;
 using Il2CppSystem.Linq;
-using AncientWarfare3.VisualScripting.Exceptions;
+using AncientWarfare3.VisualScripting;
 
 namespace AncientWarfare3.VisualScripting
 {

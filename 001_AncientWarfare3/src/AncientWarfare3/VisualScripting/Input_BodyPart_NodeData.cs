@@ -2,7 +2,7 @@ using System;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using AncientWarfare3.Libs;
+using AncientWarfare3;
 using UnityEngine;
 using Terra.Models;
 using AncientWarfare3.VisualScripting;

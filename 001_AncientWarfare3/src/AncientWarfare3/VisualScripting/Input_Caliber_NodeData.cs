@@ -15,7 +15,7 @@ namespace AncientWarfare3.VisualScripting
     public class Input_Caliber_NodeData : InputNodeData
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303914L, XrefRangeEnd = 303931L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303914, XrefRangeEnd = 303931, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void DrawNode(BaseNode nodeInstance)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
@@ -34,7 +34,7 @@ namespace AncientWarfare3.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303931L, XrefRangeEnd = 303937L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303931, XrefRangeEnd = 303937, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void InternalReadNode(BaseNode nodeInstance)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
@@ -49,7 +49,7 @@ namespace AncientWarfare3.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303937L, XrefRangeEnd = 303941L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303937, XrefRangeEnd = 303941, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override CPId Execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
@@ -65,7 +65,7 @@ namespace AncientWarfare3.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303941L, XrefRangeEnd = 303944L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303941, XrefRangeEnd = 303944, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override NodeData Clone()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
@@ -122,7 +122,7 @@ namespace AncientWarfare3.VisualScripting
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Input_Caliber_NodeData>.NativeClassPtr, 100682214);
         }
 
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303944L, XrefRangeEnd = 303945L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303944, XrefRangeEnd = 303945, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe Input_Caliber_NodeData()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Input_Caliber_NodeData>.NativeClassPtr))

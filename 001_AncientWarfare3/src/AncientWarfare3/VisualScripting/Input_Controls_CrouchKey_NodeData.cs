@@ -50,7 +50,7 @@ public class Input_Controls_CrouchKey_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 304902L, XrefRangeEnd = 304912L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304902, XrefRangeEnd = 304912, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DrawNode(BaseNode nodeInstance)
 	{
 		// Fails here if this wrapper has no native object, before any argument is prepared.
@@ -77,7 +77,7 @@ public class Input_Controls_CrouchKey_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 304912L, XrefRangeEnd = 304918L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304912, XrefRangeEnd = 304918, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override CPId Execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -48,7 +48,7 @@ public class Input_Controls_JumpKey_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 304918L, XrefRangeEnd = 304928L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304918, XrefRangeEnd = 304928, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DrawNode(BaseNode nodeInstance)
 	{
 		// Checks that this wrapper is bound to a native object before the call.
@@ -74,7 +74,7 @@ public class Input_Controls_JumpKey_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 304928L, XrefRangeEnd = 304934L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 304928, XrefRangeEnd = 304934, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override CPId Execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -4,7 +4,7 @@ using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
 using AncientWarfare3;
 using AncientWarfare3.CustomCreators;
-using Common;
+using AncientWarfare3;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;

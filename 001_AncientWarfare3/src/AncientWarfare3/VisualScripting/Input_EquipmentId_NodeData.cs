@@ -24,7 +24,7 @@ public class Input_EquipmentId_NodeData : InputNodeData
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 302720L, XrefRangeEnd = 302732L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302720, XrefRangeEnd = 302732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DrawNode(BaseNode nodeInstance)
 	{
 		// Throws if this wrapper no longer points at a native object, so no invoke is made on a
@@ -44,7 +44,7 @@ public class Input_EquipmentId_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 302732L, XrefRangeEnd = 302735L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302732, XrefRangeEnd = 302735, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void InternalReadNode(BaseNode nodeInstance)
 	{
 		// Throws if this wrapper no longer points at a native object.
@@ -58,7 +58,7 @@ public class Input_EquipmentId_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 302735L, XrefRangeEnd = 302741L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302735, XrefRangeEnd = 302741, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override CPId Execute()
 	{
 		// Throws if this wrapper no longer points at a native object.
@@ -74,7 +74,7 @@ public class Input_EquipmentId_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 302741L, XrefRangeEnd = 302744L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302741, XrefRangeEnd = 302744, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override NodeData Clone()
 	{
 		// Throws if this wrapper no longer points at a native object.

@@ -28,7 +28,7 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        public unsafe AncientWarfare3.Unit.UnitEra value
+        public unsafe Unit.UnitEra value
         {
             get
             {
@@ -36,13 +36,13 @@ namespace AncientWarfare3.VisualScripting
                 // The era is read directly from the native memory at the field offset. Setting it
                 // writes in place, and since no reference is stored, no write barrier is needed.
                 System.IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
-                return *(AncientWarfare3.Unit.UnitEra*)fieldPtr.ToPointer();
+                return *(Unit.UnitEra*)fieldPtr.ToPointer();
             }
             set
             {
                 System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
-                *(AncientWarfare3.Unit.UnitEra*)fieldPtr.ToPointer() = value;
+                *(Unit.UnitEra*)fieldPtr.ToPointer() = value;
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Attributes = UnhollowerBaseLib.Attributes;
 using AncientWarfare3.VisualScripting;
 using UnityEngine;
 using System.Security;

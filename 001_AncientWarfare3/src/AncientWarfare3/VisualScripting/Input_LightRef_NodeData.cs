@@ -36,7 +36,7 @@ public class Input_LightRef_NodeData : InputNodeData
 		IntPtr intPtr = default(IntPtr);
 		// The argument block holds exactly one pointer-sized slot, for nodeInstance; a null
 		// nodeInstance is passed as a zero pointer.
-		void** obj = (void**)stackalloc byte[(int)checked(unchecked((ulong)(uint)sizeof(IntPtr)) * 1uL)];
+		void** obj = stackalloc void*[1];
 		*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
 		// The virtual lookup on the live object makes a native subclass's DrawNode run instead of
 		// this class's.
@@ -52,7 +52,7 @@ public class Input_LightRef_NodeData : InputNodeData
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void** obj = (void**)stackalloc byte[(int)checked(unchecked((ulong)(uint)sizeof(IntPtr)) * 1uL)];
+		void** obj = stackalloc void*[1];
 		*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalReadNode_Protected_Virtual_Void_BaseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -91,7 +91,7 @@ public class Input_LightRef_NodeData : InputNodeData
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void** obj2 = (void**)stackalloc byte[(int)checked(unchecked((ulong)(uint)sizeof(IntPtr)) * 1uL)];
+		void** obj2 = stackalloc void*[1];
 		*(IntPtr*)obj2 = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// Like GetRefId, SetRef is invoked on the exact method and not looked up virtually; a null
 		// GameObject is passed on as a zero pointer.

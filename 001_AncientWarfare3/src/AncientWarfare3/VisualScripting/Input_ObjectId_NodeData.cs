@@ -24,7 +24,7 @@ public class Input_ObjectId_NodeData : InputNodeData
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 302744L, XrefRangeEnd = 302756L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302744, XrefRangeEnd = 302756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DrawNode(BaseNode nodeInstance)
 	{
 		// Throws if this wrapper no longer points at a native object, so no invoke is made on a
@@ -44,7 +44,7 @@ public class Input_ObjectId_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 302756L, XrefRangeEnd = 302759L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302756, XrefRangeEnd = 302759, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void InternalReadNode(BaseNode nodeInstance)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -57,7 +57,7 @@ public class Input_ObjectId_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 302759L, XrefRangeEnd = 302765L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302759, XrefRangeEnd = 302765, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override CPId Execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -72,7 +72,7 @@ public class Input_ObjectId_NodeData : InputNodeData
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 302765L, XrefRangeEnd = 302768L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 302765, XrefRangeEnd = 302768, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override NodeData Clone()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

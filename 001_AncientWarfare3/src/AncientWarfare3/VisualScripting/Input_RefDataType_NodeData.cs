@@ -39,7 +39,7 @@ public class Input_RefDataType_NodeData : InputNodeData
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
 		// The method is resolved through the object's virtual table, so an override on the runtime
 		// type of this object runs instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DrawNode_Public_Virtual_Void_BaseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 		// A native exception comes back only through arg; this rethrows it as a managed exception,
 		// so it must follow the invoke directly.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -53,7 +53,7 @@ public class Input_RefDataType_NodeData : InputNodeData
 		IntPtr arg = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalReadNode_Protected_Virtual_Void_BaseNode_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalReadNode_Protected_Virtual_Void_BaseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -64,7 +64,7 @@ public class Input_RefDataType_NodeData : InputNodeData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default(IntPtr);
 		void** param = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		// The native result comes back boxed and is unboxed and copied here; a null result would
 		// make this dereference fail.
@@ -78,7 +78,7 @@ public class Input_RefDataType_NodeData : InputNodeData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default(IntPtr);
 		void** param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_NodeData_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_NodeData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		// The copy is wrapped as the base NodeData type, so a caller wanting this node type must
 		// cast or rewrap the pointer.
@@ -91,7 +91,7 @@ public class Input_RefDataType_NodeData : InputNodeData
 	{
 		IntPtr arg = default(IntPtr);
 		void** param = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -197,7 +197,7 @@ public class Input_RefDataType_NodeData : InputNodeData
 		{
 			IntPtr arg = default(IntPtr);
 			void** param = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -209,7 +209,7 @@ public class Input_RefDataType_NodeData : InputNodeData
 			IntPtr arg = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(n);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DrawNode_b__1_1_Internal_String_Object_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DrawNode_b__1_1_Internal_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The native string is copied into a managed string; a null native result becomes
 			// null.

@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using VisualScripting;
+using AncientWarfare3.VisualScripting;
 using AncientWarfare3.VisualScripting.Runtime;
 using UnityEngine;
 

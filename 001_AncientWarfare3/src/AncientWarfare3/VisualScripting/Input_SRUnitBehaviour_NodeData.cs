@@ -14,7 +14,7 @@ namespace AncientWarfare3.VisualScripting
     public class Input_SRUnitBehaviour_NodeData : InputNodeData
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303945L, XrefRangeEnd = 303964L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303945, XrefRangeEnd = 303964, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void DrawNode(BaseNode nodeInstance)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
@@ -33,7 +33,7 @@ namespace AncientWarfare3.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303964L, XrefRangeEnd = 303970L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303964, XrefRangeEnd = 303970, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void InternalReadNode(BaseNode nodeInstance)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
@@ -47,7 +47,7 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303970L, XrefRangeEnd = 303974L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303970, XrefRangeEnd = 303974, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe override CPId Execute()
         {
@@ -63,7 +63,7 @@ namespace AncientWarfare3.VisualScripting
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 303974L, XrefRangeEnd = 303977L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 303974, XrefRangeEnd = 303977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override NodeData Clone()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);

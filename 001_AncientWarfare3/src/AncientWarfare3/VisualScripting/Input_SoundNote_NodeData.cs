@@ -1,6 +1,6 @@
 using System;
-using AncientWarfare3.Engine.DataStructures;
-using AncientWarfare3.VisualScripting.Nodes;
+using AncientWarfare3;
+using AncientWarfare3.VisualScripting;
 using AncientWarfare3.VisualScripting.Runtime;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

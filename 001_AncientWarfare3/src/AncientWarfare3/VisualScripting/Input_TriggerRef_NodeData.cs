@@ -1,6 +1,6 @@
 using System;
 using AncientWarfare3.VisualScripting;
-using AncientWarfare3.VisualScripting.Node;
+using AncientWarfare3.VisualScripting;
 using AncientWarfare3.VisualScripting.Runtime;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

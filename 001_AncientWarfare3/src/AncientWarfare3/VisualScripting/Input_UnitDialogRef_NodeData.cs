@@ -118,7 +118,7 @@ namespace AncientWarfare3.VisualScripting
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_CPId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed CPId, so it is unboxed and copied out by value.
-			void* value2 = IL2CPP.il2cpp_object_unbox(value);
+			void* value2 = (void*)IL2CPP.il2cpp_object_unbox(value);
 			return *(CPId*)value2;
 		}
 
@@ -132,7 +132,7 @@ namespace AncientWarfare3.VisualScripting
 			// the runtime type is dispatched.
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRefId_Public_Virtual_Final_New_ScriptingId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			void* value2 = IL2CPP.il2cpp_object_unbox(value);
+			void* value2 = (void*)IL2CPP.il2cpp_object_unbox(value);
 			// The boxed ScriptingId is unboxed and copied, so the caller gets a value, not a view
 			// of native memory.
 			return *(ScriptingId*)value2;

@@ -1,5 +1,5 @@
 using System;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

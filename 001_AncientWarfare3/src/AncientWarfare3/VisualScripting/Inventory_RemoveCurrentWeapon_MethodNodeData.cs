@@ -31,7 +31,7 @@ public class Inventory_RemoveCurrentWeapon_MethodNodeData : NodeData
 		IntPtr intPtr = default(IntPtr);
 		// One pointer-sized slot holds the single argument; the native invoke reads arguments as
 		// an array of object pointers.
-		IntPtr* intPtr2 = (IntPtr*)stackalloc byte[(int)checked(unchecked((nuint)1) * (nuint)sizeof(IntPtr))];
+		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(nodeInstance);
 		// Looks up the override on the object's actual native class, so a subclass's DrawNode runs
 		// rather than this one.

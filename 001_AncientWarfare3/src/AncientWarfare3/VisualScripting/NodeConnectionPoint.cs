@@ -76,7 +76,7 @@ namespace AncientWarfare3.VisualScripting
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 318386L, RefRangeEnd = 318387L, XrefRangeStart = 318382L, XrefRangeEnd = 318386L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 318386, RefRangeEnd = 318387, XrefRangeStart = 318382, XrefRangeEnd = 318386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppReferenceArray<NodeConnection> GetConnections()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -150,7 +150,7 @@ namespace AncientWarfare3.VisualScripting
     public unsafe bool HasConnection
     {
       [CallerCount(1)]
-      [CachedScanResults(RefRangeStart = 318388L, RefRangeEnd = 318389L, XrefRangeStart = 318387L, XrefRangeEnd = 318388L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+      [CachedScanResults(RefRangeStart = 318388, RefRangeEnd = 318389, XrefRangeStart = 318387, XrefRangeEnd = 318388, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -168,7 +168,7 @@ namespace AncientWarfare3.VisualScripting
     public unsafe int ConnectionCount
     {
       [CallerCount(6)]
-      [CachedScanResults(RefRangeStart = 318390L, RefRangeEnd = 318396L, XrefRangeStart = 318389L, XrefRangeEnd = 318390L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+      [CachedScanResults(RefRangeStart = 318390, RefRangeEnd = 318396, XrefRangeStart = 318389, XrefRangeEnd = 318390, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -181,7 +181,7 @@ namespace AncientWarfare3.VisualScripting
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 318396L, XrefRangeEnd = 318399L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 318396, XrefRangeEnd = 318399, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void AddConnection(NodeConnection nc)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
@@ -193,7 +193,7 @@ namespace AncientWarfare3.VisualScripting
     }
 
     [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 318403L, RefRangeEnd = 318405L, XrefRangeStart = 318399L, XrefRangeEnd = 318403L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 318403, RefRangeEnd = 318405, XrefRangeStart = 318399, XrefRangeEnd = 318403, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RemoveConnection(NodeConnection nc)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
@@ -205,7 +205,7 @@ namespace AncientWarfare3.VisualScripting
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 318421L, RefRangeEnd = 318422L, XrefRangeStart = 318405L, XrefRangeEnd = 318421L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 318421, RefRangeEnd = 318422, XrefRangeStart = 318405, XrefRangeEnd = 318421, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RedrawConnections()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -215,7 +215,7 @@ namespace AncientWarfare3.VisualScripting
     }
 
     [CallerCount(8)]
-    [CachedScanResults(RefRangeStart = 318504L, RefRangeEnd = 318512L, XrefRangeStart = 318422L, XrefRangeEnd = 318504L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 318504, RefRangeEnd = 318512, XrefRangeStart = 318422, XrefRangeEnd = 318504, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool IsConnectedTo(NodeConnectionPoint other)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
@@ -228,7 +228,7 @@ namespace AncientWarfare3.VisualScripting
     }
 
     [CallerCount(4)]
-    [CachedScanResults(RefRangeStart = 318528L, RefRangeEnd = 318532L, XrefRangeStart = 318523L, XrefRangeEnd = 318528L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 318528, RefRangeEnd = 318532, XrefRangeStart = 318523, XrefRangeEnd = 318528, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RemoveConnections()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -238,7 +238,7 @@ namespace AncientWarfare3.VisualScripting
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 318535L, XrefRangeEnd = 318544L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 318535, XrefRangeEnd = 318544, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe NodeConnectionPoint()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NodeConnectionPoint>.NativeClassPtr))
     {

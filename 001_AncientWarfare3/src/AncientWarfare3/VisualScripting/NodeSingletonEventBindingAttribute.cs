@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
-using AncientWarfare.Core;
-using AncientWarfare.Core.VisualScripting;
+using AncientWarfare;
+using AncientWarfare3.VisualScripting;
 
 namespace AncientWarfare3.VisualScripting
 {

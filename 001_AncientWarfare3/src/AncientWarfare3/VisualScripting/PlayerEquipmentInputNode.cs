@@ -1,5 +1,5 @@
 using System;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using Steamworks;
 using UnityEngine;
 using UnityEngine.UI;

@@ -48,7 +48,7 @@ public class SFieldUI_Enum : SFieldUI
 		/// Turns one enum value into a dropdown option natively; a null native result comes back as
 		/// null rather than a wrapper.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 326365L, XrefRangeEnd = 326368L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 326365, XrefRangeEnd = 326368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe Dropdown.OptionData _SetEnumType_b__6_0(Il2CppSystem.Enum n)
 		{
@@ -157,7 +157,7 @@ public class SFieldUI_Enum : SFieldUI
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr3) : null;
 		}
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 326368L, XrefRangeEnd = 326379L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 326368, XrefRangeEnd = 326379, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		set
 		{
@@ -170,7 +170,7 @@ public class SFieldUI_Enum : SFieldUI
 		}
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 326379L, XrefRangeEnd = 326388L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 326379, XrefRangeEnd = 326388, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe void Awake()
 	{
@@ -183,7 +183,7 @@ public class SFieldUI_Enum : SFieldUI
 	/// <summary>
 	/// Forwards the enum type to the native side, which builds the option list from it.
 	/// </summary>
-	[CachedScanResults(RefRangeStart = 326451L, RefRangeEnd = 326452L, XrefRangeStart = 326388L, XrefRangeEnd = 326451L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 326451, RefRangeEnd = 326452, XrefRangeStart = 326388, XrefRangeEnd = 326451, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1)]
 	public unsafe void SetEnumType(Il2CppSystem.Type type)
 	{

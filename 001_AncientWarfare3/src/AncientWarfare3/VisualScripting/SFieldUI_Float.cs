@@ -29,7 +29,7 @@ public class SFieldUI_Float : SFieldUI
 	/// </summary>
 	public virtual unsafe float Value
 	{
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 326452L, XrefRangeEnd = 326454L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 326452, XrefRangeEnd = 326454, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		get
 		{
@@ -43,7 +43,7 @@ public class SFieldUI_Float : SFieldUI
 		}
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 326457L, XrefRangeEnd = 326465L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 326457, XrefRangeEnd = 326465, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe void Awake()
 	{

@@ -7,7 +7,7 @@ using System.IO;
 using Steamworks;
 using UnityEngine;
 using UnityEngine.UI;
-using AncientWarfare3.VisualScripting.Data;
+using AncientWarfare3.VisualScripting;
 namespace AncientWarfare3.VisualScripting;
 
 public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>

@@ -1,5 +1,5 @@
 using System;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using Steamworks;
 using Steamworks.Ugc;
 using UnhollowerBaseLib;

@@ -3,8 +3,8 @@ using Il2CppSystem.Threading.Tasks;
 
 using Steamworks;
 using Steamworks.Ugc;
-using AncientWarfare3.VisualScripting.Builtin;
-using BinConversion;
+using AncientWarfare3.VisualScripting;
+using MELDEVEX.BinConversion;
 
 using AncientWarfare3;
 using Il2CppSystem.Collections.Generic;

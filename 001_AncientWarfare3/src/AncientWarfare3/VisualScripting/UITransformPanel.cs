@@ -531,13 +531,13 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        public unsafe global::InputFieldFloatLimiter posXInput
+        public unsafe AncientWarfare3.InputFieldFloatLimiter posXInput
         {
             get
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UITransformPanel.NativeFieldInfoPtr_posXInput));
                 System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                return (intPtr2 == 0) ? null : new global::InputFieldFloatLimiter(intPtr2);
+                return (intPtr2 == 0) ? null : new AncientWarfare3.InputFieldFloatLimiter(intPtr2);
             }
             set
             {
@@ -563,13 +563,13 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        public unsafe global::InputFieldFloatLimiter posYInput
+        public unsafe AncientWarfare3.InputFieldFloatLimiter posYInput
         {
             get
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UITransformPanel.NativeFieldInfoPtr_posYInput));
                 System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                return (intPtr2 == 0) ? null : new global::InputFieldFloatLimiter(intPtr2);
+                return (intPtr2 == 0) ? null : new AncientWarfare3.InputFieldFloatLimiter(intPtr2);
             }
             set
             {
@@ -595,13 +595,13 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        public unsafe global::InputFieldFloatLimiter sizeXInput
+        public unsafe AncientWarfare3.InputFieldFloatLimiter sizeXInput
         {
             get
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UITransformPanel.NativeFieldInfoPtr_sizeXInput));
                 System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                return (intPtr2 == 0) ? null : new global::InputFieldFloatLimiter(intPtr2);
+                return (intPtr2 == 0) ? null : new AncientWarfare3.InputFieldFloatLimiter(intPtr2);
             }
             set
             {
@@ -627,13 +627,13 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        public unsafe global::InputFieldFloatLimiter sizeYInput
+        public unsafe AncientWarfare3.InputFieldFloatLimiter sizeYInput
         {
             get
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UITransformPanel.NativeFieldInfoPtr_sizeYInput));
                 System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                return (intPtr2 == 0) ? null : new global::InputFieldFloatLimiter(intPtr2);
+                return (intPtr2 == 0) ? null : new AncientWarfare3.InputFieldFloatLimiter(intPtr2);
             }
             set
             {
@@ -643,13 +643,13 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        public unsafe global::InputFieldFloatLimiter scaleXInput
+        public unsafe AncientWarfare3.InputFieldFloatLimiter scaleXInput
         {
             get
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UITransformPanel.NativeFieldInfoPtr_scaleXInput));
                 System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                return (intPtr2 == 0) ? null : new global::InputFieldFloatLimiter(intPtr2);
+                return (intPtr2 == 0) ? null : new AncientWarfare3.InputFieldFloatLimiter(intPtr2);
             }
             set
             {
@@ -659,13 +659,13 @@ namespace AncientWarfare3.VisualScripting
             }
         }
 
-        public unsafe global::InputFieldFloatLimiter scaleYInput
+        public unsafe AncientWarfare3.InputFieldFloatLimiter scaleYInput
         {
             get
             {
                 System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(UITransformPanel.NativeFieldInfoPtr_scaleYInput));
                 System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                return (intPtr2 == 0) ? null : new global::InputFieldFloatLimiter(intPtr2);
+                return (intPtr2 == 0) ? null : new AncientWarfare3.InputFieldFloatLimiter(intPtr2);
             }
             set
             {

@@ -44,7 +44,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// pattern as the other lookups.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 330570u, XrefRangeEnd = 330576u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 330570, XrefRangeEnd = 330576, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static Il2CppStructArray<CPId> GetInputVoidIds(NodeData node)
 		{
 			// Receives a native exception object, if any; it stays zero when the call succeeds.
@@ -71,7 +71,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// array.
 		/// </summary>
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 330582u, RefRangeEnd = 330583u, XrefRangeStart = 330576u, XrefRangeEnd = 330582u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 330582, RefRangeEnd = 330583, XrefRangeStart = 330576, XrefRangeEnd = 330582, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static Il2CppStructArray<CPId> GetOutputVoidIds(NodeData node)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -88,7 +88,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// rules as GetInputVoidIds.
 		/// </summary>
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 330595u, RefRangeEnd = 330596u, XrefRangeStart = 330583u, XrefRangeEnd = 330595u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 330595, RefRangeEnd = 330596, XrefRangeStart = 330583, XrefRangeEnd = 330595, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static Il2CppStructArray<CPId> GetInputArgumentIds(NodeData node)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -105,7 +105,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// rules as GetInputVoidIds.
 		/// </summary>
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 330603u, RefRangeEnd = 330604u, XrefRangeStart = 330596u, XrefRangeEnd = 330603u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 330603, RefRangeEnd = 330604, XrefRangeStart = 330596, XrefRangeEnd = 330603, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static Il2CppStructArray<CPId> GetOutputArgumentIds(NodeData node)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -122,7 +122,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// The native results for it are kept per type in inputVoidCache.
 		/// </summary>
 		[CallerCount(2)]
-		[CachedScanResults(RefRangeStart = 330675u, RefRangeEnd = 330677u, XrefRangeStart = 330604u, XrefRangeEnd = 330675u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 330675, RefRangeEnd = 330677, XrefRangeStart = 330604, XrefRangeEnd = 330675, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static Il2CppStructArray<CPId> GetInputVoidIds(Il2CppSystem.Type nodeType)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -139,7 +139,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// outputVoidCache.
 		/// </summary>
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 330748u, RefRangeEnd = 330749u, XrefRangeStart = 330677u, XrefRangeEnd = 330748u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 330748, RefRangeEnd = 330749, XrefRangeStart = 330677, XrefRangeEnd = 330748, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static Il2CppStructArray<CPId> GetOutputVoidIds(Il2CppSystem.Type nodeType)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -156,7 +156,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// inputArgCache.
 		/// </summary>
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 330820u, RefRangeEnd = 330821u, XrefRangeStart = 330749u, XrefRangeEnd = 330820u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 330820, RefRangeEnd = 330821, XrefRangeStart = 330749, XrefRangeEnd = 330820, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static Il2CppStructArray<CPId> GetInputArgumentIds(Il2CppSystem.Type nodeType)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -173,7 +173,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// outputArgCache.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 330821u, XrefRangeEnd = 330892u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 330821, XrefRangeEnd = 330892, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static Il2CppStructArray<CPId> GetOutputArgumentIds(Il2CppSystem.Type nodeType)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -190,7 +190,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// recomputes its ids.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 330892u, XrefRangeEnd = 330932u, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 330892, XrefRangeEnd = 330932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe static void ClearCache()
 		{
 			IntPtr intPtr = default(IntPtr);

@@ -11,7 +11,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 	{
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331429L, XrefRangeEnd = 331432L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331429, XrefRangeEnd = 331432, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void remove_onAIAttack(RuntimeScriptManager.AIAttackDelegate value)
 		{
 			// Throws before anything is marshalled when this wrapper no longer points at a native
@@ -36,7 +36,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResultsAttribute(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331432L, XrefRangeEnd = 331435L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331432, XrefRangeEnd = 331435, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void add_onAIShoot(RuntimeScriptManager.AIAttackDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -52,7 +52,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331435L, XrefRangeEnd = 331438L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331435, XrefRangeEnd = 331438, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void remove_onAIShoot(RuntimeScriptManager.AIAttackDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -65,7 +65,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResultsAttribute(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331438L, XrefRangeEnd = 331441L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331438, XrefRangeEnd = 331441, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void add_onAIMelee(RuntimeScriptManager.AIAttackDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -78,7 +78,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResultsAttribute(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331441L, XrefRangeEnd = 331444L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331441, XrefRangeEnd = 331444, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void remove_onAIMelee(RuntimeScriptManager.AIAttackDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -91,7 +91,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331444L, XrefRangeEnd = 331447L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331444, XrefRangeEnd = 331447, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void add_onProjectileImpact(RuntimeScriptManager.ProjectileImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -106,7 +106,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331447L, XrefRangeEnd = 331450L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331447, XrefRangeEnd = 331450, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void remove_onProjectileImpact(RuntimeScriptManager.ProjectileImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -119,7 +119,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331450L, XrefRangeEnd = 331453L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331450, XrefRangeEnd = 331453, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void add_onProjectileBodyImpact(RuntimeScriptManager.ProjectileBodyImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -132,7 +132,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331453L, XrefRangeEnd = 331456L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331453, XrefRangeEnd = 331456, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void remove_onProjectileBodyImpact(RuntimeScriptManager.ProjectileBodyImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -145,7 +145,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331456L, XrefRangeEnd = 331459L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331456, XrefRangeEnd = 331459, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void add_onMeleeImpact(RuntimeScriptManager.MeleeImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -158,7 +158,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331459L, XrefRangeEnd = 331462L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331459, XrefRangeEnd = 331462, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void remove_onMeleeImpact(RuntimeScriptManager.MeleeImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -171,7 +171,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331462L, XrefRangeEnd = 331465L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331462, XrefRangeEnd = 331465, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void add_onMeleeBodyImpact(RuntimeScriptManager.MeleeBodyImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -184,7 +184,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331465L, XrefRangeEnd = 331468L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331465, XrefRangeEnd = 331468, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void remove_onMeleeBodyImpact(RuntimeScriptManager.MeleeBodyImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -197,7 +197,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331468L, XrefRangeEnd = 331471L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331468, XrefRangeEnd = 331471, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void add_onPhysicsObjectImpact(RuntimeScriptManager.PhysicsObjectImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -210,7 +210,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
 		[SpecialName]
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331471L, XrefRangeEnd = 331474L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331471, XrefRangeEnd = 331474, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void remove_onPhysicsObjectImpact(RuntimeScriptManager.PhysicsObjectImpactDelegate value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -226,7 +226,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// empty one.
 		/// </summary>
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 331474L, RefRangeEnd = 331475L, XrefRangeStart = 331474L, XrefRangeEnd = 331474L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 331474, RefRangeEnd = 331475, XrefRangeStart = 331474, XrefRangeEnd = 331474, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void BattleLoad()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -241,7 +241,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// BattleStart is a separate native entry from BattleLoad. The wrapper itself does not
 		/// enforce any order between them.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 331497L, RefRangeEnd = 331498L, XrefRangeStart = 331475L, XrefRangeEnd = 331497L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 331497, RefRangeEnd = 331498, XrefRangeStart = 331475, XrefRangeEnd = 331497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(1)]
 		public unsafe void BattleStart()
 		{
@@ -283,7 +283,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// Shared entry for AI attacks. Slot 0 is the acting unit and slot 1 is its target; the
 		/// native side receives them in that order.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 331509L, RefRangeEnd = 331514L, XrefRangeStart = 331498L, XrefRangeEnd = 331509L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 331509, RefRangeEnd = 331514, XrefRangeStart = 331498, XrefRangeEnd = 331509, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(5)]
 		public unsafe void OnAIAttack(SR_UnitInterface unit, SR_UnitInterface target)
 		{
@@ -299,7 +299,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// <summary>
 		/// Same two-slot layout as OnAIAttack, sent to the native shoot method.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331514L, XrefRangeEnd = 331526L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331514, XrefRangeEnd = 331526, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe void OnAIShoot(SR_UnitInterface unit, SR_UnitInterface target)
 		{
@@ -316,7 +316,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// Same two-slot layout as OnAIAttack, sent to the native melee method.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331526L, XrefRangeEnd = 331538L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331526, XrefRangeEnd = 331538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void OnAIMelee(SR_UnitInterface unit, SR_UnitInterface target)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -332,7 +332,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		/// The native method is private, so only the runtime's own per-frame loop is expected to
 		/// drive it. Calling this wrapper manually runs one extra update in the same frame.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331548L, XrefRangeEnd = 331591L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331548, XrefRangeEnd = 331591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe void Update()
 		{

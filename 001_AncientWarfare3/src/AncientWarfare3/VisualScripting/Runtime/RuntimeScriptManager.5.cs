@@ -9,7 +9,7 @@ using UnhollowerBaseLib;
 using UnityEngine.Events;
 using UnityEngine.Assertions;
 using UnityEngine.AI;
-using SH;
+using AncientWarfare3;
 using TMPro;
 
 namespace AncientWarfare3.VisualScripting.Runtime;

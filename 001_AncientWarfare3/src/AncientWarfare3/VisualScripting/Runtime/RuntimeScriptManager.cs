@@ -63,7 +63,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// exception from the check below.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331369L, XrefRangeEnd = 331374L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331369, XrefRangeEnd = 331374, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void PreCompile()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -79,7 +79,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// native side.
 	/// </summary>
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 331384L, RefRangeEnd = 331385L, XrefRangeStart = 331374L, XrefRangeEnd = 331384L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 331384, RefRangeEnd = 331385, XrefRangeStart = 331374, XrefRangeEnd = 331384, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Init(Il2CppReferenceArray<RuntimeScript> scripts)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -103,7 +103,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331390L, XrefRangeEnd = 331393L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331390, XrefRangeEnd = 331393, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_onLoad(EmptyDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -120,7 +120,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331393L, XrefRangeEnd = 331396L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331393, XrefRangeEnd = 331396, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_onLoad(EmptyDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -137,7 +137,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331396L, XrefRangeEnd = 331399L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331396, XrefRangeEnd = 331399, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_onStart(EmptyDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -153,7 +153,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331399L, XrefRangeEnd = 331402L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331399, XrefRangeEnd = 331402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_onStart(EmptyDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -170,7 +170,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331402L, XrefRangeEnd = 331405L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331402, XrefRangeEnd = 331405, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_onUpdate(DeltaDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -187,7 +187,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331405L, XrefRangeEnd = 331408L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331405, XrefRangeEnd = 331408, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_onUpdate(DeltaDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -203,7 +203,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331408L, XrefRangeEnd = 331411L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331408, XrefRangeEnd = 331411, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_onUnitStarted(SingleUnitDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -219,7 +219,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331411L, XrefRangeEnd = 331414L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331411, XrefRangeEnd = 331414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_onUnitStarted(SingleUnitDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -235,7 +235,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331414L, XrefRangeEnd = 331417L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331414, XrefRangeEnd = 331417, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_onUnitKilled(UnitDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -251,7 +251,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331417L, XrefRangeEnd = 331420L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331417, XrefRangeEnd = 331420, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_onUnitKilled(UnitDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -267,7 +267,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331420L, XrefRangeEnd = 331423L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331420, XrefRangeEnd = 331423, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_onUnitDamaged(UnitDamageDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -283,7 +283,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331423L, XrefRangeEnd = 331426L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331423, XrefRangeEnd = 331426, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_onUnitDamaged(UnitDamageDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -300,7 +300,7 @@ public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScript
 	/// </summary>
 	[SpecialName]
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 331426L, XrefRangeEnd = 331429L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331426, XrefRangeEnd = 331429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_onAIAttack(AIAttackDelegate value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using AncientWarfare3.Factions;
-using AncientWarfare3.Objects;
+using AncientWarfare3;
+using AncientWarfare3;
 using AncientWarfare3.VisualScripting.Runtime.Zenrivio.Visual_Scripting.Runtime;
 using Il2CppSystem;
 using Zenrivio.Visual_Scripting.Runtime;

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using MIConvexHull;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using AncientWarfare3.VisualScripting.CoreNode;
+using AncientWarfare3.VisualScripting;
 
 namespace AncientWarfare3.VisualScripting.Runtime
 {

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using System.Runtime.CompilerServices;
 using UnhollowerRuntimeLib;
 
 namespace AncientWarfare3.VisualScripting.Runtime;
@@ -27,7 +28,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 			// Native calls take an array of argument pointers. Here it holds a single slot for the
 			// async result, and it lives on the stack only for the length of this call.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Any exception the native side reported is rethrown here as a managed exception, so a
 			// failed call never looks like a success to the caller.
@@ -109,7 +110,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(from);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(from);
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SR_UnitInterface_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -121,9 +122,9 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 			IntPtr intPtr = default(IntPtr);
 			// Three argument slots in the native signature's order: unit, callback, state object.
 			void** ptr = stackalloc void*[3];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(from);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(from);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SR_UnitInterface_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -148,7 +149,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -227,8 +228,8 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 			// Two slots: the callback comes first and the state object second, as in the native
 			// signature.
 			void** ptr = stackalloc void*[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -252,7 +253,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -514,7 +515,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onDamage_Public_Void_DamageDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -529,7 +530,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onDamage_Public_Void_DamageDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -543,7 +544,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onFlame_Public_Void_HealthDelegateLight_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -557,7 +558,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onFlame_Public_Void_HealthDelegateLight_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -571,7 +572,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onPoison_Public_Void_HealthDelegateLight_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -585,7 +586,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onPoison_Public_Void_HealthDelegateLight_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -599,7 +600,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onDeath_Public_Void_HealthDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -613,7 +614,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onDeath_Public_Void_HealthDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -694,7 +695,7 @@ public class SR_HealthComponentInterface : ScriptingRuntimeInterface
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(from);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(from);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeath_Public_Void_SR_UnitInterface_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

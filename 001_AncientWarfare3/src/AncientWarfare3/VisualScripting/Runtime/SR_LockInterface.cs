@@ -1,6 +1,6 @@
 using System;
-using AncientWarfare3.Helpers;
-using AncientWarfare3.VisualScripting.Variables;
+using AncientWarfare3;
+using AncientWarfare3.VisualScripting;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnityEngine;

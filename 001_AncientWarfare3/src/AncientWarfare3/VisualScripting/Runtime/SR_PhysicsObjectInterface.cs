@@ -1,4 +1,4 @@
-using AncientWarfare3.Physics;
+using AncientWarfare3;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using Config;
-using Controllers;
+using AncientWarfare3;
+using AncientWarfare3;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

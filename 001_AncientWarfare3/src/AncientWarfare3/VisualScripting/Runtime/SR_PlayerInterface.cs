@@ -7,7 +7,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
 {
     public unsafe static SR_PlayerInterface Instance {
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
-        [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335200L, XrefRangeEnd = 335202L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335200, XrefRangeEnd = 335202, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IntPtr ex = default(IntPtr);
@@ -33,7 +33,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
             return result;
         }
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
-        [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335202L, XrefRangeEnd = 335205L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335202, XrefRangeEnd = 335205, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
             IntPtr ex = default(IntPtr);
@@ -52,7 +52,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         }
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335205L, XrefRangeEnd = 335230L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335205, XrefRangeEnd = 335230, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe override void OnAwake()
     {
@@ -67,7 +67,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335230L, XrefRangeEnd = 335231L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335230, XrefRangeEnd = 335231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe void OnDestroy()
     {
@@ -79,7 +79,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335282L, XrefRangeEnd = 335293L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335282, XrefRangeEnd = 335293, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe int GetMoney()
     {
@@ -95,7 +95,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         return *(int*)IL2CPP.il2cpp_object_unbox(it);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335337L, XrefRangeEnd = 335351L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335337, XrefRangeEnd = 335351, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe SerializableVector3 GetMovementDeltaLocal()
     {
@@ -108,7 +108,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         return *(SerializableVector3*)IL2CPP.il2cpp_object_unbox(it);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335351L, XrefRangeEnd = 335365L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335351, XrefRangeEnd = 335365, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe SerializableVector3 GetMovementDeltaGlobal()
     {
@@ -119,7 +119,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         return *(SerializableVector3*)IL2CPP.il2cpp_object_unbox(it);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335427L, RefRangeEnd = 335428L, XrefRangeStart = 335398L, XrefRangeEnd = 335427L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335427, RefRangeEnd = 335428, XrefRangeStart = 335398, XrefRangeEnd = 335427, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
     public unsafe Id GetCurrentWeaponId()
     {
@@ -132,7 +132,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         return *(Id*)IL2CPP.il2cpp_object_unbox(it);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335485L, RefRangeEnd = 335486L, XrefRangeStart = 335457L, XrefRangeEnd = 335485L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335485, RefRangeEnd = 335486, XrefRangeStart = 335457, XrefRangeEnd = 335485, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
     public unsafe Id GetSupportEquipmentId()
     {
@@ -143,7 +143,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         return *(Id*)IL2CPP.il2cpp_object_unbox(it);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335514L, RefRangeEnd = 335515L, XrefRangeStart = 335486L, XrefRangeEnd = 335514L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335514, RefRangeEnd = 335515, XrefRangeStart = 335486, XrefRangeEnd = 335514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
     public unsafe Id GetShieldId()
     {
@@ -154,7 +154,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         return *(Id*)IL2CPP.il2cpp_object_unbox(it);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335515L, XrefRangeEnd = 335519L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335515, XrefRangeEnd = 335519, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe EquipmentPanel.EquipmentPanelData GetCurrentEquipmentData()
     {
@@ -179,7 +179,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         return result;
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335567L, RefRangeEnd = 335568L, XrefRangeStart = 335519L, XrefRangeEnd = 335567L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335567, RefRangeEnd = 335568, XrefRangeStart = 335519, XrefRangeEnd = 335567, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
     public unsafe void RemoveCurrentWeapon()
     {
@@ -191,7 +191,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335650L, RefRangeEnd = 335651L, XrefRangeStart = 335628L, XrefRangeEnd = 335650L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335650, RefRangeEnd = 335651, XrefRangeStart = 335628, XrefRangeEnd = 335650, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
     public unsafe void DropCarriedObject()
     {
@@ -203,7 +203,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335787L, RefRangeEnd = 335788L, XrefRangeStart = 335701L, XrefRangeEnd = 335787L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335787, RefRangeEnd = 335788, XrefRangeStart = 335701, XrefRangeEnd = 335787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
     public unsafe int GetCurrentWeaponIndex()
     {
@@ -216,7 +216,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         return *(int*)IL2CPP.il2cpp_object_unbox(it);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335991L, RefRangeEnd = 335992L, XrefRangeStart = 335954L, XrefRangeEnd = 335991L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 335991, RefRangeEnd = 335992, XrefRangeStart = 335954, XrefRangeEnd = 335991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
     public unsafe void RemoveSupport()
     {
@@ -226,7 +226,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 335992L, XrefRangeEnd = 336004L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335992, XrefRangeEnd = 336004, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe void DropSupport()
     {
@@ -236,7 +236,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
-    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 336041L, RefRangeEnd = 336042L, XrefRangeStart = 336004L, XrefRangeEnd = 336041L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 336041, RefRangeEnd = 336042, XrefRangeStart = 336004, XrefRangeEnd = 336041, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(1)]
     public unsafe void RemoveShield()
     {

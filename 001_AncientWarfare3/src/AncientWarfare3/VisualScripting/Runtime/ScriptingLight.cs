@@ -1,8 +1,8 @@
 using System;
 using AncientWarfare3.VisualScripting.Runtime;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using static CustomBattleData;
-using CustomUtility;
+using AncientWarfare3;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine; 
