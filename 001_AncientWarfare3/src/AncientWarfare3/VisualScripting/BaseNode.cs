@@ -38,8 +38,8 @@ namespace AncientWarfare3.VisualScripting
             if (cp.IsInput)
             {
                 var c = !AttachedObject.Equals(default(ScriptingId)) 
-                    ? FindConnectionPoint(NodeConnectionDirection.TO, (int)AttachedObject) 
-                    : FindConnectionPoint(NodeConnectionDirection.WITHOUT, cp.Id.Id);
+                    ? FindConnectionPoint(NodeConnectionDirection.TO, (int)AttachedObject.value) 
+                    : FindConnectionPoint(NodeConnectionDirection.WITHOUT, (int)cp.Id);
                 // Moving is set only for the duration of the handler calls and cleared right
                 // after, so handlers can tell which node is dragging.
                 NodeConnectionPoint.Moving = this;

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace AncientWarfare3.VisualScripting;
 
-public class CustomEventDataTypeDropdown : MonoBehaviour
+public partial class CustomEventDataTypeDropdown : MonoBehaviour
 {
     public TMP_Dropdown dropdown;
 

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace AncientWarfare3.VisualScripting;
 
-public static class ExtensionMethods
+public static partial class ExtensionMethods
 {
     /// <summary>
     /// Holds the native method pointer per generic argument T, because each instantiation of the

@@ -48,7 +48,7 @@ public partial class InOutNode : ContentNode
         {
             CPId cpId = Node.nodeData.connectionPoints[i]._id;
             // input node
-            if (cpId.isInput[0])
+            if (Node.nodeData.connectionPoints[i].isInput[0])
             {
                 var cpData = Node.nodeData.connectionPoints[i];
                 // skip not declared connection points
@@ -91,7 +91,7 @@ public partial class InOutNode : ContentNode
                 }
 
                 // Flow node, no other output than void plx
-                if (cpData.flowType[0] == spellnodes.herokit.CPData.FlowType.basicChoice && cpData._type.get_Count() == 1) // flowtype choice && not split
+                if (cpData.flowType[0] == spellnodes.herokit.CPData.FlowType.basicChoice && cpData._type.Count == 1) // flowtype choice && not split
                 {
                     CreateOutputVoid(
                        cpData._name,
@@ -155,7 +155,7 @@ public partial class InOutNode : ContentNode
         // decides the size.
         float maxWidth = 0;
 
-        for (int i = 0; i < cps.get_Count(); i++)
+        for (int i = 0; i < cps.Count; i++)
         {
             float textWidth = cps[i].label.GetPreferredValues().x;
             // Width of one row is the connector rect width plus both horizontal label margins plus
@@ -170,7 +170,7 @@ public partial class InOutNode : ContentNode
     public float GetSubContentHeight(Il2CppSystem.Collections.Generic.List<ConnectionUI> items)
     {
         float height = 0;
-        for (int i = 0; i < items.get_Count(); i++)
+        for (int i = 0; i < items.Count; i++)
         {
             // Spacing is added only between rows, so n rows give n-1 gaps; an empty list gives
             // height 0.

@@ -3,7 +3,7 @@ using UnityEngine.EventSystems;
 
 namespace AncientWarfare3.VisualScripting;
 
-public class NodeConnection : MonoBehaviour, IPointerClickHandler, IPointerEnterHandler, IPointerExitHandler {
+public partial class NodeConnection : MonoBehaviour, IPointerClickHandler, IPointerEnterHandler, IPointerExitHandler {
 
     public UI_LineRendererEx lr;
     public UnityEngine.Color defaultColor;

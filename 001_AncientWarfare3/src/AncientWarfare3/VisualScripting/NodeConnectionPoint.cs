@@ -8,7 +8,7 @@ namespace AncientWarfare3.VisualScripting
   /// Managed view of a native connection point. Every member reads or calls into the native object
   /// whose pointer this wrapper holds, so no state is kept on the managed side.
   /// </summary>
-  public class NodeConnectionPoint : NodeUIConnectionPoint
+  public partial class NodeConnectionPoint : NodeUIConnectionPoint
   {
     private static readonly IntPtr NativeFieldInfoPtr_id;
     private static readonly IntPtr NativeFieldInfoPtr_direction;

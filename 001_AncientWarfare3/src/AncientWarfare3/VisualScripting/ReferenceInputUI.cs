@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 namespace AncientWarfare3.VisualScripting
 {
-    public class ReferenceInputUI : MonoBehaviour
+    public partial class ReferenceInputUI : MonoBehaviour
     {
         public TextMeshProUGUI label;
 

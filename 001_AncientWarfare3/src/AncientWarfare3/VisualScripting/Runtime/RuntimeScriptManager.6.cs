@@ -8,22 +8,22 @@ namespace AncientWarfare3.VisualScripting.Runtime;
 public partial class RuntimeScriptManager : SingletonMonoBehaviour<RuntimeScriptManager>
 {
 
-    public delegate void AIAttackDelegate(SR_UnitInterface unit, SR_UnitInterface target);
+    public sealed partial class AIAttackDelegate : Il2CppSystem.MulticastDelegate { }
 
     
     /// <summary>
     /// Positions use SerializableVector3 rather than Vector3, unlike UnitDamageDelegate.
     /// </summary>
-    public delegate void ProjectileImpactDelegate(SR_UnitInterface firingUnit, SR_InterfaceObject hitObject, SerializableVector3 InitialPosition, SerializableVector3 FinalPosition, SerializableVector3 HitDirection);
+    public sealed partial class ProjectileImpactDelegate : Il2CppSystem.MulticastDelegate { }
 
     /// <summary>
     /// Body hits pass the struck part plus damage and penetration values.
     /// </summary>
-    public delegate void ProjectileBodyImpactDelegate(SR_UnitInterface firingUnit, SR_UnitInterface hitUnit, SR_BodyPart hitBodyPart, float damage, float penetration, float penetrationThickness, SerializableVector3 InitialPosition, SerializableVector3 FinalPosition, SerializableVector3 HitDirection);
+    public sealed partial class ProjectileBodyImpactDelegate : Il2CppSystem.MulticastDelegate { }
     
     /// <summary>
     /// Melee impacts carry no hit direction, unlike projectile impacts.
     /// </summary>
-    public delegate void MeleeImpactDelegate(SR_UnitInterface firingUnit, SR_InterfaceObject hitObject, SerializableVector3 initialPosition, SerializableVector3 finalPosition);
+    public sealed partial class MeleeImpactDelegate : Il2CppSystem.MulticastDelegate { }
     
 }

@@ -8,7 +8,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
     /// Global variable for visual scripts; holds a declared type and a value that scripts read and
     /// write at run time.
     /// </summary>
-    public class SR_GlobalVar : ScriptingRuntimeInterface
+    public partial class SR_GlobalVar : ScriptingRuntimeInterface
     {
         private DataType type;
 

@@ -8,7 +8,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
     /// Marks an object the player can interact with. Position data is captured once in Start, so it
     /// goes stale if the object moves and UpdatePosition is not called again.
     /// </summary>
-    public class SR_InteractionObjectInterface : ScriptingRuntimeInterface
+    public partial class SR_InteractionObjectInterface : ScriptingRuntimeInterface
     {
         public Id ItemId => itemId;
 

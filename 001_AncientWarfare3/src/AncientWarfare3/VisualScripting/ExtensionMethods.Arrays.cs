@@ -1,0 +1,24 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace AncientWarfare3.VisualScripting;
+
+public static partial class ExtensionMethods
+{
+    /// <summary>
+    /// A new native array holding the items of this one that the predicate does not match, in
+    /// their order; the array itself is left as it is (BaseNode.UnregisterConnectionPoint).
+    /// </summary>
+    public static Il2CppReferenceArray<T> Remove<T>(this Il2CppReferenceArray<T> array, Func<T, bool> predicate) where T : Il2CppObjectBase
+    {
+        if (array == null)
+            return null;
+        var kept = new System.Collections.Generic.List<T>();
+        foreach (T item in array)
+        {
+            if (!predicate(item))
+                kept.Add(item);
+        }
+        return new Il2CppReferenceArray<T>(kept.ToArray());
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace AncientWarfare3.VisualScripting
+{
+    public partial class NodeConnection
+    {
+        /// <summary>
+        /// Wraps the component of an existing native object, as the wrappers that hold one in a
+        /// field read it back.
+        /// </summary>
+        public NodeConnection(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public NodeConnection()
+        {
+        }
+    }
+}
