@@ -1192,7 +1192,7 @@ public partial class CustomScriptingData : Il2CppSystem.Object
 
     // Nested type - Script
     [Serializable]
-    public class Script : Il2CppSystem.Object
+    public partial class Script : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_globalId;
         private static readonly IntPtr NativeFieldInfoPtr_id;

@@ -10,7 +10,7 @@ using UnityEngine;
 /// written at an offset that the runtime reports, and every method call goes through
 /// il2cpp_runtime_invoke with a method pointer that the static constructor resolves.
 /// </summary>
-public class IconSwitchButton : MonoBehaviour
+public partial class IconSwitchButton : MonoBehaviour
 {
     public sealed class ValueChanged : Il2CppSystem.MulticastDelegate
     {

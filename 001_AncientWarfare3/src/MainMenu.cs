@@ -9,7 +9,7 @@ using UnityEngine.UI;
 /// Managed view of the native MainMenu singleton. Each property reads or writes the native field at
 /// its runtime offset, and each method forwards to the native method of the same name.
 /// </summary>
-public class MainMenu : SingletonMonoBehaviour<MainMenu>
+public partial class MainMenu : SingletonMonoBehaviour<MainMenu>
 {
     /// <summary>
     /// Wraps an existing native object; no native constructor runs.

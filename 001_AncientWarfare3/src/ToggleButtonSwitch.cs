@@ -4,7 +4,7 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 
 [AddComponentMenu("UI/Extensions/ToggleButtonSwitch")]
-public class ToggleButtonSwitch : MonoBehaviour
+public partial class ToggleButtonSwitch : MonoBehaviour
 {
     public bool allowTurnOff = false;
     public Color selectedColor = Color.blue;

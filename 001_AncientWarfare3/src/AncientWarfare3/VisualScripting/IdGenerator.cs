@@ -9,7 +9,7 @@ namespace AncientWarfare3.VisualScripting
     /// Wraps the native generator of unique unsigned ids; it keeps a random source and the set of
     /// ids already given out.
     /// </summary>
-    public class IdGenerator : Il2CppSystem.Object
+    public partial class IdGenerator : Il2CppSystem.Object
     {
         static IdGenerator()
         {

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 namespace AncientWarfare3.VisualScripting
 {
-	public class InputDescriptionPanel : MonoBehaviour, IPointerDownHandler
+	public partial class InputDescriptionPanel : MonoBehaviour, IPointerDownHandler
 	{
 		public void Awake()
 		{

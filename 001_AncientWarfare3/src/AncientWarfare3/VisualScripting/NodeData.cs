@@ -12,7 +12,7 @@ namespace AncientWarfare3.VisualScripting
 	/// memory directly or invokes the matching native method.
 	/// </summary>
 	[Serializable]
-	public class NodeData : Il2CppSystem.Object
+	public partial class NodeData : Il2CppSystem.Object
 	{
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType

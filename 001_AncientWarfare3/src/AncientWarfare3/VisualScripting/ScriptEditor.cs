@@ -194,7 +194,7 @@ public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
             // Switching to the workshop leaves the editor: the state goes to the main menu, the
             // editor is reset to the template, and input is disabled.
             StateMachine<GameState>.ChangeState(GameState.MainMenu);
-            MainMenu._instance.workshopOpt.Invoke();
+            MainMenu.Instance.workshopOpt.Invoke();
             Init(null);
             cg.SetInteractable(false);
         }));
@@ -212,7 +212,7 @@ public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
             // Zooming resets the pan position and the last zoom point, so the view always returns
             // to the container origin after a scale change.
             lastZoomPoint = Vector2.zero;
-            nodeContainer.container.localPosition = Vector2.zero;
+            nodeContainer.thisRt.localPosition = Vector2.zero;
 
             UpdateGridRenderer();
         }));
@@ -232,7 +232,7 @@ public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
             // A selects every node in the container with a 0.2 second selection visual.
             if (KeyInput.GetKeyDown(KeyCode.A))
             {
-                nodeContainer.nodes.ForEach((Action<GameObject>)delegate (GameObject n)
+                nodeContainer.nodes.ForEach((Action<BaseNode>)delegate (BaseNode n)
                 {
                     BaseNode component = n.GetComponent<BaseNode>();
                     component.selected = true;
@@ -267,7 +267,7 @@ public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
             script.header.readonlyMode = false;
 
             // Setup variable panel
-            this.variablePanel.Setup();
+            this.variablePanel.DrawVariables();
 
             // Limit zoom
             scalePanel.interactable = true;
@@ -376,20 +376,20 @@ public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
     }
     private void ClearContainer()
     {
-        foreach (GameObject obj in nodeContainer.nodes)
+        foreach (BaseNode obj in nodeContainer.nodes)
         {
-            Destroy(obj);
+            Destroy(obj.gameObject);
         }
         // Destroy is deferred to the end of the frame, so the list is cleared explicitly so no
         // destroyed entries remain.
         nodeContainer.nodes.Clear();
         ResetReadonly();
-        variablePanel.vars.Clear();
-        variablePanel.UpdateVariablePanel();
+        variablePanel.Clear();
+        variablePanel.UpdateUI();
     }
     public void Readonly()
     {
-        var spaceParentNode = nodeContainer.nodes.Find(x => x.GetComponent<BaseNode>().data.prefabType == PrefabType.ScriptSpace);
+        var spaceParentNode = nodeContainer.nodes.Find(x => x.GetComponent<BaseNode>().Data.prefabType == PrefabType.ScriptSpace);
         if (spaceParentNode != null)
         {
             // Child index 2 of the script-space node is the object toggled on for read-only mode;
@@ -400,12 +400,12 @@ public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
         saveButton.interactable = false;
         workshopButton.interactable = false;
         autoConnectNodeSwitch.canClick = false;
-        alignSelfSwitch.canClick = false;
-        alignRefSwitch.canClick = false;
+        alignSelfSwitch.interactable = false;
+        alignRefSwitch.interactable = false;
     }
     public void ResetReadonly()
     {
-        var spaceParentNode = nodeContainer.nodes.Find(x => x.GetComponent<BaseNode>().data.prefabType == PrefabType.ScriptSpace);
+        var spaceParentNode = nodeContainer.nodes.Find(x => x.GetComponent<BaseNode>().Data.prefabType == PrefabType.ScriptSpace);
         if (spaceParentNode != null)
         {
             spaceParentNode.transform.GetChild(2).gameObject.SetActive(false);
@@ -414,8 +414,8 @@ public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
         saveButton.interactable = true;
         workshopButton.interactable = true;
         autoConnectNodeSwitch.canClick = true;
-        alignSelfSwitch.canClick = true;
-        alignRefSwitch.canClick = true;
+        alignSelfSwitch.interactable = true;
+        alignRefSwitch.interactable = true;
     }
     private void ShowLoadPanel()
     {

@@ -13,7 +13,7 @@ namespace AncientWarfare3.VisualScripting;
 /// this wrapper's pointer, so state lives on the native side and a new wrapper over the same
 /// pointer sees the same data.
 /// </summary>
-public class ScriptingNodePanel : MonoBehaviour
+public partial class ScriptingNodePanel : MonoBehaviour
 {
 	/// <summary>
 	/// Wrapper for the native delegate type raised when a node is picked. Subscribers receive the
