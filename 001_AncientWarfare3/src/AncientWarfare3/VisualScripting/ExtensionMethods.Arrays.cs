@@ -21,4 +21,20 @@ public static partial class ExtensionMethods
         }
         return new Il2CppReferenceArray<T>(kept.ToArray());
     }
+
+    /// <summary>
+    /// The first item of the native array that the predicate matches; default when none does
+    /// (RuntimeScript.LatePrepare finds the script attached to an object with it).
+    /// </summary>
+    public static T Find<T>(this Il2CppArrayBase<T> array, Predicate<T> match)
+    {
+        if (array == null)
+            return default;
+        foreach (T item in array)
+        {
+            if (match(item))
+                return item;
+        }
+        return default;
+    }
 }

@@ -10,7 +10,7 @@ namespace AncientWarfare3.VisualScripting.Runtime;
 /// Managed view of one native node. Every member reads, writes or invokes on the native instance
 /// this wrapper points to.
 /// </summary>
-public class RuntimeNode : Il2CppSystem.Object
+public partial class RuntimeNode : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Field and method handles are filled once by the static constructor and read by every
