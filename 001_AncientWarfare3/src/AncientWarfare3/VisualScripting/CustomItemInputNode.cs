@@ -1,7 +1,9 @@
 using AncientWarfare3.CustomCreators;
-using Battlehub.VideoCapturing.VideoControls;
 using TMPro;
+<<<<<<< HEAD
 using AncientWarfare3.VisualScripting;
+=======
+>>>>>>> main
 using UnityEngine;
 using UnityEngine.UI;
 
