@@ -1,9 +1,5 @@
 using AncientWarfare3.CustomCreators;
 using TMPro;
-<<<<<<< HEAD
-using AncientWarfare3.VisualScripting;
-=======
->>>>>>> main
 using UnityEngine;
 using UnityEngine.UI;
 

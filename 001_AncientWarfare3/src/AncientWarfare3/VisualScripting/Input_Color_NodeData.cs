@@ -2,14 +2,11 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using AncientWarfare3;
 using AncientWarfare3.VisualScripting;
-using AncientWarfare3.VisualScripting;
 using AncientWarfare3.VisualScripting.Runtime;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
-using AncientWarfare3;
-using AncientWarfare3.VisualScripting;
 using Object = System.Object;
 
 namespace AncientWarfare3.VisualScripting

@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
 using AncientWarfare3;
 using AncientWarfare3.CustomCreators;
-using AncientWarfare3;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;

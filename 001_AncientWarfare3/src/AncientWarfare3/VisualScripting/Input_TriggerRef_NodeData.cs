@@ -1,6 +1,5 @@
 using System;
 using AncientWarfare3.VisualScripting;
-using AncientWarfare3.VisualScripting;
 using AncientWarfare3.VisualScripting.Runtime;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

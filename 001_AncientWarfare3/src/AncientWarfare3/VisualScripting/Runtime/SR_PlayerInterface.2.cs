@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using AncientWarfare3;
-using AncientWarfare3;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
