@@ -11,7 +11,7 @@ using AncientWarfare3;
 /// written at an offset that the runtime reports, and every method call goes through
 /// il2cpp_runtime_invoke with a method pointer that the static constructor resolves.
 /// </summary>
-public class IconSwitchButton : MonoBehaviour
+public partial class IconSwitchButton : MonoBehaviour
 {
     public sealed class ValueChanged : Il2CppSystem.MulticastDelegate
     {

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace AncientWarfare3.VisualScripting;
 
-public static class ExtensionMethods
+public static partial class ExtensionMethods
 {
     /// <summary>
     /// Holds the native method pointer per generic argument T, because each instantiation of the
@@ -31,6 +31,6 @@ public static class ExtensionMethods
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result is converted according to T, producing a new managed wrapper for reference
 		// types.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, valueTypeWasBoxed: false, returnNewGCObject: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 }

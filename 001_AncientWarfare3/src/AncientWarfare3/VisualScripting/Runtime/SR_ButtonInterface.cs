@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using AncientWarfare3.Factions;
-using AncientWarfare3.Objects;
+using AncientWarfare3;
 using Il2CppSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
