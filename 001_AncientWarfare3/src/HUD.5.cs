@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using SLOP.Weapons;
 using TMPro;
 
 public partial class HUD : SingletonMonoBehaviour<HUD>

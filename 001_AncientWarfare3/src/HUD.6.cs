@@ -13,6 +13,10 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
     /// </summary>
     public class CustomMessage : Il2CppSystem.Object
     {
+        public CustomMessage() : base() { }
+
+        public CustomMessage(System.IntPtr pointer) : base(pointer) { }
+
         public GameObject g;
         public SR_CustomHUDInfo srInterface;
         /// <summary>
