@@ -8,7 +8,7 @@ namespace Battlehub.RTCommon
     /// Managed view of a native tracker interface; every member forwards to the runtime through a
     /// method pointer resolved once in the static constructor.
     /// </summary>
-    public class IVRTracker : Il2CppObjectBase
+    public partial class IVRTracker : Il2CppObjectBase
     {
         unsafe static IVRTracker()
         {

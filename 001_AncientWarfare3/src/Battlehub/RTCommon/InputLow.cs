@@ -1,7 +1,7 @@
 namespace Battlehub.RTCommon
 {
     // Namespace: Battlehub.RTCommon
-    public class InputLow : Il2CppSystem.Object
+    public partial class InputLow : Il2CppSystem.Object
     {
         /// <summary>
         /// Field handle resolved by name in the static constructor; the m_multitouchEmulator

@@ -26,7 +26,7 @@ namespace Battlehub.RTCommon
             // array.
             IntPtr* d = stackalloc IntPtr[1];
             d[0] = IL2CPP.Il2CppObjectBaseToPtr(lockAxes);
-            var returnedException = default(Il2CppException);
+            var returnedException = default(IntPtr);
             // Static method, so the instance argument is IntPtr.Zero.
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Eval_Public_Static_LockObject_ArrayOf_LockAxes_0, IntPtr.Zero, (void**) d, ref returnedException);
             // Any managed exception thrown natively is rethrown here, before the return value is
@@ -47,7 +47,7 @@ namespace Battlehub.RTCommon
         {
             // The native constructor takes no arguments, so the argument block is empty.
             IntPtr* d = stackalloc IntPtr[0];
-            var returnedException = default(Il2CppException);
+            var returnedException = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (this).Pointer, (void**) d, ref returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
         }
@@ -465,7 +465,7 @@ namespace Battlehub.RTCommon
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LockAxes.__c>.NativeClassPtr))
             {
                 IntPtr* d = stackalloc IntPtr[0];
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__ctor_Public_Void_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
             }
@@ -480,7 +480,7 @@ namespace Battlehub.RTCommon
                 IntPtr* d = stackalloc IntPtr[1];
                 // The component is passed as its native pointer in the single argument slot.
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_0_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 // The exception check must come before unboxing, because ret is not a valid boxed
                 // bool when the call failed.
@@ -495,7 +495,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_1_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -506,7 +506,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_2_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -517,7 +517,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_3_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -528,7 +528,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_4_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -539,7 +539,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_5_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -550,7 +550,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_6_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -561,7 +561,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_7_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -572,7 +572,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_8_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -583,7 +583,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_9_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -594,7 +594,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_10_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -605,7 +605,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_11_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -616,7 +616,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_12_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -627,7 +627,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_13_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -638,7 +638,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_14_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -649,7 +649,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_15_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -660,7 +660,7 @@ namespace Battlehub.RTCommon
             {
                 IntPtr* d = stackalloc IntPtr[1];
                 d[0] = IL2CPP.Il2CppObjectBaseToPtr(la);
-                var returnedException = default(Il2CppException);
+                var returnedException = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(LockAxes.__c.NativeMethodInfoPtr__Eval_b__15_16_Internal_Boolean_LockAxes_0, (this).Pointer, (void**) d, ref returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);

@@ -35,7 +35,7 @@ public sealed class RuntimeToolsEvent<T1, T2> : Il2CppSystem.MulticastDelegate
 		IntPtr zero = IntPtr.Zero;
 		// One slot holds the async result handle returned earlier by BeginInvoke.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}

@@ -48,8 +48,8 @@ public sealed class RuntimeToolsEvent : Il2CppSystem.MulticastDelegate
 		// Argument slots must follow the native signature order: callback first, then the state
 		// object.
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// A null native result maps to a null managed reference instead of a wrapper around a zero
@@ -63,7 +63,7 @@ public sealed class RuntimeToolsEvent : Il2CppSystem.MulticastDelegate
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}

@@ -32,7 +32,7 @@ public sealed class SpawnPrefabChanged : Il2CppSystem.MulticastDelegate
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(oldPrefab);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(oldPrefab);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
@@ -44,9 +44,9 @@ public sealed class SpawnPrefabChanged : Il2CppSystem.MulticastDelegate
 		IntPtr zero = IntPtr.Zero;
 		// Three slots in native signature order: oldPrefab, callback, state object.
 		void** ptr = stackalloc void*[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(oldPrefab);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(oldPrefab);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GameObject_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// A zero native result is returned as null rather than wrapped.
@@ -59,7 +59,7 @@ public sealed class SpawnPrefabChanged : Il2CppSystem.MulticastDelegate
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}

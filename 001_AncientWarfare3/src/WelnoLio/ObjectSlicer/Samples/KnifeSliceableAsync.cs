@@ -52,7 +52,7 @@ public class KnifeSliceableAsync : MonoBehaviour
             // reports, so a zero pointer means no object is assigned and null is returned instead
             // of a wrapper.
             IntPtr* value_ = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sliceableAsync));
-            return *value_ == IntPtr.Zero ? null : new IBzSliceableNoRepeat(*value_);
+            return IL2CPP.PointerToValueGeneric<IBzSliceableNoRepeat>(*value_, false, false);
         }
         set
         {
@@ -60,7 +60,7 @@ public class KnifeSliceableAsync : MonoBehaviour
             // Object references are stored through the GC write barrier rather than a raw pointer
             // write, so the native collector sees the new reference and does not free the object
             // while the field still holds it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sliceableAsync)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sliceableAsync)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 
