@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using AIS.Battle.CBE;
-using AncientWarfare3.Utils.CBE;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
