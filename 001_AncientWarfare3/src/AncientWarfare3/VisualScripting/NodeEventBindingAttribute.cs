@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
-using AncientWarfare;
-using AncientWarfare3.VisualScripting;
+using AncientWarfare.Core;
+using AncientWarfare.Core.VisualScripting;
 
 namespace AncientWarfare3.VisualScripting
 {
