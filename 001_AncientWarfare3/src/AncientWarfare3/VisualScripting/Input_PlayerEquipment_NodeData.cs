@@ -109,13 +109,13 @@ namespace AncientWarfare3.VisualScripting
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public unsafe EquipmentPanel.EquipmentPanelData value
+        public unsafe global::EquipmentPanel.EquipmentPanelData value
         {
             get
             {
                 // The field offset is queried from the runtime on every access rather than cached.
                 IntPtr fieldValue = *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Input_PlayerEquipment_NodeData.NativeFieldInfoPtr_value)).ToPointer());
-                EquipmentPanel.EquipmentPanelData result;
+                global::EquipmentPanel.EquipmentPanelData result;
                 // A zero pointer means no equipment set is held, and the getter yields null.
                 if (fieldValue == (IntPtr)0)
                 {
@@ -125,7 +125,7 @@ namespace AncientWarfare3.VisualScripting
                 {
                     // Each get builds a new wrapper around the same native equipment data, so
                     // reference equality between reads does not hold.
-                    result = new EquipmentPanel.EquipmentPanelData(fieldValue);
+                    result = new global::EquipmentPanel.EquipmentPanelData(fieldValue);
                 }
                 return result;
             }

@@ -156,14 +156,14 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
 
     [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335515, XrefRangeEnd = 335519, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
-    public unsafe EquipmentPanel.EquipmentPanelData GetCurrentEquipmentData()
+    public unsafe global::EquipmentPanel.EquipmentPanelData GetCurrentEquipmentData()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SR_PlayerInterface.NativeMethodInfoPtr_GetCurrentEquipmentData_Public_EquipmentPanelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
-        EquipmentPanel.EquipmentPanelData result;
+        global::EquipmentPanel.EquipmentPanelData result;
         // A zero pointer means the native side returned no equipment data; it maps to null, so
         // callers must handle a null result.
         if (intPtr == IntPtr.Zero)
@@ -174,7 +174,7 @@ public partial class SR_PlayerInterface : ScriptingRuntimeInterface
         {
             // Wraps the native object without copying it, so changes made through the returned
             // wrapper affect the native equipment data.
-            result = new EquipmentPanel.EquipmentPanelData(intPtr2);
+            result = new global::EquipmentPanel.EquipmentPanelData(intPtr2);
         }
         return result;
     }
