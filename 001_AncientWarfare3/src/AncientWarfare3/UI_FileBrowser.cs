@@ -3,7 +3,7 @@ using System.IO;
 using AncientWarfare3.CustomCreators;
 using AncientWarfare3.LevelEditorClass;
 using AncientWarfare3.Properties;
-using BinConversion;
+using MELDEVEX.BinConversion;
 using BinConversion.Repository.AWRepository;
 using BinConversion.Repository.Considerations;
 using MIConvexHull;
