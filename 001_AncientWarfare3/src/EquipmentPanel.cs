@@ -1,8 +1,6 @@
-using UI;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
-using Utilities;
 
 public partial class EquipmentPanel : MonoBehaviour
 {

@@ -1,0 +1,139 @@
+using System;
+using UnhollowerBaseLib;
+
+// The native handles of EquipmentPanel that its wrapper pieces use and no piece declared: those that a
+// static constructor assigns are declared here; the others are looked up on the native class (by
+// name, or by the token that the handle's name carries).
+public partial class EquipmentPanel
+{
+	private static readonly IntPtr NativeFieldInfoPtr_apD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "apD");
+	private static readonly IntPtr NativeFieldInfoPtr_backpacks = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "backpacks");
+	private static readonly IntPtr NativeFieldInfoPtr_bcD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "bcD");
+	private static readonly IntPtr NativeFieldInfoPtr_bpD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "bpD");
+	private static readonly IntPtr NativeFieldInfoPtr_cpD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "cpD");
+	private static readonly IntPtr NativeFieldInfoPtr_eD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "eD");
+	private static readonly IntPtr NativeFieldInfoPtr_faceD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "faceD");
+	private static readonly IntPtr NativeFieldInfoPtr_fcD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "fcD");
+	private static readonly IntPtr NativeFieldInfoPtr_gD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "gD");
+	private static readonly IntPtr NativeFieldInfoPtr_hD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "hD");
+	private static readonly IntPtr NativeFieldInfoPtr_lapD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "lapD");
+	private static readonly IntPtr NativeFieldInfoPtr_lcD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "lcD");
+	private static readonly IntPtr NativeFieldInfoPtr_llpD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "llpD");
+	private static readonly IntPtr NativeFieldInfoPtr_lpD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "lpD");
+	private static readonly IntPtr NativeFieldInfoPtr_meD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "meD");
+	private static readonly IntPtr NativeFieldInfoPtr_pD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "pD");
+	private static readonly IntPtr NativeFieldInfoPtr_paints = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "paints");
+	private static readonly IntPtr NativeFieldInfoPtr_pwD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "pwD");
+	private static readonly IntPtr NativeFieldInfoPtr_quaternaryWeapons = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "quaternaryWeapons");
+	private static readonly IntPtr NativeFieldInfoPtr_sD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "sD");
+	private static readonly IntPtr NativeFieldInfoPtr_swD = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "swD");
+	private static readonly IntPtr NativeFieldInfoPtr_tertiaryWeapons = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "tertiaryWeapons");
+	partial class EquipmentPanelData
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_Method_100667089;
+	}
+	partial class OnEquipmentChanged
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "OnEquipmentChanged"), false, "BeginInvoke", "System.IAsyncResult", "System.AsyncCallback", "System.Object");
+		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "OnEquipmentChanged"), false, "EndInvoke", "System.Void", "System.IAsyncResult");
+		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "OnEquipmentChanged"), false, "Invoke", "System.Void");
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "EquipmentPanel"), "OnEquipmentChanged"), false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+	}
+	partial class __c
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_10;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_11;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_12;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_13;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_14;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_15;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_16;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_17;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_18;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_19;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_2;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_20;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_21;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_22;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_23;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_24;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_25;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_26;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_27;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_28;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_29;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_3;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_30;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_31;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_32;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_33;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_34;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_35;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_36;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_37;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_4;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_42;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_5;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_51;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_6;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_7;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_8;
+		private static readonly IntPtr NativeFieldInfoPtr___9__143_9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__165_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__170_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__171_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__172_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__173_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__174_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_0_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_10_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_11_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_12_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_13_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_14_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_15_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_16_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_17_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_18_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_19_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_1_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_20_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_21_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_22_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_23_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_24_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_25_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_26_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_27_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_28_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_29_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_2_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_30_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_31_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_32_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_33_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_34_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_35_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_36_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_37_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_3_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_42_Internal_Int32_Tuple_2_String_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_4_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_51_Internal_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_5_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_6_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_7_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_8_Internal_Boolean_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__143_9_Internal_String_ED_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__HideAttachmentPanel_b__171_0_Internal_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr__HideClothingColorPanel_b__174_0_Internal_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ShowArmorColorPanel_b__173_0_Internal_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ShowAttachmentPanel_b__170_0_Internal_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ShowClothingColorPanel_b__172_0_Internal_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdatePlayer_b__165_0_Internal_EquipmentPanelItemData_UI_ListViewItemData_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	}
+}
