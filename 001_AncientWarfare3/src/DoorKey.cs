@@ -9,7 +9,7 @@ using UnityEngine;
 /// il2cpp_runtime_invoke or reads and writes the native field at its runtime offset, so the static
 /// constructor must resolve every pointer before any member is used.
 /// </summary>
-public class DoorKey : MonoBehaviour
+public unsafe class DoorKey : MonoBehaviour
 {
 	public string KeyName
 	{

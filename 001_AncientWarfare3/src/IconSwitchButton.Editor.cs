@@ -11,7 +11,7 @@ public partial class IconSwitchButton
         get => Index != 0;
         set
         {
-            Index = value ? 1 : 0;
+            SetIndex(value ? 1 : 0, false);
             UpdateVisuals();
         }
     }
