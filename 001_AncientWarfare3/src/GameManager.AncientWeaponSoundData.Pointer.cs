@@ -2,7 +2,7 @@ using System;
 
 public partial class GameManager
 {
-	partial class AncientWeaponSoundData
+	public partial class AncientWeaponSoundData : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Wraps sound data that the runtime already holds, as a weapon's sound data field reads it.
