@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class LobbyInviteItem : UI_ListViewItem
+public partial class LobbyInviteItem : UI_ListViewItem
 {
     public LobbyInviteItem()
     {

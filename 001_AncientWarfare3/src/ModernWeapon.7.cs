@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
+using AncientWarfare3;
 
 public partial class ModernWeapon : Weapon
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 
-public class PlayerRecoilAnimation : MonoBehaviour
+public partial class PlayerRecoilAnimation : MonoBehaviour
 {
     public CharacterArmorBones armorBones;
     public Animator an;

@@ -282,7 +282,7 @@ namespace Battlehub.Utils
                 IntPtr __result_pointer = *(IntPtr*) fieldValuePtr;
                 Battlehub.Utils.AnimationCallback<TObj, TValue> __result;
                 if (__result_pointer == IntPtr.Zero) __result = null;
-                else __result = new Battlehub.Utils.AnimationCallback<TObj, TValue>(__result_pointer);
+                else __result = (Battlehub.Utils.AnimationCallback<TObj, TValue>)UnhollowerBaseLib.Runtime.NativeRuntime.AttachedDelegate(__result_pointer);
                 return __result;
             }
             set
@@ -292,7 +292,7 @@ namespace Battlehub.Utils
                 // collector tracks the new reference. A plain pointer store could let the delegate
                 // be collected while it is still stored. Passing null stores a zero pointer and
                 // clears the callback.
-                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_callback)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_callback)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(Il2CppSystem.Delegate.FromManaged<Il2CppSystem.Delegate>(value)));
             }
         }
 

@@ -1,0 +1,12 @@
+using System;
+
+public partial class PlayerRecoilAnimation
+{
+	/// <summary>
+	/// Wraps a recoil animation that the runtime already holds, as the weapon and the character's
+	/// pieces read it from their fields.
+	/// </summary>
+	public PlayerRecoilAnimation(IntPtr pointer) : base(pointer)
+	{
+	}
+}
