@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class LookAtVelocity : MonoBehaviour
+public partial class LookAtVelocity : MonoBehaviour
 {
 	[HideInInspector]
 	protected Rigidbody rb;

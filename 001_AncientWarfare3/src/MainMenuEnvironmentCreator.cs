@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
+using WaterAmount = CustomBattleData.CustomTerrainData.WaterAmount;
 
 /// <summary>
 /// Managed proxy for the native menu backdrop generator; all fields live in native memory and are

@@ -1,4 +1,5 @@
 using System;
+using AncientWarfare3;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using AncientWarfare3;
 
 public class NoteSettingsPanel : EditorObjectSettingsPanel
 {

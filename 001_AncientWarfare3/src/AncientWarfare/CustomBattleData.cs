@@ -1,4 +1,5 @@
 using System;
+using AncientWarfare3;
 using UnityEngine;
 using UnhollowerBaseLib.Attributes;
 using MIConvexHull;
