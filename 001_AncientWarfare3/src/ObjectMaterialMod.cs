@@ -329,6 +329,8 @@ public partial class ObjectMaterialMod : ObjectMod
         void** ptr = null;
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectMaterialMod.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The mod keeps its vote lists in managed fields, so the native object is bound to this one.
+        UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
     }
 
     /// <summary>
