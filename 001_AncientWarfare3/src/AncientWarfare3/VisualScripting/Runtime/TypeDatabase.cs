@@ -18,10 +18,12 @@ namespace AncientWarfare3.VisualScripting.Runtime
 
         public TypeTable()
         {
+            // Every data type is registered, none with a default-value getter: Any takes the type
+            // the user picks, and FlowTrigger and Event carry no value, so a constant keeps the
+            // value it was given.
             foreach (DataType type in Enum.GetValues(typeof(DataType)))
             {
-                DataType dataType = type;
-                types[dataType] = new TypeDefinition { getValue = () => dataType.GetDefault() };
+                types[type] = new TypeDefinition();
             }
         }
     }
