@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using AncientWarfare3.VisualScripting.Runtime;
 using AncientWarfare3;
-public class Alarm : MonoBehaviour
+public partial class Alarm : MonoBehaviour
 {
 	public AudioSource Source
     {

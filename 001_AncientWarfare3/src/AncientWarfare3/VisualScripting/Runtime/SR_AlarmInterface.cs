@@ -12,7 +12,7 @@ namespace AncientWarfare3.VisualScripting.Runtime;
 /// Managed wrapper over the native alarm scripting interface. Every member forwards to the native
 /// object, so this wrapper holds no state of its own beyond the pointer.
 /// </summary>
-public class SR_AlarmInterface : ScriptingRuntimeInterface
+public partial class SR_AlarmInterface : ScriptingRuntimeInterface
 {
     /// <summary>
     /// Callback type with no arguments, used for the switched-on and switched-off events.
