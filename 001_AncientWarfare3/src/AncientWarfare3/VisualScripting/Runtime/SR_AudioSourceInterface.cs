@@ -6,7 +6,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
     /// Script-facing wrapper around one AudioSource; every member dereferences source, so it must
     /// be assigned before any call.
     /// </summary>
-    public class SR_AudioSourceInterface : ScriptingRuntimeInterface
+    public partial class SR_AudioSourceInterface : ScriptingRuntimeInterface
     {
         public UnityEngine.AudioSource source;
         public Transform t;

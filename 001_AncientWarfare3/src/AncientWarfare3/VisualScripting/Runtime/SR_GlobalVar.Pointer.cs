@@ -1,4 +1,5 @@
 using System;
+using UnhollowerRuntimeLib;
 
 namespace AncientWarfare3.VisualScripting.Runtime
 {
@@ -12,8 +13,13 @@ namespace AncientWarfare3.VisualScripting.Runtime
         {
         }
 
-        public SR_GlobalVar()
+        /// <summary>
+        /// A new component made by the managed code (AddComponent): its native object is of its
+        /// own injected class, and the runtime finds this instance from it.
+        /// </summary>
+        public SR_GlobalVar() : base(ClassInjector.DerivedConstructorPointer<SR_GlobalVar>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
     }
 }
