@@ -1,4 +1,5 @@
 using System;
+using UnhollowerBaseLib;
 using UnityEngine.UI;
 
 public partial class IconSwitchButton
@@ -11,9 +12,23 @@ public partial class IconSwitchButton
         get => Index != 0;
         set
         {
-            Index = value ? 1 : 0;
+            SetIndex(value ? 1 : 0, false);
             UpdateVisuals();
         }
+    }
+
+    /// <summary>
+    /// Sets the switch's index through the native SetIndex, whose handle the wrapper binds.
+    /// </summary>
+    public unsafe void SetIndex(int index, bool notify)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default;
+        void** param = stackalloc void*[2];
+        param[0] = &index;
+        param[1] = &notify;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIndex_Public_Void_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
