@@ -17,10 +17,11 @@ namespace AncientWarfare3.VisualScripting
             IntPtr intPtr = IntPtr.Zero;
             // Static method, so the instance argument is IntPtr.Zero; the DataType value is passed
             // by address, as the runtime invoke expects for value-type arguments.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_GetName_Public_Static_String_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_GetName_Public_Static_String_DataType_0, IntPtr.Zero, args, ref intPtr);
             // Rethrows any exception raised inside the native call before its result is read.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Converts the returned native string into a managed string; each call produces a new
@@ -33,10 +34,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe Il2CppSystem.Type ToInterfaceType(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_ToInterfaceType_Public_Static_Type_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_ToInterfaceType_Public_Static_Type_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero pointer from the runtime becomes null, so callers must handle a DataType with
             // no interface type.
@@ -48,10 +50,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe bool CanBePublic(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_CanBePublic_Public_Static_Boolean_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_CanBePublic_Public_Static_Boolean_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Boolean results are unboxed from the object the runtime invoke returns.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -62,10 +65,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe bool IsEnum(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_IsEnum_Public_Static_Boolean_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_IsEnum_Public_Static_Boolean_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -75,10 +79,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe bool IsRef(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_IsRef_Public_Static_Boolean_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_IsRef_Public_Static_Boolean_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -88,10 +93,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe bool IsNumeric(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_IsNumeric_Public_Static_Boolean_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_IsNumeric_Public_Static_Boolean_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -101,10 +107,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe bool IsArray(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_IsArray_Public_Static_Boolean_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_IsArray_Public_Static_Boolean_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -114,10 +121,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe Il2CppSystem.Object GetDefault(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_GetDefault_Public_Static_Object_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_GetDefault_Public_Static_Object_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Returns null when the native default is null; otherwise it wraps the returned
             // object, which may be a boxed value type.
@@ -129,10 +137,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe bool CanBeArrayType(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_CanBeArrayType_Public_Static_Boolean_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_CanBeArrayType_Public_Static_Boolean_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -142,10 +151,11 @@ namespace AncientWarfare3.VisualScripting
         public static unsafe bool HideType(this DataType dataType)
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_HideType_Public_Static_Boolean_DataType_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
                     &dataType
-            }, ref intPtr);
+            };
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_HideType_Public_Static_Boolean_DataType_0, IntPtr.Zero, args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -160,12 +170,13 @@ namespace AncientWarfare3.VisualScripting
             IntPtr intPtr2 = IntPtr.Zero;
             // The third argument is passed as the native string pointer itself, not its address,
             // because it is a reference type, while both DataType values are passed by address.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_AllowConnection_Public_Static_Boolean_DataType_DataType_String_0, IntPtr.Zero, new void*[]
+            void** args = stackalloc void*[]
             {
             &dataType,
             &otherType,
             (void*)intPtr
-            }, ref intPtr2);
+            };
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DataTypeExtensions.NativeMethodInfoPtr_AllowConnection_Public_Static_Boolean_DataType_DataType_String_0, IntPtr.Zero, args, ref intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             // The native result comes back boxed, so it is unboxed to read the bool; any native
             // exception has already been rethrown on line 244.
