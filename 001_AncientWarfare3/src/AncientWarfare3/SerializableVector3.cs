@@ -14,7 +14,7 @@ namespace AncientWarfare3
     /// </summary>
     [Serializable]
     [StructLayout(LayoutKind.Explicit)]
-    public struct SerializableVector3
+    public partial struct SerializableVector3
     {
         public static unsafe SerializableVector3 zero
         {

@@ -12,7 +12,7 @@ namespace AncientWarfare3.CustomCreators;
 /// Managed wrapper over a native IL2CPP object; every member forwards to the native class resolved
 /// in the static constructor, so no state lives on the managed side.
 /// </summary>
-public class NotificationItem : MonoBehaviour
+public unsafe class NotificationItem : MonoBehaviour
 {
     public Animation Anim
     {

@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 namespace AncientWarfare3.CustomCreators.Editor;
 
-public class MaterialEditorWarning : MonoBehaviour
+public partial class MaterialEditorWarning : MonoBehaviour
 {
 	/// <summary>
 	/// Auto-property with its own storage; setting it does not change the shortText field below.

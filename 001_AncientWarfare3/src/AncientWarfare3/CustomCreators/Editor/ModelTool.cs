@@ -6,7 +6,7 @@ using System;
 
 namespace AncientWarfare3.CustomCreators.Editor;
 
-public abstract class ModelTool : MonoBehaviour
+public abstract partial class ModelTool : MonoBehaviour
 {
     public ModelTool(IntPtr pointer) : base(pointer) { }
     public ModelTool() : base() { }

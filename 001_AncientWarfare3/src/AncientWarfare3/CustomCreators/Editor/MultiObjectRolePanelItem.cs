@@ -7,7 +7,7 @@ namespace AncientWarfare3.CustomCreators.Editor
     /// <summary>
     /// List row pairing a role's name label with a picker for that role's type.
     /// </summary>
-    public class MultiObjectRolePanelItem : UI_ListViewItem
+    public partial class MultiObjectRolePanelItem : UI_ListViewItem
     {
         public Text nameText;
         public UI_ClickSelector typeSelector;

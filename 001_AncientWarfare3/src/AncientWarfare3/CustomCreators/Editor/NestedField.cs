@@ -6,7 +6,7 @@ using static UnityEngine.UI.Dropdown;
 
 namespace AncientWarfare3.CustomCreators.Editor
 {
-    public class NestedField
+    public partial class NestedField : Il2CppSystem.Object
     {
         public NestedField(FieldInfo field, string path)
         {
