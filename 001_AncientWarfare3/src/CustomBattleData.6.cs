@@ -431,12 +431,12 @@ public partial class CustomBattleData : Il2CppSystem.Object
 					System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBattleData.CustomBattleObject.TransportVehicleData.NativeFieldInfoPtr_dropPosition));
 					// The vector is returned by value. Changing the copy leaves the record
 					// untouched, so assign the whole vector back through the setter.
-					return *(global::SerializableVector3*)intPtr;
+					return *(SerializableVector3*)intPtr;
 				}
 
 				set
 				{
-					*(global::SerializableVector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBattleData.CustomBattleObject.TransportVehicleData.NativeFieldInfoPtr_dropPosition)) = value;
+					*(SerializableVector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBattleData.CustomBattleObject.TransportVehicleData.NativeFieldInfoPtr_dropPosition)) = value;
 				}
 			}
 
