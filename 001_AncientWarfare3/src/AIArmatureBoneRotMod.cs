@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class AIArmatureBoneRotMod : MonoBehaviour
+public partial class AIArmatureBoneRotMod : MonoBehaviour
 {
     public Transform t;
     public Coroutine anim = null;

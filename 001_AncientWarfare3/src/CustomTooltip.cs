@@ -6,7 +6,7 @@ using AncientWarfare3;
 /// <summary>
 /// Pointer handlers do nothing here; subclasses override them to show content.
 /// </summary>
-public class CustomTooltip : MonoBehaviour, IPointerEnterHandler, IEventSystemHandler, IPointerExitHandler
+public partial class CustomTooltip : MonoBehaviour, IPointerEnterHandler, IEventSystemHandler, IPointerExitHandler
 {
 	public RectTransform contentPrefab;
 	public TextTooltip.TooltipPosition position;
