@@ -52,5 +52,13 @@ public partial class CustomBattleData
 		public enum DayNightCycleSetting
 		{
 		}
+
+		/// <summary>
+		/// How densely the terrain is covered (its coverageType field); stored raw, no value named by
+		/// the callers.
+		/// </summary>
+		public enum CoverageType
+		{
+		}
 	}
 }
