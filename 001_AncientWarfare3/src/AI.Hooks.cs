@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 
-public partial class AI
+public partial class AI : InstancedMonoBehaviour<AI>
 {
 	/// <summary>
 	/// Wraps an AI that the runtime already holds, as each kind of AI does through its own pointer

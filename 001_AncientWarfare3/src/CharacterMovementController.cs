@@ -2,7 +2,7 @@ using AncientWarfare3.VisualScripting.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 
-public class CharacterMovementController : MonoBehaviour
+public partial class CharacterMovementController : MonoBehaviour
 {
 	public CapsuleCollider CapsuleCollider { get; }
 
