@@ -1,4 +1,5 @@
 using System;
+using AncientWarfare3;
 using UnityEngine.Events;
 using UnityEngine.UI;
 
