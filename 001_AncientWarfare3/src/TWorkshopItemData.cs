@@ -1,5 +1,7 @@
 [System.Serializable]
-public partial class TWorkshopItemData {
+public partial class TWorkshopItemData : Il2CppSystem.Object {
+    public TWorkshopItemData(System.IntPtr pointer) : base(pointer) { }
+    public TWorkshopItemData() : base() { }
     /// <summary>
     /// Workshop item identifier; a ulong because Steam published file IDs are 64-bit unsigned
     /// values.

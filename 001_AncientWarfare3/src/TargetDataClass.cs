@@ -19,7 +19,7 @@ public class TargetDataClass : Il2CppSystem.Object
         // One-slot argument array on the stack, holding a pointer to the unboxed struct, which is
         // how the runtime expects a value-type argument.
         void** intPtr = stackalloc void*[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+        *intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TargetDataClass.NativeMethodInfoPtr__ctor_Public_Void_TargetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value1);
         Il2CppException.RaiseExceptionIfNecessary(value1);
     }

@@ -117,7 +117,7 @@ public class TargetableBuilding : MonoBehaviour
 		}
 		set
 		{
-			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(TargetableBuilding.NativeFieldInfoPtr__AncientWarfare3_AW3AI_ITargeting_IsZombified_k__BackingField))) = (value ? 1 : 0);
+			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(TargetableBuilding.NativeFieldInfoPtr__AncientWarfare3_AW3AI_ITargeting_IsZombified_k__BackingField))) = (sbyte)(value ? 1 : 0);
 		}
 	}
 

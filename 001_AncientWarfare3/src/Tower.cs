@@ -652,15 +652,15 @@ public partial class Tower : MonoBehaviour
         }
     }
 
-    public unsafe CustomBattleObject.BuildingDestructionBehaviour.BuildingFaction buildingFaction
+    public unsafe Unit.UnitType buildingFaction
     {
         get
         {
-            return *(CustomBattleObject.BuildingDestructionBehaviour.BuildingFaction*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tower.NativeFieldInfoPtr_buildingFaction));
+            return *(Unit.UnitType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tower.NativeFieldInfoPtr_buildingFaction));
         }
         set
         {
-            *(CustomBattleObject.BuildingDestructionBehaviour.BuildingFaction*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tower.NativeFieldInfoPtr_buildingFaction)) = value;
+            *(Unit.UnitType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tower.NativeFieldInfoPtr_buildingFaction)) = value;
         }
     }
 

@@ -9,6 +9,8 @@ using AncientWarfare3;
 /// button, image, text and tooltip are not part of this class body.
 /// </summary>
 public class UI_ToggleButton : MonoBehaviour {
+    public UI_ToggleButton(IntPtr pointer) : base(pointer) { }
+    public UI_ToggleButton() : base() { }
     // Fields
     public Color defaultColor;
     public Color selectedColor;

@@ -61,7 +61,7 @@ public partial class UnitEquipment : MonoBehaviour
 				// A zero pointer means the field holds no array, and the getter returns null
 				// instead of a wrapper around nothing. Callers must check for null before
 				// indexing.
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -142,7 +142,7 @@ public partial class UnitEquipment : MonoBehaviour
 			{
 				// A null result here means the native object holds no colour array for this slot,
 				// not an empty one. Length checks must come after a null check.
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meColors))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meColors))));
 				Il2CppStructArray<SerializableColor> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -169,7 +169,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -231,7 +231,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pColors))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pColors))));
 				Il2CppStructArray<SerializableColor> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -259,7 +259,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -287,7 +287,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helmetColors))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helmetColors))));
 				Il2CppStructArray<SerializableColor> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -314,7 +314,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chestPlateColors))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chestPlateColors))));
 				Il2CppStructArray<SerializableColor> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -341,7 +341,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armPlateColors))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armPlateColors))));
 				Il2CppStructArray<SerializableColor> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -368,7 +368,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lowerArmPlateColors))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lowerArmPlateColors))));
 				Il2CppStructArray<SerializableColor> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -395,7 +395,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_legPlateColors))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_legPlateColors))));
 				Il2CppStructArray<SerializableColor> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -422,7 +422,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lowerLegPlateColors))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lowerLegPlateColors))));
 				Il2CppStructArray<SerializableColor> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -450,7 +450,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helmetRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_helmetRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -477,7 +477,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chestPlateRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chestPlateRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -504,7 +504,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armPlateRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armPlateRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -531,7 +531,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lowerArmPlateRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lowerArmPlateRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -558,7 +558,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_legPlateRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_legPlateRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -585,7 +585,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lowerLegPlateRenderOptions))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lowerLegPlateRenderOptions))));
 				Il2CppStructArray<ClothingRenderOptions> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -613,7 +613,7 @@ public partial class UnitEquipment : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_primaryAttachmentData))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_primaryAttachmentData))));
 				AttachmentTuple result;
 				if (intPtr == IntPtr.Zero)
 				{

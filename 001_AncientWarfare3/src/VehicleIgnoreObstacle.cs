@@ -19,7 +19,7 @@ public class VehicleIgnoreObstacle : UnityEngine.MonoBehaviour
     }
 
     [CallerCount(1)]
-    public VehicleIgnoreObstacle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VehicleIgnoreObstacle>.NativeClassPtr))
+    public unsafe VehicleIgnoreObstacle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VehicleIgnoreObstacle>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
         // Allocation alone does not run the native constructor, so it is invoked explicitly and

@@ -72,7 +72,7 @@ public class VehicleMovementNodeData : Il2CppSystem.Object
             // Stored through the GC write barrier so the native collector sees the new list
             // reference; assigning null clears the field.
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(VehicleMovementNodeData.NativeFieldInfoPtr_nonStaticDistanceList)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(VehicleMovementNodeData.NativeFieldInfoPtr_nonStaticDistanceList)));
         }
     }
 
