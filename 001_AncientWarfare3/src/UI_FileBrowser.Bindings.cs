@@ -144,7 +144,7 @@ public partial class UI_FileBrowser
 	/// <summary>
 	/// The state machine of Load, with the handles of the fields that UI_FileBrowser.5 reads.
 	/// </summary>
-	public sealed partial class _Load_d__98
+	public sealed partial class _Load_d__98 : Il2CppSystem.ValueType
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_playFlag;
 		private static readonly IntPtr NativeFieldInfoPtr___u__1;
@@ -165,7 +165,7 @@ public partial class UI_FileBrowser
 	/// <summary>
 	/// The iterator of ThumbnailLoading, with the handles of the fields that UI_FileBrowser.6 reads.
 	/// </summary>
-	public sealed partial class _ThumbnailLoading_d__110
+	public sealed partial class _ThumbnailLoading_d__110 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___2__current;
 		private static readonly IntPtr NativeFieldInfoPtr___4__this;

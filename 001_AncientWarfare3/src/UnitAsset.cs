@@ -3,6 +3,10 @@
 /// </summary>
 public class UnitAsset : UnityEngine.ScriptableObject
 {
+	public UnitAsset(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public class ThrowerAISettings
 	{
 		/// <summary>

@@ -1,0 +1,67 @@
+using System;
+
+/// <summary>
+/// The native field and method handles of TSteamWorkshopV2 and its state machines that their static
+/// constructors bind; no piece declared them.
+/// </summary>
+public partial class TSteamWorkshopV2<T>
+{
+	private static readonly IntPtr NativeFieldInfoPtr_excludedTags;
+	private static readonly IntPtr NativeFieldInfoPtr_onSerializeErrorOccured;
+	private static readonly IntPtr NativeFieldInfoPtr_requiredTags;
+	private static readonly IntPtr NativeFieldInfoPtr_wsPath;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateItem_Public_Task_1_PublishResult_TWorkshopItemData_T_IProgress_1_Single_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeleteItemAsync_Public_Task_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeleteItem_Public_Void_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetContentFilePath_Public_String_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetContentPath_Private_String_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetFolderName_Private_String_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetIconPath_Private_String_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetItemDataPath_Private_String_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOwnItems_Public_ArrayOf_TWorkshopItemData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetSubscribedItemIds_Public_ArrayOf_PublishedFileId_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsFavoriteCollection_Public_Task_1_Boolean_PublishedFileId_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RequestItems_Public_Task_1_Nullable_1_ResultPage_UInt32_SteamWorkshopOrder_String_SteamWorkshopUserQueryType_Boolean_Int32_ArrayOf_Boolean_Boolean_Boolean_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SubscribeItem_Public_Task_1_Boolean_Item_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UnSubscribeItem_Public_Task_1_Boolean_Item_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateItem_Public_Task_1_PublishResult_TWorkshopItemData_T_Boolean_IProgress_1_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_VoteDownAsync_Public_Task_Item_0;
+	private static readonly IntPtr NativeMethodInfoPtr_VoteDown_Public_Void_Item_0;
+	private static readonly IntPtr NativeMethodInfoPtr_VoteUpAsync_Public_Task_Item_0;
+	private static readonly IntPtr NativeMethodInfoPtr_VoteUp_Public_Void_Item_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WriteItemData_Private_Void_TWorkshopItemData_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_ArrayOf_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_add_onSerializeErrorOccured_Public_Void_SerializeError_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_WsPath_Public_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_remove_onSerializeErrorOccured_Public_Void_SerializeError_T_0;
+	public partial class _RequestItems_d__20
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeFieldInfoPtr_collections;
+		private static readonly IntPtr NativeFieldInfoPtr_favorites;
+		private static readonly IntPtr NativeFieldInfoPtr_matchAllTags;
+		private static readonly IntPtr NativeFieldInfoPtr_order;
+		private static readonly IntPtr NativeFieldInfoPtr_ownItems;
+		private static readonly IntPtr NativeFieldInfoPtr_page;
+		private static readonly IntPtr NativeFieldInfoPtr_requiredTags;
+		private static readonly IntPtr NativeFieldInfoPtr_searchText;
+		private static readonly IntPtr NativeFieldInfoPtr_trendDays;
+		private static readonly IntPtr NativeFieldInfoPtr_type;
+		private static readonly IntPtr NativeFieldInfoPtr_withMetadata;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+	}
+	public partial class _VoteUp_d__25
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeFieldInfoPtr_item;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+	}
+}
