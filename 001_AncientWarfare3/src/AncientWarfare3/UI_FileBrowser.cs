@@ -1,11 +1,7 @@
 using System;
 using System.IO;
 using AncientWarfare3.CustomCreators;
-using AncientWarfare3.LevelEditorClass;
-using AncientWarfare3.Properties;
 using MELDEVEX.BinConversion;
-using BinConversion.Repository.AWRepository;
-using BinConversion.Repository.Considerations;
 using MIConvexHull;
 using Steamworks.Data;
 using UnityEngine;
