@@ -1,8 +1,12 @@
 /// <summary>
 /// A unit's asset; the files use only the animation kind of its thrower settings.
 /// </summary>
-public class UnitAsset
+public class UnitAsset : UnityEngine.ScriptableObject
 {
+	public UnitAsset(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public class ThrowerAISettings
 	{
 		/// <summary>
