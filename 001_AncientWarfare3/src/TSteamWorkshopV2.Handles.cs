@@ -55,13 +55,4 @@ public partial class TSteamWorkshopV2<T>
 		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
-	public partial class _VoteUp_d__25
-	{
-		private static readonly IntPtr NativeFieldInfoPtr___1__state;
-		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
-		private static readonly IntPtr NativeFieldInfoPtr___u__1;
-		private static readonly IntPtr NativeFieldInfoPtr_item;
-		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
-	}
 }
