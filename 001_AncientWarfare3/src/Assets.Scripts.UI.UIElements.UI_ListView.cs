@@ -999,7 +999,7 @@ public unsafe partial class UI_ListView : MonoBehaviour
 	/// Wrapper for the native per-row data type. Instances are passed into the list and back out
 	/// through selection.
 	/// </summary>
-	public class UI_ListViewItemData : Il2CppSystem.Object
+	public partial class UI_ListViewItemData : Il2CppSystem.Object
 	{
 		public UI_ListViewItemData(IntPtr pointer) : base(pointer)
 		{

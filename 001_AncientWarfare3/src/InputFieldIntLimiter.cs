@@ -301,7 +301,7 @@ public partial class InputFieldIntLimiter : MonoBehaviour
 	/// <summary>
 	/// Wrapper for the native no-argument delegate that the limiter fires on change.
 	/// </summary>
-	public sealed class ValueChanged : Il2CppSystem.MulticastDelegate
+	public sealed partial class ValueChanged : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 

@@ -9,7 +9,7 @@ using UnhollowerBaseLib.Attributes;
 /// behind this wrapper, so the state lives on the native side and the wrapper holds nothing of its
 /// own.
 /// </summary>
-public class SteamImageDownloadQueue : Il2CppSystem.Object
+public partial class SteamImageDownloadQueue : Il2CppSystem.Object
 {
     /// <summary>
     /// Wraps an existing native object. No native constructor runs here, so the pointer must

@@ -67,7 +67,7 @@ namespace AncientWarfare3.CustomCreators.Editor {
 
             listView!.DeleteAllItemData();
 
-            listView.ScrollRect!.enabled = true;
+            listView.sr!.enabled = true;
             noItemsText!.enabled = false;
 
             foreach (var item in p.Entries) {
