@@ -34,7 +34,7 @@ public partial class CustomBattleData
             public SerializableVector3 landingPoint;
         }
         [Serializable]
-        public class ObjectTargetBehaviour
+        public partial class ObjectTargetBehaviour
         {
             /// <summary>
             /// The side that owns this target, stored as a Unit.UnitType value.

@@ -20,7 +20,7 @@ public partial class CustomBattleData
             public float size = 6f;
         }
         [Serializable]
-        public class ObjectColorSettings
+        public partial class ObjectColorSettings
         {
             public int colorIndex;
 
@@ -35,7 +35,7 @@ public partial class CustomBattleData
         }
 
         [Serializable]
-        public class FlagSettings
+        public partial class FlagSettings
         {
             public Unit.UnitType startType;
             public int spawnArea;
@@ -46,7 +46,7 @@ public partial class CustomBattleData
             public float exhaustionTime;
         }
         [Serializable]
-        public class VehicleBehaviour
+        public partial class VehicleBehaviour
         {
             public enum VB_BehaviourType
             {

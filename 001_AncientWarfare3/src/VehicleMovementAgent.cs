@@ -116,7 +116,7 @@ public class VehicleMovementAgent : LandMovementAgent
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Il2CppObjectBaseToPtr, unlike the NotNull form, accepts null, so assigning null
             // clears the native field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(VehicleMovementAgent.NativeFieldInfoPtr_dynamicObstacle)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(VehicleMovementAgent.NativeFieldInfoPtr_dynamicObstacle)));
         }
     }
 
@@ -161,7 +161,7 @@ public class VehicleMovementAgent : LandMovementAgent
         set
         {
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(VehicleMovementAgent.NativeFieldInfoPtr_wheels)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: value2, targetAddress: (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(VehicleMovementAgent.NativeFieldInfoPtr_wheels)));
         }
     }
 
