@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public class AsyncSceneLoader : MonoBehaviour
+public partial class AsyncSceneLoader : MonoBehaviour
 {
 	public bool isLoading;
 
