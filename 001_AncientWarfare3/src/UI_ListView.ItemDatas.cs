@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
+using UnityEngine.StandIn;
 
 /// <summary>
 /// The list view's rows as the workshop panels fill it: each row's data is kept in the native data
@@ -9,21 +10,11 @@ using UnityEngine.Events;
 /// </summary>
 public partial class UI_ListView
 {
-	static readonly Dictionary<IntPtr, UnityEvent<UI_ListView, UI_ListView.UI_ListViewItemData>> clickItemDataEvents = new Dictionary<IntPtr, UnityEvent<UI_ListView, UI_ListView.UI_ListViewItemData>>();
-
 	/// <summary>
 	/// Raised with the list and the row's data when a button row is clicked.
 	/// </summary>
 	public UnityEvent<UI_ListView, UI_ListView.UI_ListViewItemData> onClickItemData
-	{
-		get
-		{
-			UnityEvent<UI_ListView, UI_ListView.UI_ListViewItemData> e;
-			if (!clickItemDataEvents.TryGetValue(Pointer, out e))
-				clickItemDataEvents[Pointer] = e = new UnityEvent<UI_ListView, UI_ListView.UI_ListViewItemData>();
-			return e;
-		}
-	}
+		=> NativeState.GetOrAdd(Pointer, "onClickItemData", () => new UnityEvent<UI_ListView, UI_ListView.UI_ListViewItemData>());
 
 	/// <summary>
 	/// The data of the rows, in order.

@@ -1,5 +1,4 @@
-using System;
-using System.Collections.Generic;
+using UnityEngine.StandIn;
 using UnityEngine.UI;
 
 public partial class UI_ListView
@@ -26,18 +25,7 @@ public partial class UI_ListView
 			public bool isButton;
 		}
 
-		static readonly Dictionary<IntPtr, RowState> rowStates = new Dictionary<IntPtr, RowState>();
-
-		RowState Row
-		{
-			get
-			{
-				RowState state;
-				if (!rowStates.TryGetValue(Pointer, out state))
-					rowStates[Pointer] = state = new RowState();
-				return state;
-			}
-		}
+		RowState Row => NativeState.GetOrAdd(Pointer, "row", () => new RowState());
 
 		public Image image => Row.image;
 
