@@ -4,7 +4,7 @@ using UnityEngine;
 /// Grades the camera image by saturation and per-channel red, green and blue tone curves, owning a
 /// texture and material that must be released when the component goes away.
 /// </summary>
-public class ColorCorrection : MonoBehaviour
+public partial class ColorCorrection : MonoBehaviour
 {
 
     public float saturation;
@@ -13,7 +13,7 @@ public class ColorCorrection : MonoBehaviour
     public AnimationCurve blue;
 
     [Serializable()]
-    public class Profile : Il2CppSystem.Object
+    public partial class Profile : Il2CppSystem.Object
     {
         public float saturation;
         public AnimationCurve red;

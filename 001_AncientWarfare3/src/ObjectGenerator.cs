@@ -8,7 +8,7 @@ using UnityEngine;
 /// through the wrapped native pointer, so an instance is only usable while that native object is
 /// alive.
 /// </summary>
-public class ObjectGenerator : Il2CppSystem.Object
+public partial class ObjectGenerator : Il2CppSystem.Object
 {
     /// <summary>
     /// Resolves the native class and then every field and method handle once; all accessors below

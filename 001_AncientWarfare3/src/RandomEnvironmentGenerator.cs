@@ -7,6 +7,7 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
+using TerrainGenerationData = AncientWarfare3.TerrainGenerationData;
 
 /// <summary>
 /// Wrapper over the native generator object: every member either calls a native method through a

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Console = System.Console;
+using AncientWarfare3;
 
 namespace AW3Drateren_Clothing_Mod
 {

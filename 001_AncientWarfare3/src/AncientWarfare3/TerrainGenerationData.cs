@@ -1,6 +1,9 @@
 using UnhollowerBaseLib;
 using System;
 using System.Collections.Generic;
+using CloudAmount = CustomBattleData.CustomTerrainData.CloudAmount;
+using WaterAmount = CustomBattleData.CustomTerrainData.WaterAmount;
+using CoverageType = CustomBattleData.CustomTerrainData.CoverageType;
 
 namespace AncientWarfare3
 {
