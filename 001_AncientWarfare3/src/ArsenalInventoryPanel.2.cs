@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using UI;
+using ListView = UI_ListView;
 
 public partial class ArsenalInventoryPanel : MonoBehaviour
 {

@@ -388,7 +388,7 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
 			private static readonly IntPtr NativeMethodInfoPtr__DrawItem_b__4_Internal_Void_0;
 
 			[CallerCount(49)]
-			public __c__DisplayClass22_0()
+			public unsafe __c__DisplayClass22_0()
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
