@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using AIS.Battle.CBE;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -8,8 +7,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
 
-namespace AIS.Battle.CBE
-{
 	public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
 	{
 		/// <summary>
@@ -302,7 +299,7 @@ namespace AIS.Battle.CBE
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 53055, XrefRangeEnd = 53165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void Awake()
+		protected override unsafe void Awake()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -495,4 +492,3 @@ namespace AIS.Battle.CBE
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
-}
