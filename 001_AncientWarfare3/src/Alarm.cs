@@ -23,7 +23,7 @@ public partial class Alarm : MonoBehaviour
 	{
 		// alarmIndex must be within options, or the array access throws before the clip or volume
 		// changes.
-		Alarm.AlarmOption option = this.options[alarmSettings.alarmIndex];
+		Alarm.AlarmOption option = this.options[alarmSettings.sound];
 		this.audioSource.clip = option.clip;
 		this.audioSource.volume = option.volume;
 	}
@@ -44,7 +44,7 @@ public partial class Alarm : MonoBehaviour
 	public bool isOn;
 
 	[Serializable]
-	public class AlarmOption
+	public class AlarmOption : Il2CppSystem.Object
 	{
 		public string name;
 

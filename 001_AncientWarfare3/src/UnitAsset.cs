@@ -1,7 +1,7 @@
 /// <summary>
 /// A unit's asset; the files use only the animation kind of its thrower settings.
 /// </summary>
-public class UnitAsset : UnityEngine.ScriptableObject
+public partial class UnitAsset : UnityEngine.ScriptableObject
 {
 	public UnitAsset(System.IntPtr pointer) : base(pointer)
 	{
