@@ -21,7 +21,7 @@ public partial class Alarm : MonoBehaviour
 
 	public void SetSettings(CustomBattleData.CustomBattleObject.AlarmSettings alarmSettings)
 	{
-		// alarmIndex must be within options, or the array access throws before the clip or volume
+		// The sound index must be within options, or the array access throws before the clip or volume
 		// changes.
 		Alarm.AlarmOption option = this.options[alarmSettings.sound];
 		this.audioSource.clip = option.clip;
