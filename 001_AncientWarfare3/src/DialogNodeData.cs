@@ -1,7 +1,7 @@
 using System;
 
 [Serializable]
-public class DialogNodeData : GraphEditorNodeData
+public partial class DialogNodeData : GraphEditorNodeData
 {
     public DialogNodeData()
     {

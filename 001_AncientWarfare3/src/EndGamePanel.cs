@@ -1008,7 +1008,7 @@ public partial class EndGamePanel : SingletonMonoBehaviour<EndGamePanel>
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75588, XrefRangeEnd = 75611, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool MoveNext()
 		{
-			return Unbox<bool>(InvokeMethod(EndGamePanel._WaitForAutoControl_d__74.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this, null));
+			return EndGamePanel.Unbox<bool>(InvokeMethod(EndGamePanel._WaitForAutoControl_d__74.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this, null));
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -1173,7 +1173,7 @@ public partial class EndGamePanel : SingletonMonoBehaviour<EndGamePanel>
 		{
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(n);
-			return Unbox<bool>(InvokeMethod(EndGamePanel.__c__DisplayClass75_0.NativeMethodInfoPtr__FindPossibleUnit_b__0_Internal_Boolean_Unit_0, this, (void**)arguments));
+			return EndGamePanel.Unbox<bool>(InvokeMethod(EndGamePanel.__c__DisplayClass75_0.NativeMethodInfoPtr__FindPossibleUnit_b__0_Internal_Boolean_Unit_0, this, (void**)arguments));
 		}
 
 		[CallerCount(0)]
@@ -1182,7 +1182,7 @@ public partial class EndGamePanel : SingletonMonoBehaviour<EndGamePanel>
 		{
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(n);
-			return Unbox<bool>(InvokeMethod(EndGamePanel.__c__DisplayClass75_0.NativeMethodInfoPtr__FindPossibleUnit_b__1_Internal_Boolean_Unit_0, this, (void**)arguments));
+			return EndGamePanel.Unbox<bool>(InvokeMethod(EndGamePanel.__c__DisplayClass75_0.NativeMethodInfoPtr__FindPossibleUnit_b__1_Internal_Boolean_Unit_0, this, (void**)arguments));
 		}
 
 		[CallerCount(0)]
@@ -1191,7 +1191,7 @@ public partial class EndGamePanel : SingletonMonoBehaviour<EndGamePanel>
 		{
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(n);
-			return Unbox<float>(InvokeMethod(EndGamePanel.__c__DisplayClass75_0.NativeMethodInfoPtr__FindPossibleUnit_b__2_Internal_Single_Unit_0, this, (void**)arguments));
+			return EndGamePanel.Unbox<float>(InvokeMethod(EndGamePanel.__c__DisplayClass75_0.NativeMethodInfoPtr__FindPossibleUnit_b__2_Internal_Single_Unit_0, this, (void**)arguments));
 		}
 
 		static __c__DisplayClass75_0()

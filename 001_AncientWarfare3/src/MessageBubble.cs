@@ -2,7 +2,7 @@ using System.Collections;
 using TMPro;
 using UnityEngine;
 
-public class MessageBubble : MonoBehaviour
+public partial class MessageBubble : MonoBehaviour
 {
     public SpriteRenderer mainSprite;
 

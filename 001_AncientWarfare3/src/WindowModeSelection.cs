@@ -11,7 +11,7 @@ public class WindowModeSelection : MonoBehaviour
 		FullScreenMode[] settings = (FullScreenMode[])Enum.GetValues(typeof(FullScreenMode));
 		// Labels follow Enum.GetValues order; an enum member with no case gets an "Unknown: "
 		// label instead of being dropped.
-		this.selection.options = settings.Select(delegate(FullScreenMode fullScreenMode)
+		this.selection.displayData = settings.Select(delegate(FullScreenMode fullScreenMode)
 		{
 			switch (fullScreenMode)
 			{
@@ -28,7 +28,7 @@ public class WindowModeSelection : MonoBehaviour
 				FullScreenMode fullScreenMode2 = fullScreenMode;
 				return result + fullScreenMode2.ToString();
 			}
-		}).ToList<string>();
+		}).ToArray<string>();
 		int num = 0;
 		// Index stays unchanged if no mode equals Screen.fullScreenMode.
 		while (num != settings.Length)
@@ -39,7 +39,7 @@ public class WindowModeSelection : MonoBehaviour
 			}
 			num++;
 		}
-		this.selection.onChange += delegate
+		this.selection.onValueChanged += (Action)delegate
 		{
 			// Indexing settings with the selector's index only works because options were built
 			// from settings in the same order, so option i is mode i.
