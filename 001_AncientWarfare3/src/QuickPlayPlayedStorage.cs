@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 #nullable enable
 [Serializable]
-public class QuickPlayPlayedStorage : BaseSettings
+public partial class QuickPlayPlayedStorage : BaseSettings
 {
   public ulong[] playedIds;
   public HashSet<ulong> playedSet;

@@ -33,9 +33,9 @@ public class ScriptingVariableDescriptionAttribute : Attribute
 }
 
 /// <summary>
-/// Describes a method that returns a value to the visual scripting editor.
+/// Describes a method or property that returns a value to the visual scripting editor.
 /// </summary>
-[AttributeUsage(AttributeTargets.Method)]
+[AttributeUsage(AttributeTargets.Method | AttributeTargets.Property)]
 public class ScriptingFunctionDescriptionAttribute : Attribute
 {
 	public readonly string description;

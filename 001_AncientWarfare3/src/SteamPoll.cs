@@ -1,7 +1,7 @@
 using Steamworks.Data;
 using AncientWarfare3;
 
-public class SteamPoll
+public partial class SteamPoll
 {
 	public bool IsValid { get; private set; }
 

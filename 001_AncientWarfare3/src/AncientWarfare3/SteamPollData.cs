@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 namespace AncientWarfare3
 {
     [Serializable]
-    public class SteamPollData : Il2CppSystem.Object
+    public partial class SteamPollData : Il2CppSystem.Object
     {
         public System.String title;
         public System.String description;
