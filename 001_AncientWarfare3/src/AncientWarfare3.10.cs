@@ -237,7 +237,7 @@ public abstract class ScriptingMaterialGenerator : Il2CppSystem.Object
 		{
 			// Assigning a new name does not rebuild wallShader or the cached materials; they are
 			// separate fields.
-			IL2CPP.il2cpp_field_static_set_value(ScriptingMaterialGenerator.NativeFieldInfoPtr_wallShaderName, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(ScriptingMaterialGenerator.NativeFieldInfoPtr_wallShaderName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -259,7 +259,7 @@ public abstract class ScriptingMaterialGenerator : Il2CppSystem.Object
 		{
 			// Static reference stores go through the runtime, so no explicit write barrier is
 			// needed here, unlike instance fields.
-			IL2CPP.il2cpp_field_static_set_value(ScriptingMaterialGenerator.NativeFieldInfoPtr_wallShader, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(ScriptingMaterialGenerator.NativeFieldInfoPtr_wallShader, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -283,7 +283,7 @@ public abstract class ScriptingMaterialGenerator : Il2CppSystem.Object
 		{
 			// Replacing the dictionary drops every cached material reference at once; materials
 			// held elsewhere stay alive.
-			IL2CPP.il2cpp_field_static_set_value(ScriptingMaterialGenerator.NativeFieldInfoPtr_wallMats, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(ScriptingMaterialGenerator.NativeFieldInfoPtr_wallMats, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

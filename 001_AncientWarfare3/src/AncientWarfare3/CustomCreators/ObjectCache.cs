@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace AncientWarfare3.CustomCreators
 {
-    public class ObjectCache<TKEY, TDATA> where TDATA : UnityEngine.Object
+    public partial class ObjectCache<TKEY, TDATA> where TDATA : UnityEngine.Object
     {
         public Il2CppSystem.Collections.Generic.Dictionary<TKEY, TDATA> objects;
 

@@ -35,7 +35,7 @@ namespace AncientWarfare3.CustomCreators.Editor.SettingsUI
         public void Awake()
         {
             editButton.onClick.AddListener(
-                (UnityAction)
+                (UnityAction)(Action)
                     (() =>
                     {
                         var editor = CustomCreatorHUD.Instance.ItemPosRotEditor;
@@ -59,7 +59,7 @@ namespace AncientWarfare3.CustomCreators.Editor.SettingsUI
             // Each rotation component is scaled by 180 and truncated toward zero, so 0.5 shows as
             // 90 and -0.26 as -46.
             pointLabel.text =
-                $"{(int)(newValue.rotation.x * 180)},{(int)(newValue.rotation.y * 180)},{(int)(newValue.rotation.z * 180)},";
+                $"{(int)(newValue.rot.x * 180)},{(int)(newValue.rot.y * 180)},{(int)(newValue.rot.z * 180)},";
         }
     }
 }
