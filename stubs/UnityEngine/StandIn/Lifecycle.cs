@@ -44,7 +44,13 @@ namespace UnityEngine.StandIn
 			{
 				if (ctor != null)
 					return ctor.Invoke(null);
-				return NativeRuntime.Wrap(type, Objects.Allocate(type));
+				IntPtr ptr = Objects.Allocate(type);
+				object instance = NativeRuntime.Wrap(type, ptr);
+				// A managed script made through its pointer constructor keeps its fields in the managed
+				// object, so the engine holds on to that object, as the parameterless constructor does.
+				if (instance != null && NativeRuntime.ClassOfObject(ptr)?.Injected == true)
+					NativeRuntime.Register(ptr, instance);
+				return instance;
 			}
 			catch (TargetInvocationException e)
 			{
