@@ -53,32 +53,33 @@ namespace AncientWarfare3.CustomCreators.Editor.ParticleSystemEditor
             }));
             this.saveColorButton.onClick.AddListener(new Action(delegate ()
             {
-                AncientWarfare3MenuController.ColorCache = (this.colorPicker.CurrentColor);
+                AncientWarfare3MenuController.ColorCache = (this.colorPicker.currentColor);
             }));
-            this.colorPicker.onUpdate.AddListener(new Action<Color>(delegate (Color v)
+            this.colorPicker.OnValueChange += (delegate (Color32 picked)
             {
+                Color v = picked;
                 // Channels are truncated, not rounded, so 0.999 gives 254; a field change then
                 // sets the picker to 254/255 and the value settles.
-                this.rInput.intValue = ((int)(v.r * 255f));
-                this.gInput.intValue = ((int)(v.g * 255f));
-                this.bInput.intValue = ((int)(v.b * 255f));
+                this.rInput.SetTextWithoutNotify((int)(v.r * 255f));
+                this.gInput.SetTextWithoutNotify((int)(v.g * 255f));
+                this.bInput.SetTextWithoutNotify((int)(v.b * 255f));
                 // Listeners hear every picker update, including ones caused by typing in a field
                 // or by loading the cached color.
                 this.onChanged.Invoke(v);
-            }));
-            this.rInput.onIntValueChange.AddListener(new Action(delegate ()
+            });
+            this.rInput.onValueChanged.AddListener(new Action(delegate ()
             {
                 // Each field rebuilds the color from its own value plus the picker's other two
                 // channels, so the fields and picker stay in sync.
-                this.colorPicker.CurrentColor = new Color((float)this.rInput.intValue / 255f, this.colorPicker.CurrentColor.g, this.colorPicker.CurrentColor.b);
+                this.colorPicker.SetColor(new Color((float)this.rInput.Value / 255f, this.colorPicker.currentColor.g, this.colorPicker.currentColor.b));
             }));
-            this.gInput.onIntValueChange.AddListener(new Action(delegate ()
+            this.gInput.onValueChanged.AddListener(new Action(delegate ()
             {
-                this.colorPicker.CurrentColor = new Color(this.colorPicker.CurrentColor.r, (float)this.gInput.intValue / 255f, this.colorPicker.CurrentColor.b);
+                this.colorPicker.SetColor(new Color(this.colorPicker.currentColor.r, (float)this.gInput.Value / 255f, this.colorPicker.currentColor.b));
             }));
-            this.bInput.onIntValueChange.AddListener(new Action(delegate ()
+            this.bInput.onValueChanged.AddListener(new Action(delegate ()
             {
-                this.colorPicker.CurrentColor = new Color(this.colorPicker.CurrentColor.r, this.colorPicker.CurrentColor.g, (float)this.bInput.intValue / 255f);
+                this.colorPicker.SetColor(new Color(this.colorPicker.currentColor.r, this.colorPicker.currentColor.g, (float)this.bInput.Value / 255f));
             }));
         }
     }
