@@ -136,7 +136,7 @@ public class SAMTurret :MonoBehaviour
 			// Only the first spawn point ever fires; an empty array fires nothing.
 			if (this.rocketSpawns.Length != 0)
 			{
-				this.rocketSpawns[0].Fire(this.shootSound, this.shootSoundRange, this.shootSoundVolume);
+				this.rocketSpawns[0].Shoot(this.targetData.target);
 				return;
 			}
 		}

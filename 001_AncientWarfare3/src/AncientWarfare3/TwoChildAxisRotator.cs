@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace AncientWarfare3
 {
-    public class TwoChildAxisRotator : Il2CppSystem.Object
+    public partial class TwoChildAxisRotator : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_rotationSpeed;
 

@@ -8,7 +8,7 @@ namespace AncientWarfare3.AW3AI
 	/// wrappers box it to return it, pass its unboxed data to native methods and copy it into native
 	/// fields; its own fields are read by native code only.
 	/// </summary>
-	public sealed class TargetData : Il2CppSystem.ValueType
+	public sealed partial class TargetData : Il2CppSystem.ValueType
 	{
 		static TargetData()
 		{
