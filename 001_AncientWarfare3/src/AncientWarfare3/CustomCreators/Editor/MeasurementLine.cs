@@ -19,7 +19,7 @@ namespace AncientWarfare3.CustomCreators.Editor
     /// Managed view of the game's MeasurementLine component. The two end transforms, the line
     /// renderer, the label and the font size curve all live on the native object.
     /// </summary>
-    public class MeasurementLine : MonoBehaviour
+    public partial class MeasurementLine : MonoBehaviour
     {
         /// <summary>
         /// Wraps an existing native object. No native constructor runs.

@@ -137,7 +137,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 			DestroyImmediate(vertexMesh);
 		}
  
-		public class Vertex2D : IVertex
+		public partial class Vertex2D : IVertex
 		{
 			public int Index { get; private set; }
 			public double[] Position { get; private set; }

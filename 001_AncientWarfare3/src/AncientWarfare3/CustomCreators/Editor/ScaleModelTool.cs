@@ -32,7 +32,6 @@ public partial class ScaleModelTool : ModelTool
 
     protected override void OnAwake()
     {
-        base.OnAwake();
         // Listeners are cleared first so a repeated awake does not stack duplicate handlers.
         applyButton.onClick.RemoveAllListeners();
         applyButton.onClick.AddListener(new Action(delegate
@@ -48,19 +47,17 @@ public partial class ScaleModelTool : ModelTool
 
     protected override void OnInit()
     {
-        base.OnInit();
         // One line per axis: index 0 is X, 1 is Y, 2 is Z, matching UpdateMLines.
         mLines = new Il2CppReferenceArray<MeasurementLine>(3);
         for (int i = 0; i < mLines.Length; i++)
         {
             // Parented under the tool's own object so the lines show and hide with it.
-            mLines[i] = Object.Instantiate(measurementLinePrefab, unityObject.transform);
+            mLines[i] = Object.Instantiate(measurementLinePrefab, gameObject.transform);
         }
     }
     
     protected override void OnClose()
     {
-        base.OnClose();
         Il2CppReferenceArray<MeasurementLine> lines = mLines;
         for (int i = 0; i < lines.Length; i++)
         {
@@ -70,7 +67,7 @@ public partial class ScaleModelTool : ModelTool
 
     public override void OnManualClose()
     {
-        unityObject.SetActive(false);
+        gameObject.SetActive(false);
     }
 
     private void ResetScale()
