@@ -1,11 +1,25 @@
 using System;
 using System.Collections.Generic;
+using UnhollowerRuntimeLib;
 using UnityEngine;
 
 namespace AncientWarfare3.CustomCreators.Editor
 {
 	public partial class PolygonColliderEditor
 	{
+		public PolygonColliderEditor(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		/// <summary>
+		/// A new editor is the project's own class over the native collider editor, injected as the
+		/// other managed components deriving from game classes are.
+		/// </summary>
+		public PolygonColliderEditor() : base(ClassInjector.DerivedConstructorPointer<PolygonColliderEditor>())
+		{
+			ClassInjector.DerivedConstructorBody(this);
+		}
+
 		/// <summary>
 		/// Draws the polygon's outline; Update closes the loop through it each frame.
 		/// </summary>
