@@ -91,6 +91,12 @@ namespace UnhollowerBaseLib
 		{
 		}
 
+		// A length given as an int (a literal such as 0) is a length: without this overload C# would
+		// take it as the native pointer (int converts to nint before long).
+		public Il2CppStructArray(int size) : this((long)size)
+		{
+		}
+
 		public Il2CppStructArray(long size) : base(NativeRuntime.NewArray(NativeRuntime.ClassOf(typeof(T)), size, sizeof(T)))
 		{
 		}
@@ -124,6 +130,12 @@ namespace UnhollowerBaseLib
 		{
 		}
 
+		// A length given as an int (a literal such as 0) is a length: without this overload C# would
+		// take it as the native pointer (int converts to nint before long).
+		public Il2CppReferenceArray(int size) : this((long)size)
+		{
+		}
+
 		public Il2CppReferenceArray(long size) : base(NativeRuntime.NewArray(NativeRuntime.ClassOf(typeof(T)), size, IntPtr.Size))
 		{
 		}
@@ -154,6 +166,12 @@ namespace UnhollowerBaseLib
 	public unsafe partial class Il2CppStringArray : Il2CppArrayBase<string>
 	{
 		public Il2CppStringArray(IntPtr nativeObject) : base(nativeObject)
+		{
+		}
+
+		// A length given as an int (a literal such as 0) is a length: without this overload C# would
+		// take it as the native pointer (int converts to nint before long).
+		public Il2CppStringArray(int size) : this((long)size)
 		{
 		}
 

@@ -48,7 +48,7 @@ public partial class ScaleModelTool : ModelTool
     protected override void OnInit()
     {
         // One line per axis: index 0 is X, 1 is Y, 2 is Z, matching UpdateMLines.
-        mLines = new Il2CppReferenceArray<MeasurementLine>(3L);
+        mLines = new Il2CppReferenceArray<MeasurementLine>(3);
         for (int i = 0; i < mLines.Length; i++)
         {
             // Parented under the tool's own object so the lines show and hide with it.
