@@ -136,8 +136,8 @@ public class ScriptingFogAreaSettingsPanel : EditorObjectSettingsPanel
     }
     public void ShowSelected(ScriptingFogAreaEditor selected)
     {
-        // Setting these controls raises their change events, which write the values to every area
-        // in the current selection.
+        // Setting the sliders raises their change events, which write the values to every area in
+        // the current selection; the limiter's Value is set without one.
         this.intensityInput.Value = selected.Data.intensity;
         this.intensitySlider.value = selected.Data.intensity;
 

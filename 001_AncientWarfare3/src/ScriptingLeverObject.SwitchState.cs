@@ -7,11 +7,13 @@ public partial class ScriptingLeverObject
     /// Toggles the lever: flips its state, moves the lever object to the local position and rotation
     /// of the new state over animSpeed seconds (a toggle during the move takes over from where the
     /// lever stands) and plays the sound effect, when there is one, at soundVolume, audible up to
-    /// soundRange.
+    /// soundRange. The switch interface found at start-up hears the new state.
     /// </summary>
     public void SwitchState()
     {
         state = !state;
+        if (srInterface != null && srInterface.onSwitched != null)
+            srInterface.onSwitched.DynamicInvoke(state);
         if (animRoutine != null)
             StopCoroutine(animRoutine);
         animRoutine = StartCoroutine(AnimateLever(state ? onPosition : offPosition, state ? onRotation : offRotation));

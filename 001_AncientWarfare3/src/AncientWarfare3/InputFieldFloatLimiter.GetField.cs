@@ -8,8 +8,8 @@ namespace AncientWarfare3
     public partial class InputFieldFloatLimiter : MonoBehaviour
     {
         /// <summary>
-        /// The limiter's input field read as a number: onValueChanged gets each text typed into it
-        /// that reads as a number, held within min and max (also kept as Value).
+        /// The limiter's input field read as a number: onValueChanged gets each value the limiter
+        /// keeps, as its own onSubValueChanged does.
         /// </summary>
         public class Field
         {
@@ -18,28 +18,48 @@ namespace AncientWarfare3
 
         private Field field;
 
+        private bool hooked;
+
         /// <summary>
-        /// The limiter's numeric field, made on first use and hooked to the input field then.
+        /// The limiter's numeric field, made on first use.
         /// </summary>
         public Field GetField()
         {
             if (field == null)
             {
                 field = new Field();
-                if (inputField != null)
-                {
-                    inputField.onValueChanged.AddListener(new Action<string>(delegate(string text)
-                    {
-                        float value;
-                        if (float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
-                        {
-                            Value = Mathf.Clamp(value, min, max);
-                            field.onValueChanged.Invoke(Value);
-                        }
-                    }));
-                }
             }
+            HookInputField();
             return field;
+        }
+
+        private void Awake()
+        {
+            HookInputField();
+        }
+
+        /// <summary>
+        /// Listens to the input field once: each text typed into it that reads as a number is held
+        /// within min and max, kept as Value and passed on through the limiter's events.
+        /// </summary>
+        private void HookInputField()
+        {
+            if (hooked || inputField == null)
+            {
+                return;
+            }
+            hooked = true;
+            inputField.onValueChanged.AddListener(new Action<string>(delegate(string text)
+            {
+                float value;
+                if (float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+                {
+                    Value = Mathf.Clamp(value, min, max);
+                    onValueChanged?.Invoke();
+                    onSubValueChanged?.Invoke(Value);
+                    field?.onValueChanged.Invoke(Value);
+                }
+            }));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
 namespace AncientWarfare3.CustomCreators.Editor
@@ -19,7 +18,6 @@ namespace AncientWarfare3.CustomCreators.Editor
         /// <summary>
         /// Calls the game's native SetPoints, which places the two ends, the line and its label.
         /// </summary>
-        [CallerCount(1)]
         public unsafe void SetPoints(Vector3 left, Vector3 right)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

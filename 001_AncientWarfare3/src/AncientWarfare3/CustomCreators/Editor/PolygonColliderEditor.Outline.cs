@@ -34,16 +34,17 @@ namespace AncientWarfare3.CustomCreators.Editor
 		List<ColliderEditorHandle> activeHandles = new List<ColliderEditorHandle>();
 
 		/// <summary>
-		/// Shows the outline and the fill in their delete highlight materials, or, by default, in
-		/// their usual ones.
+		/// Takes the delete highlight off: the outline and the fill go back to their usual
+		/// materials (lineMat, fillMat), as after a vertex is added, the handles are deselected or
+		/// the colours are reset.
 		/// </summary>
-		public void HighlightDelete(bool highlight = false)
+		public void HighlightDelete()
 		{
 			if (lr)
-				lr.sharedMaterial = highlight ? highlightLineMat : lineMat;
+				lr.sharedMaterial = lineMat;
 			MeshRenderer fill = GetComponent<MeshRenderer>();
 			if (fill)
-				fill.sharedMaterial = highlight ? highlightFillMat : fillMat;
+				fill.sharedMaterial = fillMat;
 		}
 
 		/// <summary>

@@ -58,8 +58,8 @@ namespace AncientWarfare3.CustomCreators.Editor.ParticleSystemEditor
             this.colorPicker.OnValueChange += (delegate (Color32 picked)
             {
                 Color v = picked;
-                // Channels are truncated, not rounded, so 0.999 gives 254; a field change then
-                // sets the picker to 254/255 and the value settles.
+                // Channels are truncated, not rounded, so 0.999 shows 254; the fields are set
+                // without notifying, so the picker keeps its own value.
                 this.rInput.SetTextWithoutNotify((int)(v.r * 255f));
                 this.gInput.SetTextWithoutNotify((int)(v.g * 255f));
                 this.bInput.SetTextWithoutNotify((int)(v.b * 255f));
