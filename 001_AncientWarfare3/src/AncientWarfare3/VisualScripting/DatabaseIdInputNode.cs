@@ -6,7 +6,7 @@ using TMPro;
 
 namespace AncientWarfare3.VisualScripting
 {
-    public class DatabaseIdInputNode : InputNode
+    public partial class DatabaseIdInputNode : InputNode
     {
         public class UIItemData : UI_ListView.UI_ListViewItemData
         {
@@ -18,7 +18,7 @@ namespace AncientWarfare3.VisualScripting
 				// The list view must be built with DatabaseIdNodeListItem instances, or this cast
 				// throws.
 				var ownedItem = (DatabaseIdNodeListItem) item;
-				ownedItem.label.text = data.searchText;
+				ownedItem.label.text = data.name;
 				
 			}
         }
@@ -41,17 +41,17 @@ namespace AncientWarfare3.VisualScripting
 			base.OnAwake();
 			LoadItems(database);
 			searchInput.onValueChanged.AddListener(x => DrawItems(x));
-			listView.ItemFunc = (l, i) =>
+			listView.onItemSelected = new Action<UI_ListView, UI_ListView.UI_ListViewItemData>((l, i) =>
 			{
 				var itemData = (DatabaseIdInputNode.UIItemData)i;
 				// Picking a row only stores its id; the search text is left as typed.
 				currentId = itemData.data.id;
-			};
+			});
 		}
 		
 		public void LoadItems(IDatabaseScripting database)
 		{
-			var items = database.dallItems;
+			var items = database.GetDatabaseItems();
 			// A null entry array leaves the previous items and list unchanged.
 			if (items == null)
 			{
@@ -64,26 +64,26 @@ namespace AncientWarfare3.VisualScripting
 		private void DrawItems(string filter = null)
         {
             // Clearing first keeps each keystroke from appending to the previous results.
-            listView.ClearData();
+            listView.DeleteAllItemData();
             if (items == null)
             {
-                listView.ForceRedraw();
+                listView.ForceDrawAllItems();
                 return;
             }
             foreach (var item in items)
             {
                 // An empty or null filter keeps every entry; otherwise the match is a
                 // case-insensitive substring, so "ar" matches "Archer".
-                if (!String.IsNullOrEmpty(filter) && item.searchText.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0)
+                if (!String.IsNullOrEmpty(filter) && item.name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0)
                 {
                     continue;
                 }
                 var data = new UIItemData();
                 data.data = item;
-                listView.AddData(data);
+                listView.AddItemData(data);
             }
 
-            listView.ForceRedraw();
+            listView.ForceDrawAllItems();
         }
 	}
     public class DatabaseIdNodeListItem : UI_ListViewItem
