@@ -195,6 +195,10 @@ public partial class CustomBattleData : Il2CppSystem.Object
 			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_isObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "isObject");
 			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_isEquipment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "isEquipment");
 			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_isEnvironment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "isEnvironment");
+			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_isVehicle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "isVehicle");
+			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_customPrefabData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "customPrefabData");
+			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_originalPrefabData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "originalPrefabData");
+			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_prefabScriptingData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "prefabScriptingData");
 			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_pos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "pos");
 			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_rot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "rot");
 			CustomBattleData.CustomBattleObject.NativeFieldInfoPtr_behaviour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomBattleData.CustomBattleObject>.NativeClassPtr, "behaviour");
@@ -302,6 +306,14 @@ public partial class CustomBattleData : Il2CppSystem.Object
 		private static readonly IntPtr NativeFieldInfoPtr_isEquipment;
 
 		private static readonly IntPtr NativeFieldInfoPtr_isEnvironment;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isVehicle;
+
+		private static readonly IntPtr NativeFieldInfoPtr_customPrefabData;
+
+		private static readonly IntPtr NativeFieldInfoPtr_originalPrefabData;
+
+		private static readonly IntPtr NativeFieldInfoPtr_prefabScriptingData;
 
 		private static readonly IntPtr NativeFieldInfoPtr_pos;
 

@@ -29,7 +29,7 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
     }
 
     [Serializable]
-    public class PreviewData : Il2CppSystem.Object
+    public partial class PreviewData : Il2CppSystem.Object
     {
         public Il2CppReferenceArray<GameObject> preview;
 
@@ -118,7 +118,7 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
             // customUnitData.
             if (result.IsUnit)
             {
-                result.customUnitData = cbo.customUnitData;
+                result.customUnitData = cbo.customData;
             }
             return result;
         }

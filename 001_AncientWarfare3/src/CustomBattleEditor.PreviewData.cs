@@ -7,7 +7,7 @@ public partial class CustomBattleEditor
 	/// Managed view over the native preview data of the battle editor: the item being placed. The
 	/// editor's wrapper methods pass it to the native side by its pointer.
 	/// </summary>
-	public class PreviewData : Il2CppSystem.Object
+	public partial class PreviewData : Il2CppSystem.Object
 	{
 		static PreviewData()
 		{
@@ -25,7 +25,7 @@ public partial class CustomBattleEditor
 	/// hostages and other objects a battle refers to. The editor's wrapper methods pass it to the
 	/// native side by its pointer.
 	/// </summary>
-	public class ReferenceData : Il2CppSystem.Object
+	public partial class ReferenceData : Il2CppSystem.Object
 	{
 		static ReferenceData()
 		{
@@ -34,6 +34,14 @@ public partial class CustomBattleEditor
 		}
 
 		public ReferenceData(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		/// <summary>
+		/// A reference data that the editor makes itself (ReferenceData.Create): the base allocates a
+		/// native object of the class and registers this managed object, with its lists, for it.
+		/// </summary>
+		public ReferenceData() : base()
 		{
 		}
 	}
