@@ -1,4 +1,5 @@
 using System;
+using AncientWarfare3;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.Events;

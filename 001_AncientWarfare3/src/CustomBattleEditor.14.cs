@@ -287,26 +287,6 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
         }
     }
     /// <summary>
-    /// Despite the s_ prefix this is an instance field, read relative to this object's address.
-    /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject> s_SelectedObjects {
-        get {
-            nint b = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(CustomBattleEditor.NativeFieldInfoPtr_s_SelectedObjects));
-            nint c = *(nint*)b;
-            Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject> d;
-            if (c == 0) {
-                d = null;
-            } else {
-                d = new Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>(c);
-            }
-            return d;
-        }
-        set {
-            nint b = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (nint)((byte*)b + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(CustomBattleEditor.NativeFieldInfoPtr_s_SelectedObjects)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
-        }
-    }
-    /// <summary>
     /// Instance field holding the trigger editor used while placing; null when nothing is being
     /// placed.
     /// </summary>

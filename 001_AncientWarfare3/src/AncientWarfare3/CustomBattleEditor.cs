@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnityEngine;
 
-namespace AncientWarfare3;
-
 public unsafe partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
 {
 

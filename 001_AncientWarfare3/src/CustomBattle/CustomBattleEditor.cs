@@ -15,8 +15,6 @@ using Object = UnityEngine.Object;
 // ReSharper disable UnassignedField.Global
 // ReSharper disable UnusedAutoPropertyAccessor.Local
 
-namespace CustomBattle
-{
     public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
     {
         // material for the material of units that hightlight when clicked.
@@ -86,4 +84,3 @@ namespace CustomBattle
         public Toggle linePlacementToggle;
         public Toggle formationPlacementToggle;
     }
-}

@@ -4,8 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace AncientWarfare3.Modding.CustomBattle
-{
     public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEditor>
     {
         /// <summary>
@@ -695,4 +693,3 @@ namespace AncientWarfare3.Modding.CustomBattle
             }
         }
     }
-}
