@@ -1,0 +1,136 @@
+using System;
+
+namespace AncientWarfare3.CustomCreators.Editor;
+
+public partial class CreatorSettingsPanel
+{
+	// The native field and method handles that the static constructor in CreatorSettingsPanel.2.cs
+	// looks up and the accessors there read; no piece of the class declares them.
+	private static readonly IntPtr NativeFieldInfoPtr_content;
+
+	private static readonly IntPtr NativeFieldInfoPtr_modelToolWarningPanel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_modelToolWarningButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_labelOverrideFont;
+
+	private static readonly IntPtr NativeFieldInfoPtr_labelPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_stringInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_stringMultilineInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_boolInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_enumInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_floatInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_intInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_sliderInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_intSliderInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_vector3InputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_vector2InputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemSoundInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemColliderCollectionInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_modelRefInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemDirPointInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemFireModeInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemEquipmentPerksInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemPosRotInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemParticleSystemInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemEraSelectionInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_serializableColorInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_infoFieldPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemTreeLeafSelectionInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemNavigationDataInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemColliderVisibilityInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ciImportedDestructionDataInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ciGeneratedDestructionDataInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_subCategoryPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ccoAmmoCrateContentInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customItemLadderCollectionInputPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_infoPanelRt;
+
+	private static readonly IntPtr NativeFieldInfoPtr_infoPanelText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_type;
+
+	private static readonly IntPtr NativeFieldInfoPtr_settingsClassType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_dataBinding;
+
+	private static readonly IntPtr NativeFieldInfoPtr_onSettingsChanged;
+
+	private static readonly IntPtr NativeFieldInfoPtr_infoPanelRtTarget;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_onSettingsChanged_Public_Void_SettingsChanged_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_onSettingsChanged_Public_Void_SettingsChanged_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Visible_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Visible_Public_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_DataBinding_Public_CreatorSettingsDataBinding_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentSettings_Public_CustomItemSettings_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_CustomItemType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LoadSettings_Public_Void_CustomItemSettings_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Redraw_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GenerateContent_Private_Void_Type_CreatorSettingsDataBinding_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BeginCategory_Private_Void_String_Func_1_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateEntry_Private_SP_LabeledElement_String_FieldInfo_Object_CreatorSettingsDataBinding_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateSubCategory_Private_ArrayOf_CreatorItemSettingsContainerItem_String_FieldInfo_CreatorSettingsDataBinding_Type_SP_LabeledElement_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetFieldsWithBase_Private_ArrayOf_FieldInfo_Type_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FieldsChanged_Public_Void_CustomItemSettings_ArrayOf_FieldInfo_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowInfoPanel_Private_Void_RectTransform_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HideInfoPanel_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetModelToolWarning_Public_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Awake_b__50_0_Private_Void_0;
+}
