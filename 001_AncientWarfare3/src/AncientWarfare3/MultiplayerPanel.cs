@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace AncientWarfare3
-{
     public partial class MultiplayerPanel : MonoBehaviour
     {
         /// <summary>
@@ -47,4 +45,3 @@ namespace AncientWarfare3
         public CanvasGroup ip_CanvasGroup;
         public Button ip_CloseButton;
     }
-}

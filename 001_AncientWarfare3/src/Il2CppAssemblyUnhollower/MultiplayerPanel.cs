@@ -5,8 +5,6 @@ using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
-namespace Il2CppAssemblyUnhollower
-{
 	public partial class MultiplayerPanel : MonoBehaviour
 	{
 		[CallerCount(0)]
@@ -162,4 +160,3 @@ namespace Il2CppAssemblyUnhollower
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
-}
