@@ -26,4 +26,8 @@ public class SteamWorkshopBattleItemData : UI_StackPanel.UI_StackPanelItemData
 	/// </summary>
 	public UI_StackPanelItem lastPhysicalItem;
 	public int lastIndex;
+
+	public SteamWorkshopBattleItemData(System.IntPtr pointer) : base(pointer)
+	{
+	}
 }
