@@ -84,13 +84,6 @@ public partial class EquipmentPanel
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Method_100667089;
 	}
-	partial class OnEquipmentChanged
-	{
-		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
-		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
-	}
 	partial class __c__DisplayClass151_1
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_eObject;

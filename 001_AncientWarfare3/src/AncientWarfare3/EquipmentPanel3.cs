@@ -8,8 +8,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
-namespace AncientWarfare3;
-
 public partial class EquipmentPanel : MonoBehaviour
 {
 	public unsafe Button resetFilterButton

@@ -6,8 +6,6 @@ using UnhollowerBaseLib;
 #endregion
 
 
-namespace AncientWarfare3.CommControls
-{
     public partial class EquipmentPanel : MonoBehaviour
     {
         /// <summary>
@@ -214,4 +212,3 @@ namespace AncientWarfare3.CommControls
             IL2CPP.il2cpp_gc_wbarrier_set_field(instance, FieldAddress(fieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
-}
