@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PlacementOffset : MonoBehaviour
+	{
+		public Vector3 Offset { get; private set; }
+	}
