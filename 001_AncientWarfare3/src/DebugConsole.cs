@@ -225,6 +225,17 @@ public partial class DebugConsole : MonoBehaviour
         UpdateStopwatch.Reset();
         UpdateStopwatch.Start();
 
+        // The FPS window gathers this frame and its unscaled time; the TPS window gathers the time
+        // its FixedUpdate ticks ran in, and once it is full its ticks per second become the TPS figure.
+        lu_frameCount++;
+        lu_dt += Time.unscaledDeltaTime;
+        lu_time += Time.unscaledDeltaTime;
+        lsu_time += Time.unscaledDeltaTime;
+        if (lsu_time > 1)
+            lsu_updateRate = Mathf.RoundToInt(lsu_frameCount / lsu_time);
+        fps = 1 / Time.unscaledDeltaTime;
+        UpdateFpsText();
+
         if (Input.GetKeyDown(KeyCode.Delete))
         {
             ToggleVisibility();
@@ -263,6 +274,13 @@ public partial class DebugConsole : MonoBehaviour
                 consoleInputField.ActivateInputField();
             }
         }
+    }
+    void FixedUpdate()
+    {
+        // A tick counts as an update of the FPS window and as a tick of the TPS window.
+        lu_updateRate++;
+        lsu_frameCount++;
+        lsu_dt += Time.fixedDeltaTime;
     }
     void LateUpdate()
     {

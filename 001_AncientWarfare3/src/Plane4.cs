@@ -29,10 +29,10 @@ public struct Plane4
 		{
 			get
 			{
-				// Crosses the corner position vectors themselves rather than edge differences, so
-				// the result depends on where the corners sit relative to the world origin.
-				Vector3 vector = Vector3.Cross(this.a, this.b);
-				Vector3 vector2 = Vector3.Cross(this.a, this.c);
+				// Crosses the edges from a to b and from a to c, so the result does not depend on
+				// where the corners sit relative to the world origin.
+				Vector3 vector = this.b - this.a;
+				Vector3 vector2 = this.c - this.a;
 				Vector3 vector3 = Vector3.Cross(vector, vector2);
 				vector3.Normalize();
 				return vector3;
@@ -43,7 +43,7 @@ public struct Plane4
 		{
 			get
 			{
-				Vector3 vector = Vector3.Cross(this.a, this.b);
+				Vector3 vector = Vector3.Cross(this.b - this.a, this.c - this.a);
 				vector.Normalize();
 				return vector;
 			}

@@ -1,7 +1,8 @@
 // Stand-in for the mod loader and the game engine's host program: it loads part 001 as the loader
 // does, calls its mod entry, and steps the engine stand-in's player loop; each line typed on
 // standard input goes to the debug console's input field as a player's typed and submitted
-// command, and what the console writes is printed.
+// command, one second of frames passes, and what the console writes and its FPS readout, when that
+// changed, are printed.
 using System;
 using System.IO;
 using System.Linq;
@@ -15,6 +16,7 @@ using UnityEngine.StandIn;
 public static class Program
 {
 	const float FrameTime = 1f / 60f;
+	const int FramesPerLine = 60;
 
 	public static int Main()
 	{
@@ -34,12 +36,15 @@ public static class Program
 		InputFeed.TapKey(KeyCode.Delete);
 		Engine.Step(FrameTime);
 		string shown = Print(output, "");
+		string fpsShown = "";
 		string line;
 		while ((line = input.ReadLine()) != null)
 		{
 			Submit(line);
-			Engine.Step(FrameTime);
+			for (int i = 0; i < FramesPerLine; i++)
+				Engine.Step(FrameTime);
 			shown = Print(output, shown);
+			fpsShown = PrintFps(output, fpsShown);
 		}
 	}
 
@@ -50,6 +55,16 @@ public static class Program
 		field.ActivateInputField();
 		field.text = line;
 		field.OnSubmit(new BaseEventData(EventSystem.current));
+	}
+
+	/// <summary>Writes the console's FPS readout when it differs from the one written before.</summary>
+	static string PrintFps(TextWriter output, string shown)
+	{
+		string text = DebugConsole.Instance.fpsText.text ?? "";
+		if (text != shown)
+			output.Write(text.Length > 0 ? text : "(FPS readout hidden)" + Environment.NewLine);
+		output.Flush();
+		return text;
 	}
 
 	/// <summary>Writes what the console shows beyond what was written before, without its colour tags.</summary>

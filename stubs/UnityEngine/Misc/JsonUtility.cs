@@ -1,7 +1,8 @@
 // Stand-in for UnityEngine.JsonUtility: writes and reads JSON for the fields the engine serializes
 // (public and [SerializeField] fields of plain classes and structs, nested [Serializable] types,
 // arrays and lists; enums as numbers; engine objects by instance id). A wrapped runtime class is
-// serialized by the fields its wrapper binds (its NativeFieldInfoPtr_ fields and their properties).
+// serialized by the fields its wrapper binds (its NativeFieldInfoPtr_ fields and their properties)
+// and by the public and [SerializeField] fields that a managed class deriving from it declares.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -99,7 +100,6 @@ namespace UnityEngine
 							continue;
 						members.Add(new Member { Name = name, Type = p.PropertyType, Get = p.GetValue, Set = p.SetValue });
 					}
-					continue;
 				}
 				foreach (FieldInfo f in t.GetFields(InstanceFields))
 				{
@@ -272,7 +272,8 @@ namespace UnityEngine
 					return current;
 				if (type == typeof(char))
 					return (char)e.GetInt32();
-				return Convert.ChangeType(e.GetDouble(), type, CultureInfo.InvariantCulture);
+				// 64-bit ids are read as decimals, which hold them exactly where a double does not.
+				return Convert.ChangeType(type == typeof(float) || type == typeof(double) ? e.GetDouble() : e.GetDecimal(), type, CultureInfo.InvariantCulture);
 			}
 			if (typeof(Object).IsAssignableFrom(type))
 				return current;
