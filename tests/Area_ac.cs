@@ -23,11 +23,7 @@ public class Area_ac
 		panel.listView = list.AddComponent<UI_ListView>();
 		Il2CppSystem.Collections.Generic.List<UI_ListViewItem> rows = new Il2CppSystem.Collections.Generic.List<UI_ListViewItem>();
 		for (int i = 0; i < 38; i++)
-		{
-			GameObject row = new GameObject("row" + i);
-			row.transform.SetParent(list.transform);
-			rows.Add(row.AddComponent<AmmoSettingsItem>());
-		}
+			rows.Add(Issue25_Ammo.Row(list, i));
 		panel.listView.items = rows;
 		return panel;
 	}

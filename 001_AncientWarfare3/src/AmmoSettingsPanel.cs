@@ -36,7 +36,7 @@ public class AmmoSettingsPanel : MonoBehaviour
 
         public override void DrawItem(UI_ListViewItem itm, bool active, int index)
         {
-            if (itm is not AmmoSettingsItem itmD) return;
+            if (itm?.TryCast<AmmoSettingsItem>() is not AmmoSettingsItem itmD) return;
             // Rows with the NULL caliber are left undrawn, whatever the pooled item last showed.
             if (caliber == BulletDatabase.Caliber.NULL) return;
 
