@@ -37,7 +37,7 @@ public class Area_mr
 		return limiter;
 	}
 
-	static ObjectMaterialModPanel MakePanel()
+	internal static ObjectMaterialModPanel MakePanel()
 	{
 		GameObject editor = new GameObject("editor");
 		CustomBattleEditorUI cbui = editor.AddComponent<CustomBattleEditorUI>();
@@ -70,7 +70,7 @@ public class Area_mr
 
 	// A placed object: its renderer's material, the unit the editor selects, and its material mod
 	// with the look it was given.
-	static GameObject Place(string name, Color32? color, float smoothness, float metallic)
+	internal static GameObject Place(string name, Color32? color, float smoothness, float metallic)
 	{
 		GameObject go = new GameObject(name);
 		MeshRenderer renderer = go.AddComponent<MeshRenderer>();
@@ -84,7 +84,7 @@ public class Area_mr
 		return go;
 	}
 
-	static void Select(ObjectMaterialModPanel panel, params GameObject[] objects)
+	internal static void Select(ObjectMaterialModPanel panel, params GameObject[] objects)
 	{
 		Il2CppSystem.Collections.Generic.List<GameObject> selection = new Il2CppSystem.Collections.Generic.List<GameObject>();
 		foreach (GameObject go in objects)

@@ -7,10 +7,10 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The mod's entry, which the loader calls once it has loaded the assembly. The managed
-/// MonoBehaviours it makes are registered with the runtime first; then it creates on a GameObject
-/// each what the game's scenes would hold and the code finds at start through its Instance
-/// singletons: the event system, the progress bar and the debug console with the controls that
-/// its Awake reads. Client and UIManager make themselves on first use.
+/// MonoBehaviours it makes, and the editor's material panel, are registered with the runtime first;
+/// then it creates on a GameObject each what the game's scenes would hold and the code finds at
+/// start through its Instance singletons: the event system, the progress bar and the debug console
+/// with the controls that its Awake reads. Client and UIManager make themselves on first use.
 /// </summary>
 public class ModEntry : MelonMod
 {
@@ -18,6 +18,7 @@ public class ModEntry : MelonMod
 	{
 		ClassInjector.RegisterTypeInIl2Cpp<ProgressBar>();
 		ClassInjector.RegisterTypeInIl2Cpp<DebugConsole>();
+		ClassInjector.RegisterTypeInIl2Cpp<ObjectMaterialModPanel>();
 		new GameObject("EventSystem").AddComponent<EventSystem>();
 		CreateProgressBar();
 		CreateDebugConsole();

@@ -43,6 +43,10 @@ public partial class ObjectMaterialModPanel : EditorObjectSettingsPanel
     public static float changeTime = 2f;
     public float changeTimer;
 
+    public ObjectMaterialModPanel(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void Init()
     {
         this.loadColorButton.onClick.AddListener((Action)delegate

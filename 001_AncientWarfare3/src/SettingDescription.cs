@@ -4,7 +4,7 @@ using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;
 using System;
 
-public partial class SettingDescription : MonoBehaviour
+public partial class SettingDescription : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 {
     /// <summary>
     /// Show and Hide act on the shared panel, so moving between settings replaces the text rather

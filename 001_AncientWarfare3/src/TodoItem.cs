@@ -5,7 +5,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 
-public class TodoItem : MonoBehaviour
+public class TodoItem : MonoBehaviour, IPointerClickHandler
 {
 
     public Text text;
