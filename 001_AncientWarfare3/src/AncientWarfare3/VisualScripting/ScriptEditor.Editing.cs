@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnhollowerBaseLib;
 using UnityEngine;
 using static CustomScriptingData;
@@ -46,7 +47,7 @@ public partial class ScriptEditor
         {
             if (node == null)
                 continue;
-            bool inside = box.Overlaps(RtToScreenSpace(node.Rt), true);
+            bool inside = box.Overlaps(RtToScreenSpace(node.GetComponent<RectTransform>()), true);
             node.selected = inside;
             node.SetSelectionVisual(inside, 0.2f);
         }
@@ -82,9 +83,11 @@ public partial class ScriptEditor
     }
 
     /// <summary>
-    /// Puts a script's nodes and links into the container. Loading (clear) empties the container
-    /// first and keeps the ids of the script; pasting adds the nodes beside the ones there, moved
-    /// by offset and given new ids after firstId, with their links following the new ids.
+    /// Puts a script's nodes and links into the container, their ids marked used in the id
+    /// generator. Loading (clear) empties the container first and keeps the ids of the script;
+    /// pasting adds the nodes beside the ones there, moved by offset and given new ids after
+    /// firstId, with their links following the new ids, and adds the placed nodes and their links
+    /// to the edited script.
     /// </summary>
     private void LoadScript(Script source, bool clear, Vector2 offset, uint firstId)
     {
@@ -106,12 +109,14 @@ public partial class ScriptEditor
                 {
                     nextId++;
                     data.id = nextId;
-                    idGen?.usedIds?.Add(nextId);
                 }
+                (idGen.usedIds ??= new Il2CppSystem.Collections.Generic.HashSet<uint>()).Add(data.id);
                 newIds[oldId] = data.id;
                 BaseNode node = SpawnNode(data, offset);
                 if (node != null)
                     placed[data.id] = node;
+                if (node != null && !clear)
+                    script.nodes = new Il2CppReferenceArray<NodeData>(script.nodes.Append(data).ToArray());
             }
         }
         if (source.connections != null)
@@ -122,6 +127,8 @@ public partial class ScriptEditor
                     continue;
                 if (!placed.TryGetValue(from, out BaseNode fromNode) || !placed.TryGetValue(to, out BaseNode toNode))
                     continue;
+                if (!clear)
+                    script.connections = new Il2CppReferenceArray<NodeConnectionData>(script.connections.Append(new NodeConnectionData { from = from, to = to, outId = link.outId, inId = link.inId }).ToArray());
                 NodeConnectionPoint output = FindPoint(fromNode, link.outId);
                 NodeConnectionPoint input = FindPoint(toNode, link.inId);
                 if (output != null && input != null)
@@ -132,7 +139,8 @@ public partial class ScriptEditor
     }
 
     /// <summary>
-    /// Places a new node of the picked kind in the middle of the view.
+    /// Places a new node of the picked kind in the middle of the view and adds it to the edited
+    /// script.
     /// </summary>
     private void PlaceNode(NodeListItem item)
     {
@@ -141,12 +149,13 @@ public partial class ScriptEditor
             return;
         NodeData data = (NodeData)Activator.CreateInstance(type);
         uint id = idGen.current + 1;
-        idGen.usedIds?.Add(id);
+        (idGen.usedIds ??= new Il2CppSystem.Collections.Generic.HashSet<uint>()).Add(id);
         data.id = id;
         RectTransform content = nodeContainer.thisRt;
         Vector2 centre = content != null ? -content.anchoredPosition : Vector2.zero;
         data.position = new SerializableVector2 { x = centre.x, y = centre.y };
-        SpawnNode(data, Vector2.zero);
+        if (SpawnNode(data, Vector2.zero) != null)
+            script.nodes = new Il2CppReferenceArray<NodeData>(script.nodes.Append(data).ToArray());
         noNodesText.gameObject.SetActive(false);
     }
 
@@ -226,7 +235,7 @@ public partial class ScriptEditor
         BaseNode node = Object.Instantiate(prefab, nodeContainer.thisRt);
         node.Data = data;
         SerializableVector2 position = data.position;
-        node.Rt.anchoredPosition = new Vector2(position.x, position.y) + offset;
+        node.GetComponent<RectTransform>().anchoredPosition = new Vector2(position.x, position.y) + offset;
         data.DrawNode(node);
         nodeContainer.nodes.Add(node);
         return node;

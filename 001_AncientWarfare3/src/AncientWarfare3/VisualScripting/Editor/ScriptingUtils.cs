@@ -10,8 +10,9 @@ namespace AncientWarfare3.VisualScripting
     /// <summary>
     /// Scripts on disk for the editor: the template a new script starts from, and a script file
     /// written and read back. A file holds the script's header (id, name, description, execution
-    /// order, zoom, read-only flag), each node by its node type, id and position, and the links
-    /// between the nodes' connection points; a file that is not such a script reads as null.
+    /// order, zoom, read-only flag), each node by its node type (the class of its native object),
+    /// id and position, and the links between the nodes' connection points; a file that is not
+    /// such a script reads as null.
     /// </summary>
     public static class ScriptingUtils
     {
@@ -47,7 +48,7 @@ namespace AncientWarfare3.VisualScripting
                     if (node == null)
                         continue;
                     SerializableVector2 position = node.position;
-                    file.nodes.Add(new NodeEntry { type = node.GetType().FullName, id = node.id, x = position.x, y = position.y });
+                    file.nodes.Add(new NodeEntry { type = node.GetIl2CppType().NativeClass.ManagedType.FullName, id = node.id, x = position.x, y = position.y });
                 }
             }
             if (script.connections != null)
