@@ -29,7 +29,7 @@ public class CreatorBaseTypeSelector : MonoBehaviour {
     }
   }
 
-  public static readonly int childrenToKeep;
+  public        int         childrenToKeep;
   public        Button      childPrefab;
   public        float       margin;
   public        GameObject  warningPanel;
