@@ -71,7 +71,7 @@ namespace AncientWarfare3.CustomCreators.Editor
                 generatedMesh = GenerateConeMesh(settings.coneAngle, settings.maxDist);
                 meshFilter.mesh = generatedMesh;
 
-                generatedMaterial = Utils.GetLoadedAssetBundle("ace_cub_black").LoadAsset_Internal("Assets/Aces/Shaders/RadarScanMaterial.mat", Il2CppType.Of<Material>()).Cast<Material>();
+                generatedMaterial = UnityEngine.Object.Instantiate(Utils.GetLoadedAssetBundle("ace_cub_black").LoadAsset_Internal("Assets/Aces/Shaders/RadarScanMaterial.mat", Il2CppType.Of<Material>()).Cast<Material>());
                 // Queue 4000 is past Unity's transparent queue (3000), so the preview draws over
                 // scene geometry.
                 generatedMaterial.renderQueue = 4000;
@@ -89,7 +89,7 @@ namespace AncientWarfare3.CustomCreators.Editor
                 ballObj.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
 
 
-                generatedMaterial = Utils.GetLoadedAssetBundle("ace_cub_black").LoadAsset_Internal("Assets/Aces/Shaders/RadarScanMaterial.mat", Il2CppType.Of<Material>()).Cast<Material>();
+                generatedMaterial = UnityEngine.Object.Instantiate(Utils.GetLoadedAssetBundle("ace_cub_black").LoadAsset_Internal("Assets/Aces/Shaders/RadarScanMaterial.mat", Il2CppType.Of<Material>()).Cast<Material>());
                 generatedMaterial.renderQueue = 4000;
 
                 // The prefab's LOD groups and renderers are turned off, so only the ball mesh on
@@ -170,11 +170,12 @@ namespace AncientWarfare3.CustomCreators.Editor
             };
             int[] triangles = new int[]
             {
-                3, 0, 0, 1, 1, 3,
-                3, 2, 0, 2, 2, 1,
-                0, 4, 4, 2, 2, 0,
-                2, 4, 4, 3, 3, 2,
-                4, 0, 0, 3, 3, 4
+                0, 1, 4,
+                0, 2, 1,
+                0, 3, 2,
+                0, 4, 3,
+                1, 2, 3,
+                1, 3, 4
             };
 
             m.vertices = verticies;
