@@ -50,9 +50,8 @@ namespace AncientWarfare3.CustomCreators.Editor
 
             mesh.vertices = polygons.Select(x => new Vector3((float)x.Position[0], (float)x.Position[1], (float)x.Position[2])).ToArray();
             mesh.uv = new Vector2[mesh.vertices.Length];
-            // Indices come from each cell's position in the cell list, not from the vertices the
-            // cell holds.
-            mesh.triangles = result.Cells.SelectMany(x => new[] { result.Cells.ToList().IndexOf(x), result.Cells.ToList().IndexOf(x) + 1, result.Cells.ToList().IndexOf(x) + 2 }).ToArray();
+            // Indices come from the vertices each cell holds, looked up in the vertex list.
+            mesh.triangles = result.Cells.SelectMany(x => new[] { polygons.IndexOf(x.Vertices[0]), polygons.IndexOf(x.Vertices[1]), polygons.IndexOf(x.Vertices[2]) }).ToArray();
 
             mesh.vertices = polygons.Select(x => new Vector3((float)x.Position[0], (float)x.Position[1], (float)x.Position[2])).ToArray();
 
