@@ -127,7 +127,7 @@ namespace AncientWarfare3.CustomCreators.Editor
             
             collider.ToArray().ForEach((Action<ColliderEditor>)((e) =>
             {
-                collider.ToArray().ToList().ForEach((_e) =>
+                new[] { e }.ToList().ForEach((_e) =>
                 {
                     e.Prepare(_e.Points.SelectMany((p) => p.ToArray()).ToIl2CppStructArray());
                     switch (mode)
@@ -288,13 +288,13 @@ namespace AncientWarfare3.CustomCreators.Editor
                     Destroy(o.gameObject);
                 }));
 
-            // Every editor is removed before the collider info is saved.
+            // The collider info is saved before every editor is removed.
+            SaveColliderInfo();
+
             sEditor.editors.ForEach((Action<ColliderEditor>)((e) =>
             {
                 sEditor.RemoveEditor(e);
             }));
-
-            SaveColliderInfo();
         }
 
         public override void Cancel()
