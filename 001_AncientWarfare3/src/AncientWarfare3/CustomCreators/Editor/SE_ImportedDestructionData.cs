@@ -48,10 +48,11 @@ namespace AncientWarfare3.CustomCreators.Editor
 
         private Bounds GetCurrentObjBounds()
         {
-            // Each object with renderers replaces this box instead of growing it, so only the last
-            // such object in the field's list decides the result; with no renderers at all it
+            // Each object with renderers grows this box, so all such objects in the field's list
+            // decide the result; with no renderers at all it
             // stays a zero-size box at the origin.
             Bounds b = new Bounds();
+            bool seeded = false;
             ((System.Collections.IEnumerable)Field.GetValue(source)).Cast<UnityEngine.Object>().Do(n =>
             {
                 // IL2CPP objects need TryCast rather than a C# cast; components are mapped to
@@ -71,7 +72,11 @@ namespace AncientWarfare3.CustomCreators.Editor
                     return;
                 // Seeding from the first renderer keeps the default zero-size box at the origin
                 // out of the result; Encapsulate on a default Bounds would always pull in (0,0,0).
-                b = rends[0].bounds;
+                if (!seeded)
+                {
+                    b = rends[0].bounds;
+                    seeded = true;
+                }
                 foreach (var rend in rends)
                 {
                     b.Encapsulate(rend.bounds);
