@@ -205,14 +205,10 @@ namespace AncientWarfare3.CustomCreators.Editor
 				settingsEditor.activeItem.position = hand.TransformPoint(new Vector3(0f, -6f, 0f));
 				settingsEditor.activeItem.rotation = hand.gameObject.transform.rotation;
 				Transform holder = settingsEditor.activeItem.parent;
-				// The item is snapped onto its parent holder. Its local rotation is then applied
-				// as its world rotation.
-				settingsEditor.activeItem.position = holder.position;
-				settingsEditor.activeItem.rotation = settingsEditor.activeItem.localRotation;
-				// The offsets are stored relative to the holder. Rotation is a per-axis Euler
-				// difference, so 10° minus 350° gives -340°, not 20°.
+				// The offsets are stored relative to the holder. Rotation is the item's rotation
+				// taken relative to the holder's rotation.
 				lastHoldPosition = new SerializableVector3(settingsEditor.activeItem.transform.position - holder.position);
-				lastHoldRotation = new SerializableVector3(settingsEditor.activeItem.transform.rotation.eulerAngles - holder.rotation.eulerAngles);
+				lastHoldRotation = new SerializableVector3((Quaternion.Inverse(holder.rotation) * settingsEditor.activeItem.transform.rotation).eulerAngles);
 			}
 		}
         public override void Close()
