@@ -28,6 +28,17 @@ namespace AncientWarfare3
                 // Reads the unboxed byte; zero means off, anything else means on.
                 return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
             }
+            [CallerCount(0)]
+            set
+            {
+                IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_IsOn_Public_Abstract_Virtual_New_Void_Boolean_0);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = (IntPtr)(&value);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
 
         static IStaticWeapon()
