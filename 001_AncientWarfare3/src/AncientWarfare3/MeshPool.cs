@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 namespace AncientWarfare3
@@ -280,9 +281,9 @@ namespace AncientWarfare3
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_settings);
-                    // Passes the address of the settings field itself to the array wrapper; the
+                    // Reads the array pointer stored in the settings field and wraps it; the
                     // setter beside it stores through the GC write barrier like the other fields.
-                    return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr);
+                    return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(Marshal.ReadIntPtr(intPtr));
                 }
             set
                 {
