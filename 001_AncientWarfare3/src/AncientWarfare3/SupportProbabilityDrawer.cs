@@ -40,7 +40,7 @@ namespace AncientWarfare3
                 // Picks the soldier at position lonely among selected objects that carry a
                 // Solider, in selection order; null when lonely is out of range, and then nothing
                 // is drawn.
-                Solider c = StrategyGame.Instance.selector.customSelectControl.controlling.Where(g => g.GetComponent<Solider>() != null).Select(g => g.GetComponent<Solider>()).ElementAtOrDefault(lonely);
+                Solider c = StrategyGame.Instance.selector.customSelectControl.controlling.Where(g => g != null && g.GetComponent<Solider>() != null).Select(g => g.GetComponent<Solider>()).ElementAtOrDefault(lonely);
 
                 Player player = Singleton<Player>.Instance;
                 XYCoord xy = player.IsOverBattlefield();
