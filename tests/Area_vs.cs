@@ -20,8 +20,8 @@ public class Area_vs
 
 		loop.Call();
 		Assert.True(loop.isCall);
-		// The first Execute after Call takes the exit and sets the loop running.
-		Assert.Equal(CPId.Exit, loop.Execute());
+		// The first Execute after Call sets the loop running and goes on Main.
+		Assert.Equal(CPId.Main, loop.Execute());
 
 		Engine.Step(0.1f);
 		Assert.Equal(CPId.Main, loop.Execute());
@@ -38,7 +38,7 @@ public class Area_vs
 	[Fact]
 	public void TimedLoopBreakGivesOneExitAndStopsTheRunningTime()
 	{
-		var loop = new ControlFlow_TimedLoop_NodeData();
+		var loop = new ControlFlow_TimedLoop_NodeData { duration = 2f };
 		loop.Call();
 		loop.Execute();
 		Engine.Step(0.5f);
@@ -46,13 +46,13 @@ public class Area_vs
 
 		loop.Break();
 		Assert.Equal(CPId.Exit, loop.Execute());
-		// The break is used up and its time cleared: the loop no longer runs on Main, and the next
-		// Execute starts it again through the exit.
+		// The break is used up and its time cleared: the loop no longer runs on Main, and stays on
+		// the exit until a Call starts it again.
 		Assert.False(loop.isBreak);
 		Assert.Equal(0f, loop.t);
 		Engine.Step(0.5f);
 		Assert.Equal(CPId.Exit, loop.Execute());
 		Engine.Step(0.5f);
-		Assert.Equal(CPId.Main, loop.Execute());
+		Assert.Equal(CPId.Exit, loop.Execute());
 	}
 }

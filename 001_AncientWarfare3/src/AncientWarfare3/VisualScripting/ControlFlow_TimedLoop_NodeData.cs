@@ -22,14 +22,22 @@ namespace AncientWarfare3.VisualScripting {
             }
 
             // A positive t means running. Each call adds this frame's delta time and continues on
-            // Main.
+            // Main until duration has elapsed.
             if( t > 0 ) {
                 t += UnityEngine.Time.deltaTime;
+                if( t - 1 >= duration ) {
+                    t = 0;
+                    return CPId.Exit;
+                }
                 return CPId.Main;
             }
 
             // Setting t to 1 makes following Execute calls take the running branch.
-            t = 1;
+            if( isCall ) {
+                isCall = false;
+                t = 1;
+                return CPId.Main;
+            }
             return CPId.Exit;
         }
 
