@@ -104,8 +104,8 @@ namespace AncientWarfare3.VisualScripting
         {
             // The loaded file is read through the static field "loaded" by reflection; the path
             // and result arguments are not used.
-            WarfareFile warfareFile = (WarfareFile)Il2CppType.Of<WarfareFile>().GetField("loaded").GetValue(null);
-            CustomUnitCreator.CustomUnitData customUnitData = (CustomUnitCreator.CustomUnitData)Il2CppType.Of<FileIO>().GetMethod("ConvertObjectToCustomUnitData").Invoke(null, new Il2CppSystem.Object[] { warfareFile.data });
+            WarfareFile warfareFile = Il2CppType.Of<WarfareFile>().GetField("loaded").GetValue(null).Cast<WarfareFile>();
+            CustomUnitCreator.CustomUnitData customUnitData = Il2CppType.Of<FileIO>().GetMethod("ConvertObjectToCustomUnitData").Invoke(null, new Il2CppSystem.Object[] { warfareFile.data })?.Cast<CustomUnitCreator.CustomUnitData>();
             // Sets the backing field directly, so the following UpdateUI call runs once rather
             // than twice through the Value setter.
             this.data = customUnitData;
