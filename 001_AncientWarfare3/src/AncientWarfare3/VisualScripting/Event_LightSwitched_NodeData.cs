@@ -72,7 +72,9 @@ public class Event_LightSwitched_NodeData : RefNodeData
 		// invoke call takes untyped argument pointers.
 		int* ptr = stackalloc int[1];
 		*ptr = (val ? 1 : 0);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEvent_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)ptr;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEvent_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
