@@ -23,8 +23,8 @@ namespace AncientWarfare3.VisualScripting
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customEventNodes);
 			// Value-type arguments go to il2cpp_runtime_invoke as a pointer to their unboxed data,
 			// not as an object pointer, so the Nullable wrapper is unboxed before it goes into the
-			// slot.
-			ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(withInputType));
+			// slot. An omitted value is passed as a new zeroed Nullable, which has no value.
+			ptr[2] = IL2CPP.il2cpp_object_unbox((withInputType != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(withInputType) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<DataType>>.NativeClassPtr));
 			// The static method is invoked with a null instance. Any managed exception thrown
 			// natively is written into intPtr rather than propagated.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NodeBushBuilder.NativeMethodInfoPtr_BuildBush_Public_Static_BushData_ArrayOf_ScriptVar_IEnumerable_1_CustomEventNode_Nullable_1_DataType_0, IntPtr.Zero, (void**)ptr, ref intPtr);
