@@ -55,7 +55,8 @@ namespace AncientWarfare3.VisualScripting
 
             if (icon)
             {
-                DeleteCurrentIcon();
+                if (icon != unitIconImage.sprite)
+                    DeleteCurrentIcon();
                 unitIconImage.sprite = icon;
                 return;
             }
