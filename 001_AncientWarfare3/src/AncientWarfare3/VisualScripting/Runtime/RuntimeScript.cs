@@ -20,10 +20,11 @@ namespace AncientWarfare3.VisualScripting.Runtime {
             get => attachedObject;
             set {
                 if (value is null) return;
-                // After the object is destroyed the field is cleared first, so this script counts
-                // as unattached in the sweep below and is destroyed along with any other
-                // unattached script.
+                // After the object is destroyed the field is cleared first if it still refers to
+                // that object, so this script counts as unattached in the sweep below and is
+                // destroyed along with any other unattached script.
                 value.AddComponent<GameObjectObserver>().onPostDestroyed += () => {
+                    if (!object.ReferenceEquals(attachedObject, value)) return;
                     attachedObject = null;
                     if (Application.isPlaying) {
                         foreach (var script in Main.Get<RuntimeScriptManager>.Of(Scenes.CurrentScene).scripts) {
@@ -96,6 +97,7 @@ namespace AncientWarfare3.VisualScripting.Runtime {
                 if (n is NodeExternVariableSet nevs) {
                     var refScript = rsm.scripts.Find((RuntimeScript script) => 
                         script.AttachedObject == nevs.targetObj);
+                    if (refScript == null) continue;
                     var externNodeId = nevs.variableId;
                     // The target variable is matched by pathId against the node ids of the
                     // referenced script.
