@@ -143,11 +143,11 @@ public class DataBatch<T> : Il2CppSystem.Object
     {
         get
         {
-            // Unlike the dictionary getter above, this passes the address of the field slot, not
-            // the pointer read from it, and never checks for null before wrapping.
+            // Like the dictionary getter above, this reads the pointer stored in the field slot and
+            // returns null rather than wrapping a zero pointer.
             IntPtr num = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DataBatch<T>.NativeFieldInfoPtr_items));
-            IntPtr pointer = num;
-            return UnhollowerBaseLib.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(pointer);
+            IntPtr pointer = *(IntPtr*) num;
+            return pointer != IntPtr.Zero ? UnhollowerBaseLib.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(pointer) : (UnhollowerBaseLib.Il2CppArrayBase<T>) null;
         }
         set
         {
