@@ -336,10 +336,10 @@ namespace Battlehub.RTCommon
 		{
 			get
 			{
-				// Wraps the address of the field itself as an array pointer, not a pointer loaded
-				// from the field, so the result depends on how WrapNativeGenericArrayPointer
-				// treats that address.
-				return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_empty));
+				// Loads the array pointer stored in the field and wraps that array, or returns
+				// null when the field holds no array.
+				IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_empty));
+				return (intPtr == IntPtr.Zero) ? null : Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr);
 			}
 			set
 			{
