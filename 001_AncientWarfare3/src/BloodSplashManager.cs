@@ -67,6 +67,7 @@ public abstract partial class BloodSplashManager : Il2CppSystem.Object
     static BloodSplashManager()
     {
         Il2CppClassPointerStore<BloodSplashManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "BloodSplashManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BloodSplashManager>.NativeClassPtr);
         NativeFieldInfoPtr_prefabPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BloodSplashManager>.NativeClassPtr, "prefabPath");
         NativeFieldInfoPtr_meleePrefabPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BloodSplashManager>.NativeClassPtr, "meleePrefabPath");
         NativeFieldInfoPtr_poolSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BloodSplashManager>.NativeClassPtr, "poolSize");
