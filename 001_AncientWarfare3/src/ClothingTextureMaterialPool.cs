@@ -290,15 +290,15 @@ public class ClothingTextureMaterialPool<T> : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// The settings array is wrapped from the field's location rather than read and
-		/// null-checked like the other fields.
+		/// The settings array is read from the field and null-checked like the other fields.
 		/// </summary>
 		public unsafe Il2CppArrayBase<T> settings
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ClothingTextureMaterialPool<T>.MaterialPoolMaterial.NativeFieldInfoPtr_settings)));
-				return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr2);
 			}
 			set
 			{
