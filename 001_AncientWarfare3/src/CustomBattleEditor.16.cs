@@ -47,7 +47,7 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
 
         public bool isEnvironment;
 
-        public bool IsUnit { get; }
+        public bool IsUnit => !isObject && !isEquipment && !isVehicle && !isEnvironment;
 
         public CustomUnitData customUnitData;
 
@@ -90,6 +90,7 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
             result.preview = SpawnPreviewObject(cbo.id, cbo.variantIndex, cbo.type, cbo.customData);
             result.id = cbo.id;
             result.variantIndex = cbo.variantIndex;
+            result.type = cbo.type;
             result.isObject = cbo.isObject;
             // Prefab, original prefab and scripting data are carried over only for objects; for
             // everything else they stay null.
