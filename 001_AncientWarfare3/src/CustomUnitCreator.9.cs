@@ -64,6 +64,7 @@ public partial class CustomUnitCreator : SingletonMonoBehaviour<CustomUnitCreato
             AnimationMode animationMode = AnimationMode.Attack)
             : base(ClassInjector.DerivedConstructorPointer<AdditionalData>())
             {
+                ClassInjector.DerivedConstructorBody(this);
                 this.followDistance = followDistance;
                 this.attackDistance = attackDistance;
                 this.health = health;
