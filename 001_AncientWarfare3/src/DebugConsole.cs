@@ -251,9 +251,8 @@ public partial class DebugConsole : MonoBehaviour
             consoleInputField.ActivateInputField();
             waitForInputDeselect = true;
         }
-        // Because waitForInputDeselect was just set above, the field is cleared on every frame in
-        // which it has focus.
-        if (waitForInputDeselect)
+        // The field is cleared once, on the first frame after it loses focus.
+        else if (waitForInputDeselect)
         {
             consoleInputField.text = "";
             waitForInputDeselect = false;
