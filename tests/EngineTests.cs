@@ -100,7 +100,7 @@ public class EngineTests
 		ready = true;
 		Engine.Step(0.02f);
 
-		Assert.Equal(2, runs);
+		Assert.Equal(1, runs);
 		Assert.True(doWhen == null);
 		Assert.Null(holder.GetComponent<DoWhen>());
 		Assert.True(holder != null);

@@ -16,8 +16,9 @@ public class DoWhen : MonoBehaviour
 		if (!condition())
 			return;
 		action();
-		// Destroying the component triggers OnDestroy, so with invokeOnDestroy set the action runs
-		// a second time.
+		// Destroying the component triggers OnDestroy, so invokeOnDestroy is cleared to keep the
+		// action from running a second time.
+		invokeOnDestroy = false;
 		Destroy(this);
 	}
 	public void OnDestroy()
