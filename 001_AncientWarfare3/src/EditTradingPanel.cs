@@ -257,12 +257,12 @@ public class EditTradingPanel : MonoBehaviour
             nameText.text = obj.name;
 
             var priceText = listItem.transform.Find("Price/Value/Text")?.GetComponent<Text>();
-            var priceType = listItem.transform.Find("Price/Value")?.GetComponent<Dropdown>();
+            var priceType = listItem.transform.Find("PriceTypePanel/Panel")?.GetComponentInChildren<Dropdown>();
             if (priceText == null) UI_Screen_Editor.instance.CloneToSingleField(listItem.transform.Find("Price"), false);
             if (priceType == null) UI_Screen_Editor.instance.CloneToSelectionField(listItem.transform.Find("PriceTypePanel/Panel"), UI_Screen_Editor.instance.era2Panel.presetGruop2000);
 
             priceText = listItem.transform.Find("Price/Value/Text").GetComponent<Text>();
-            priceType = listItem.transform.Find("Price/Value").GetComponent<Dropdown>();
+            priceType = listItem.transform.Find("PriceTypePanel/Panel").GetComponentInChildren<Dropdown>();
             priceType.ClearOptions();
             // The dropdown is refilled every draw with the names of the currency enum. The chosen
             // currency isn't stored in the trading item.
@@ -299,6 +299,18 @@ public class EditTradingPanel : MonoBehaviour
                 instance.RemoveItem(index);
             });
             if (attachmentButton == null) UI_Screen_Editor.instance.CloneToSingleButton(listItem.transform.Find("AttachmentButton"), delegate
+            {
+                instance.ShowAttachmentPanel(index, obj);
+            });
+            deleteButton = listItem.transform.Find("RemoveButton").GetComponent<Button>();
+            attachmentButton = listItem.transform.Find("AttachmentButton").GetComponent<Button>();
+            deleteButton.onClick = new Button.ButtonClickedEvent();
+            deleteButton.onClick.AddListener((Action)delegate
+            {
+                instance.RemoveItem(index);
+            });
+            attachmentButton.onClick = new Button.ButtonClickedEvent();
+            attachmentButton.onClick.AddListener((Action)delegate
             {
                 instance.ShowAttachmentPanel(index, obj);
             });
