@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using Pickupable;
 using UnhollowerRuntimeLib;
@@ -23,15 +24,16 @@ public class ElectricPaddleOnHit : AncientWeaponOnHit
     {
         // Create Lightning
 		Collider[] map = Physics.OverlapSphere(weaponDecræmental.PickWeaponPos().position + (Vector3.up * 0.4f), lightningRange);
-        // A target with several colliders in range appears once per collider, so it is hit and
-        // gets a particle for each one.
+        // A target with several colliders in range appears once per collider, but is hit and
+        // gets a particle only once.
+        HashSet<int> hitTargets = new HashSet<int>();
         foreach (var c in map)
         {
             HealthComponent hc = c.GetComponentInParent<HealthComponent>();
-            if (hc != null)
+            if (hc != null && hitTargets.Add(hc.GetInstanceID()))
             {
-                // Objects whose instance ID matches the particle prefab are skipped.
-                if (hc.gameObject.GetInstanceID() != particleSystemPrefab.GetInstanceID())
+                // The attacker's own object is skipped.
+                if (hc.gameObject.GetInstanceID() != playerAgent.gameObject.GetInstanceID())
                 {
                     // Objects that weapons cannot damage are still hit if they have an enemy
                     // agent.
