@@ -64,8 +64,8 @@ ExpandingArray<T>.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2C
     {
         get
         {
-            IntPtr value = (IntPtr)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items);
-            // Wraps the items field in place instead of copying elements, so writes through the
+            IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
+            // Wraps the array held in items in place instead of copying elements, so writes through the
             // result reach the native array.
             return UnhollowerBaseLib.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(value);
         }
