@@ -53,7 +53,8 @@ public class FastList<T> : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list);
-			return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(ptr);
+			IntPtr intPtr = *(IntPtr*)((void*)ptr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr);
 		}
 		set
 		{
