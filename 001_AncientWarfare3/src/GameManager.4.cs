@@ -288,6 +288,7 @@ public partial class GameManager : MonoBehaviour
 	bool init = false;
 	bool ignoreCursorUpdate = false;
 	AudioListener audioListener;
+	Vector3 audioListenerBasePos = Vector3.positiveInfinity;
 #endregion
 	#region CORE LOADING SEQUENCE =================================================
 	/// <summary>
@@ -819,16 +820,17 @@ public partial class GameManager : MonoBehaviour
 		// the main camera position, and stays infinite if there is no main camera.
 		Vector3 tempRes = Vector3.positiveInfinity;
 		if(isCustomBattleRuntime) {
-			// In custom battle runtime this keeps the last stored position, so the main camera is
-			// only used while that value is still infinite.
-			tempRes = AUDIO_LISTENER_POS;
+			// In custom battle runtime this keeps the last base position, used only while there is
+			// no main camera.
+			tempRes = audioListenerBasePos;
 		}
-		if(float.IsPositiveInfinity(tempRes.x)) {
+		if(float.IsPositiveInfinity(tempRes.x) || Camera.main) {
 			Camera cameraToListen = Camera.main;
 			if(cameraToListen) {
 				tempRes = cameraToListen.transform.position;
 			}
 		}
+		audioListenerBasePos = tempRes;
 		// The vertical offset is rebuilt from the base position each frame, e.g. an input of 0.5
 		// lifts the listener by 50 units.
 		var distance = InputManagerEx.GetPostMoveY() * 100;
