@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 
@@ -126,10 +127,10 @@ public partial class GamePreparePanel : MonoBehaviour
 
                 string[] pos = node.SelectSingleNode("pos").InnerText.Split(',');
 
-                float x = float.Parse(pos[0].Trim());
+                float x = float.Parse(pos[0].Trim(), CultureInfo.InvariantCulture);
                 // The layout stores 3D positions as "x,y,z"; the minimap is top-down, so the third
                 // component becomes the vertical screen axis and the second is ignored.
-                float y = float.Parse(pos[2].Trim());
+                float y = float.Parse(pos[2].Trim(), CultureInfo.InvariantCulture);
 
                 x -= MapPanel.mapOffsetX;
                 y -= MapPanel.mapOffsetY;
@@ -177,8 +178,8 @@ public partial class GamePreparePanel : MonoBehaviour
 
                     string[] posSplit = posString.Split(new char[] { ',' });
 
-                    float x = float.Parse(posSplit[0]);
-                    float y = float.Parse(posSplit[2]);
+                    float x = float.Parse(posSplit[0], CultureInfo.InvariantCulture);
+                    float y = float.Parse(posSplit[2], CultureInfo.InvariantCulture);
 
                     x -= MapPanel.mapOffsetX;
                     y -= MapPanel.mapOffsetY;
