@@ -94,10 +94,15 @@ public class GameSettingsPanel : MonoBehaviour
                     temp2 = GameObject.Instantiate(intItemPrefab);
 
                     var slider = temp2.GetComponentInChildren<Slider>();
-                    // The value is set before the min and max are applied, so a stored value
-                    // outside the slider's default range is clamped at this point and the slider
-                    // keeps the clamped value after the range widens. The label still shows the
-                    // unclamped stored value.
+                    // The min and max are applied before the value is set and before the listener
+                    // is added, so a stored value outside the slider's default range is not
+                    // clamped to it, and the clamping of a range change saves nothing.
+                    var mr = field.GetCustomAttribute<MinMaxRange>();
+                    if (mr != null)
+                    {
+                        slider.maxValue = mr.max;
+                        slider.minValue = mr.min;
+                    }
                     slider.SetValueWithoutNotify((int)field.GetValue(gsi));
                     temp2.GetComponentInChildren<SettingsLabel>().label = field.GetValue(gsi).ToString();
                     slider.onValueChanged.AddListener(value =>
@@ -109,26 +114,12 @@ public class GameSettingsPanel : MonoBehaviour
                         GameSettings.Save();
                     });
                     slider.wholeNumbers = true;
-                    var mr = field.GetCustomAttribute<MinMaxRange>();
-                    if (mr != null)
-                    {
-                        slider.maxValue = mr.max;
-                        slider.minValue = mr.min;
-                    }
                 }
                 else if (field.FieldType == typeof(float))
                 {
                     temp2 = GameObject.Instantiate(floatItemPrefab);
 
                     var slider = temp2.GetComponentInChildren<Slider>();
-                    slider.SetValueWithoutNotify((float)field.GetValue(gsi));
-                    temp2.GetComponentInChildren<SettingsLabel>().label = field.GetValue(gsi).ToString();
-                    slider.onValueChanged.AddListener(value =>
-                    {
-                        field.SetValue(gsi, value);
-                        GameSettings.settings["UI"] = gsi;
-                        GameSettings.Save();
-                    });
                     var mr = field.GetCustomAttribute<MinMaxRange>();
                     if (mr != null)
                     {
@@ -137,11 +128,19 @@ public class GameSettingsPanel : MonoBehaviour
                     }
                     else
                     {
-                        // Float settings without a MinMaxRange get a 0 to 10 range. The value set
-                        // above is clamped to the slider's default range first, not to this one.
+                        // Float settings without a MinMaxRange get a 0 to 10 range. It is applied
+                        // before the value, as for int settings.
                         slider.minValue = 0;
                         slider.maxValue = 10;
                     }
+                    slider.SetValueWithoutNotify((float)field.GetValue(gsi));
+                    temp2.GetComponentInChildren<SettingsLabel>().label = field.GetValue(gsi).ToString();
+                    slider.onValueChanged.AddListener(value =>
+                    {
+                        field.SetValue(gsi, value);
+                        GameSettings.settings["UI"] = gsi;
+                        GameSettings.Save();
+                    });
                 }
 
                 #endregion
