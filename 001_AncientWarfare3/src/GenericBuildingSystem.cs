@@ -153,6 +153,7 @@ public abstract partial class GenericBuildingSystem : Il2CppSystem.Object
 		// Every pointer below is looked up through this class handle, so it must be resolved
 		// first.
 		Il2CppClassPointerStore<GenericBuildingSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "GenericBuildingSystem");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GenericBuildingSystem>.NativeClassPtr);
 		// Field handles are looked up by their native names; the auto-property backing field keeps
 		// its compiler-generated name.
 		GenericBuildingSystem.NativeFieldInfoPtr_registeredObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericBuildingSystem>.NativeClassPtr, "registeredObjects");
