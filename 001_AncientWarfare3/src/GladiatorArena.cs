@@ -122,7 +122,7 @@ public class GladiatorArena : SingletonMonoBehaviour<GladiatorArena>
 
         // Gates are opened in order only until some gate already reports open. The check covers
         // every gate, so an arena with any open gate opens none here.
-        for (int y = 0; y < 4; y++)
+        for (int y = 0; y < startGates[modeIndex]; y++)
         {
             bool open = false;
             for (int i = 0; i < gates.Length; i++)
@@ -189,9 +189,8 @@ public class GladiatorArena : SingletonMonoBehaviour<GladiatorArena>
         // Kills count per round, so they are cleared before the next round is prepared.
         kills = 0;
 
-        // Random.RandomRange with ints excludes the upper bound, so this reads index 0 or 1 of
-        // openGateEveryXRounds.
-        if (openGateEveryXRounds[Random.RandomRange(0, 2)] == round)
+        // The gate-open interval is read for the current mode.
+        if (openGateEveryXRounds[modeIndex] == round)
         {
             openGates++;
             gates[3].gateAnim.SetTrigger("Open");
