@@ -97,6 +97,9 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
 
     private Action lastQuickInfoAction;
 
+    private bool scriptingListenersAdded;
+    private Vector3? scriptingProgressbarPosition;
+
     private Coroutine fadeOutMeleeIndicatorRoutine;
 
     private GameObject[] warPlaneItemAmount;
@@ -127,7 +130,7 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
         base.Awake();
         // Only the surviving singleton instance registers itself and wires the scripting
         // listeners. Start is called directly here, so the listeners exist as soon as Awake runs.
-        // Unity then calls Start again, which adds each listener a second time.
+        // Unity then calls Start again, which finds the listeners already added and skips them.
         if (Instance == this)
         {
             if (GameManager.HUD == null)
@@ -141,8 +144,9 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
 
     private void Start()
     {
-        if(Instance == this)
+        if(Instance == this && !scriptingListenersAdded)
         {
+            scriptingListenersAdded = true;
             cg = GetComponent<CanvasGroup>();
             cRt = GetComponent<RectTransform>();
             #region ScriptingListener
@@ -348,15 +352,15 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
                     ammoText = ammoItem.transform.Find("BulletsText").GetComponent<Text>();
                     if (currentPlayerWeapon.isInfAmmo)
                     {
+                        ammoItem.SetActive(true);
                         ammoText.text = "inf";
                     }
                     else
                     {
                         grenadeItem.SetActive(true);
                         ammoItem.SetActive(true);
+                        ammoText.text = currentAmmo.ToString("D3");
                     }
-                    
-                    ammoText.text = currentAmmo.ToString("D3");
                     if (currentAmmo <= 0)
                     {
                         Color emptyGun = magazineItem.transform.Find("BulletsText").GetComponent<Text>().color;
@@ -474,13 +478,13 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
         ammoItem.SetActive(true);
         magazineItem.SetActive(true);
         // Magazines larger than 12 get no per-round WeaponParamsAmmo children. Old children are
-        // only cleared when the new gun's magazine is 12 or fewer.
-        if (gun.MagazineSize > 12)
-            return;
+        // cleared for every new gun.
         foreach(var component in magazineItem.GetComponentsInChildren<WeaponParamsAmmo>())
         {
             Destroy(component.gameObject);
         }
+        if (gun.MagazineSize > 12)
+            return;
         WeaponParamsAmmo.Instance().SetItem(gun, magazineItem.transform);
     }
 
@@ -596,9 +600,8 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
         if (displayTime <= 0f && !highPriority && lastQuickInfoAction != null)
             return;
 
-        // Clearing this first means the delayed callback of an earlier timed message acts on
-        // whatever action is current when it fires. That callback does not remember its own
-        // message.
+        // Clearing this first drops the reference to an earlier message. The delayed callback of
+        // a timed message remembers and removes its own message.
         lastQuickInfoAction = null;
 
         GameObject go = Instantiate(quickInfoPrefab);
@@ -608,12 +611,11 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
 
         if (displayTime > 0)
         {
-            // A timed message destroys its object through lastQuickInfoAction when the delay ends.
-            // If a newer message has replaced that action, the delayed call destroys the newer
-            // message instead.
+            // A timed message destroys its own object when the delay ends, even if a newer
+            // message has replaced lastQuickInfoAction.
             lastQuickInfoAction = new Action(() => { Destroy(go); });
             // Runs on this component, so disabling the HUD stops any pending timed removal.
-            StartCoroutine(CommonFunctions.ExecuteDelayed(displayTime, InvokeLastQuickInfoAction));
+            StartCoroutine(CommonFunctions.ExecuteDelayed(displayTime, () => { if (go != null) Destroy(go); }));
         }
         else
             lastQuickInfoAction = new Action(() => { if (go != null) Destroy(go); });
@@ -834,12 +836,17 @@ public partial class HUD : SingletonMonoBehaviour<HUD>
         if (timerText == null)
         {
             scriptingProgressText.gameObject.SetActive(false);
-            // With no timer text, the bar is moved to a fixed position in place of the text. That
-            // position is never restored in the branch that has text.
+            // With no timer text, the bar is moved to a fixed position in place of the text. The
+            // original position is restored in the branch that has text.
+            if (!scriptingProgressbarPosition.HasValue)
+                scriptingProgressbarPosition = scriptingProgressbar.transform.position;
             scriptingProgressbar.transform.position = new Vector2(0, -360);
         }
         else
         {
+            scriptingProgressText.gameObject.SetActive(true);
+            if (scriptingProgressbarPosition.HasValue)
+                scriptingProgressbar.transform.position = scriptingProgressbarPosition.Value;
             // progress is taken as seconds here, since it is scaled by 1000 into milliseconds. The
             // same value is also written to the slider, so the slider's range has to be in seconds
             // too. For example, 75.3 gives "1:15:3s": minutes, two-digit seconds, then tenths of a
