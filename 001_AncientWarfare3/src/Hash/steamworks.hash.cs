@@ -40,6 +40,7 @@ using Unity.IL2CPP.CompilerServices;
             if (cloudItem.HasValue) {
                 result = await cloudItem.Value.Edit()
                     .WithTitle(wiData.title)
+                    .WithContent(wiData.localPath)
                     .WithDescription(wiData.description.Replace(@"\n", Environment.NewLine))
                     .WithPreviewFile(updateIcon ? wiData.previewPath : null)
                     .WithPayingWorkshopItemData(wiData)
