@@ -38,15 +38,14 @@ public class HeadBoobingTest : MonoBehaviour
                 timer = timer - (Mathf.PI*2);
             }
         }
-        Vector3 translateChange = new Vector3(horiz, vert, 0) * bobbingAmount;
+        Vector3 translateChange = new Vector3(0, waveslice, 0) * bobbingAmount;
         float totalAmount = Mathf.Abs(horiz) + Mathf.Abs(vert);
         // Diagonal input sums to 2 and is clamped to 1, so the scale never exceeds 1.
         translateChange *= Mathf.Clamp(totalAmount, 0, 1);
         translateChange = transform.InverseTransformDirection(translateChange);
-        Vector3 tempPos = transform.position;
-        // Only y is applied, and it is added to the current position, so it accumulates over
-        // frames.
-        tempPos.y += translateChange.y;
-        transform.position = tempPos;
+        Vector3 tempPos = transform.localPosition;
+        // Only y is applied, as an offset from midPoint in the parent's space.
+        tempPos.y = midPoint + translateChange.y;
+        transform.localPosition = tempPos;
     }
 }
