@@ -151,10 +151,10 @@ public unsafe abstract class LearningHelper : Il2CppSystem.Object
 			// A tip is shown only when the event name equals the stored event method and the
 			// stored condition method exists and returns true; the condition is invoked as a
 			// static method with no arguments and its result must unbox to a bool.
-			bool flag2 = LearningHelper.currentEventMethod == name && LearningHelper.currentConditionMethod != null && LearningHelper.currentConditionMethod.Invoke(null, null).Unbox<bool>();
+			bool flag2 = tip != null && LearningHelper.currentEventMethod == name && LearningHelper.currentConditionMethod != null && LearningHelper.currentConditionMethod.Invoke(null, null).Unbox<bool>();
 			if (flag2)
 			{
-				// Shows the tip held in currentTip when the event began; this may be null.
+				// Shows the tip held in currentTip when the event began; nothing is shown when it is null.
 				LearningHelper.ShowTip(tip);
 			}
 		}
