@@ -15,7 +15,8 @@ public class LookAtVelocityWithRotation : LookAtVelocity
 		if (!(rb == null))
 		{
 			base.OnUpdate();
-			// Adds a fixed roll after facing velocity; anglePerSecond is not applied here.
+			// Adds a roll after facing velocity; angle advances by anglePerSecond over time.
+			angle += anglePerSecond * Time.deltaTime;
 			thisTransform.eulerAngles += new Vector3(0f, 0f, angle);
 		}
 	}
