@@ -69,6 +69,10 @@ public class MapCompetition : MonoBehaviour
             this.submitButtonText.text = "Update";
             this.submitButton.GetComponent<Image>().color = this.submitButtonSubmittedColor;
             Nullable<Item> item = await entry.Value.UgcResult;
+            if (item == null)
+            {
+                return;
+            }
             Item value = item.Value;
             this.currentId = value.Id.Value;
             return;
