@@ -33,7 +33,9 @@ public partial class MessageBubble : MonoBehaviour
 
     private void UpdateBackgroundColor()
     {
-        mainSprite.color = GetComponent<Building>().destructible ? new Color(0.81f, 0f, 0f) : new Color(0.008f, 0f, 1f);
+        Building building = GetComponentInParent<Building>();
+        if (building == null) return;
+        mainSprite.color = building.destructible ? new Color(0.81f, 0f, 0f) : new Color(0.008f, 0f, 1f);
     }
 
     public void SetVisibility(bool b)
