@@ -334,6 +334,8 @@ public partial class MultiplayerPanel : MonoBehaviour
 			textMeshObject.text += "\n" + message;
 		else if (asleep) 
 			textMeshObject.text = textMeshObject.text.Remove(0, textMeshObject.textInfo.wordInfo[0].lastCharacterIndex + 1) + "\n" + message;
+		else if (textMeshObject.text != "")
+			textMeshObject.text = textMeshObject.text.Substring(textMeshObject.text.IndexOf('\n') + 1) + "\n" + message;
 		else textMeshObject.text += message;
 	}
 
