@@ -76,6 +76,7 @@ public partial class ObjectMaterialModPanel : EditorObjectSettingsPanel
         colorPicker.OnValueChangeFinished += (c) =>
         {
             update = true;
+            this.currentColor = c;
             this.UpdateSelectedObjectsColor(c);
         };
 
@@ -86,9 +87,11 @@ public partial class ObjectMaterialModPanel : EditorObjectSettingsPanel
         this.rSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             // The slider runs 0..1 and the field runs 0..255, so a slider value of 0.5 shows as
-            // 128 after rounding. Only the field's listener writes currentColor and pushes it to
-            // the objects.
+            // 128 after rounding. The slider writes currentColor and pushes it to the objects.
             this.rInput.SetTextWithoutNotify((to * 255f).RoundToInt());
+            this.currentColor.r = (byte)(to * 255f).RoundToInt();
+            colorPicker.SetColorWithoutNotify(currentColor);
+            this.UpdateSelectedObjectsColor(currentColor);
         });
         this.rInput.add_onValueChanged((Action)delegate
         {
@@ -109,6 +112,9 @@ public partial class ObjectMaterialModPanel : EditorObjectSettingsPanel
         this.gSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             this.gInput.SetTextWithoutNotify((to * 255f).RoundToInt());
+            this.currentColor.g = (byte)(to * 255f).RoundToInt();
+            colorPicker.SetColorWithoutNotify(currentColor);
+            this.UpdateSelectedObjectsColor(currentColor);
         });
         this.gInput.add_onValueChanged((Action)delegate
         {
@@ -126,6 +132,9 @@ public partial class ObjectMaterialModPanel : EditorObjectSettingsPanel
         this.bSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             this.bInput.SetTextWithoutNotify((to * 255f).RoundToInt());
+            this.currentColor.b = (byte)(to * 255f).RoundToInt();
+            colorPicker.SetColorWithoutNotify(currentColor);
+            this.UpdateSelectedObjectsColor(currentColor);
         });
         this.bInput.add_onValueChanged((Action)delegate
         {
@@ -143,6 +152,9 @@ public partial class ObjectMaterialModPanel : EditorObjectSettingsPanel
         this.aSlider.onValueChanged.AddListener((Action<float>)delegate (float to)
         {
             this.aInput.SetTextWithoutNotify((to * 255f).RoundToInt());
+            this.currentColor.a = (byte)(to * 255f).RoundToInt();
+            colorPicker.SetColorWithoutNotify(currentColor);
+            this.UpdateSelectedObjectsColor(currentColor);
         });
         this.aInput.add_onValueChanged((Action)delegate
         {
@@ -275,11 +287,15 @@ public partial class ObjectMaterialModPanel : EditorObjectSettingsPanel
         {
             this.currentColor = SerializableColor32.ToColor32(color);
             this.colorPicker.SetColor(SerializableColor32.ToColor32(color));
-            this.rSlider.value = this.currentColor.r / (float)byte.MaxValue;
-            this.gSlider.value = this.currentColor.g / (float)byte.MaxValue;
-            this.bSlider.value = this.currentColor.b / (float)byte.MaxValue;
+            this.rInput.SetTextWithoutNotify(this.currentColor.r);
+            this.rSlider.SetValueWithoutNotify(this.currentColor.r / (float)byte.MaxValue);
+            this.gInput.SetTextWithoutNotify(this.currentColor.g);
+            this.gSlider.SetValueWithoutNotify(this.currentColor.g / (float)byte.MaxValue);
+            this.bInput.SetTextWithoutNotify(this.currentColor.b);
+            this.bSlider.SetValueWithoutNotify(this.currentColor.b / (float)byte.MaxValue);
             
-            this.aSlider.value = this.currentColor.a / (float)byte.MaxValue;
+            this.aInput.SetTextWithoutNotify(this.currentColor.a);
+            this.aSlider.SetValueWithoutNotify(this.currentColor.a / (float)byte.MaxValue);
             // This assumes the first mod has at least one smoothness and one metallic entry.
             // Shown without notification: the sliders' listeners would give every selected object
             // the first one's values.
