@@ -515,9 +515,11 @@ public class PassiveUnitController : MonoBehaviour
         }
 
         [CallerCount(49)]
-        public BoneModification() : this(ClassInjector.DerivedConstructorPointer<BoneModification>())
+        public unsafe BoneModification() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoneModification>.NativeClassPtr))
         {
-            ClassInjector.DerivedConstructorBody(this);
+            IntPtr ptr = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(BoneModification.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
         public BoneModification(IntPtr pointer) : base(pointer)
