@@ -106,6 +106,7 @@ public class PauseMenu : MonoBehaviour
     public void ShowHide()
     {
         background.SetActive(!background.activeSelf);
+        onChanged?.Invoke(background.activeSelf);
     }
 
     public void Init(Tuple<string, Action>[] data)
@@ -132,6 +133,7 @@ public class PauseMenu : MonoBehaviour
                 if (background.activeSelf && !dontHide)
                 {
                     background.SetActive(false);
+                    onChanged?.Invoke(false);
                     if (SteamworksHandler.allInitialized)
                     {
                         SteamworksHandler.instance.EnableSteamOverlay(false);
