@@ -40,6 +40,7 @@ public class PerformanceTest : MonoBehaviour
         var r = new System.Random();
 
         int[] numbers = new int[10000];
+        int[] keys = new int[10000];
 
         for (int i = 0; i < 10000; ++i)
         {
@@ -53,9 +54,10 @@ public class PerformanceTest : MonoBehaviour
 
         for (int i = 0; i < 1000; i++)
         {
-            // Compares two fresh random numbers, so the order is random and each of the 1000
+            // Compares random keys drawn fresh for each pass, so the order is random and each of the 1000
             // passes reshuffles the previous result.
-            sorted1.Sort((n1, n2) => r.Next().CompareTo(r.Next()));
+            for (int k = 0; k < keys.Length; ++k) keys[k] = r.Next();
+            sorted1.Sort((n1, n2) => keys[n1].CompareTo(keys[n2]));
         }
 
         sw.Stop();
@@ -71,7 +73,8 @@ public class PerformanceTest : MonoBehaviour
 
         for (int i = 0; i < 1000; i++)
         {
-            sorted2.Sort((n1, n2) => r.Next().CompareTo(r.Next()));
+            for (int k = 0; k < keys.Length; ++k) keys[k] = r.Next();
+            sorted2.Sort((n1, n2) => keys[n1].CompareTo(keys[n2]));
         }
 
         sw2.Stop();
