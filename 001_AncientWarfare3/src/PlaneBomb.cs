@@ -11,7 +11,7 @@ public class PlaneBomb : MonoBehaviour
     {
         this.rb = base.GetComponent<Rigidbody>();
         this.t = base.transform;
-        Physics.gravity = new Vector3(0f, 9f, 0f);
+        Physics.gravity = new Vector3(0f, -9f, 0f);
     }
 
     public void Update()
