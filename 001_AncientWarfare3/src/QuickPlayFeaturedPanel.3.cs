@@ -208,7 +208,8 @@ public partial class QuickPlayFeaturedPanel : MonoBehaviour
                 }
                 panel.EndLayoutGroup();
 
-                contentItems[itemIndex].DrawItem(panel, widgets);
+                if (bundleItem != null)
+                    bundleItem.DrawItem(panel, widgets);
                 // Keeps the smaller of the two y values, so the height reaches whichever of the
                 // buttons or the content item ends lower.
                 maxY = Math.Min(maxY, panel.SpawnPosition.y);
