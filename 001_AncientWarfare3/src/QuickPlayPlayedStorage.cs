@@ -71,7 +71,12 @@ public partial class QuickPlayPlayedStorage : BaseSettings
     FilePath filePath = new FilePath();
     string path = filePath.QuickPlayPlayedSettingsPath(this.FileName + ".json");
     if (File.Exists(path))
-      return JsonUtils.Deserialize<QuickPlayPlayedStorage>(File.ReadAllText(path));
+    {
+      QuickPlayPlayedStorage loaded = new QuickPlayPlayedStorage();
+      loaded.playedIds = JsonUtils.Deserialize<ulong[]>(File.ReadAllText(path));
+      loaded.playedSet = new HashSet<ulong>((IEnumerable<ulong>) loaded.playedIds);
+      return loaded;
+    }
     this.playedSet = new HashSet<ulong>();
     this.playedSet.Add(1564651527UL);
     this.playedSet.Add(2145060878UL);
