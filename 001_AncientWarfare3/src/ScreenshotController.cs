@@ -54,9 +54,9 @@ public class ScreenshotController : MonoBehaviour
         }
         else
         {
-            // Wait one frame so the deactivated objects are gone from the rendered image before
-            // capturing.
-            yield return null;
+            // Wait for the end of the frame so the deactivated objects are gone from the rendered
+            // image before capturing.
+            yield return new WaitForEndOfFrame();
         }
 
         RenderTextureDescriptor renderTextureDescriptor =
@@ -74,6 +74,7 @@ public class ScreenshotController : MonoBehaviour
         tex.Apply(false); // Apply pixels.
 
         var byteArray = tex.EncodeToPNG();
+        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(fileName));
         System.IO.File.WriteAllBytes(fileName, byteArray);
 
         byteArray = null;
