@@ -589,13 +589,21 @@ public partial class ScriptingPanel : SingletonMonoBehaviour<ScriptingPanel>
 	}
 
 	/// <summary>
-	/// A plain managed property. Its getter and setter do not read or write the native data field
-	/// whose handle is resolved above.
+	/// Reads and writes the native data field whose handle is resolved above.
 	/// </summary>
-	public CustomScriptingData data
+	public unsafe CustomScriptingData data
 	{
-		get;
-		set;
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScriptingPanel.NativeFieldInfoPtr_data);
+			IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
+			return (intPtr2 != IntPtr.Zero) ? new CustomScriptingData(intPtr2) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScriptingPanel.NativeFieldInfoPtr_data), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 
 	/// <summary>
