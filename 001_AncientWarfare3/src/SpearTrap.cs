@@ -10,6 +10,7 @@ public class SpearTrap : MonoBehaviour
 	private void Awake()
 	{
 		this.hc = GameManager.PlayerController.gameObject.GetComponent<HealthComponent>();
+		this.thisRoot = base.transform.root;
 	}
 
 	private void OnTriggerEnter(Collider col)
@@ -19,7 +20,7 @@ public class SpearTrap : MonoBehaviour
 		if (flag2)
 		{
 			HealthComponent.DamageBody damageBody = new HealthComponent.DamageBody(base.transform.position, this.damage, HealthComponent.Source.Normal);
-			this.hc.AddBodyDamage(damageBody, false);
+			col.GetComponentInParent<HealthComponent>().AddBodyDamage(damageBody, false);
 			damageBody.SNative(1);
 			GameManager.Instance().SpawnObject<HitIndicator>((GameObject)Resources.Load("HitIndicator"), base.transform.position);
 		}
