@@ -235,21 +235,22 @@ public partial class SteamWorkshopPanel : SingletonMonoBehaviour<SteamWorkshopPa
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
+			IntPtr intPtr;
 			try
 			{
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
-				// MoveNext returns a boxed bool from the native side, so the result is unboxed and
-				// read as one byte. A true result means the coroutine yielded again, and false
-				// means it has finished.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			}
 			finally
 			{
 				// Any exception raised on the native side is passed back through exc and rethrown
-				// as a managed exception in this finally block, so it still surfaces after a
-				// return value has been read.
+				// as a managed exception in this finally block, so it surfaces before the
+				// return value is read.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
+			// MoveNext returns a boxed bool from the native side, so the result is unboxed and
+			// read as one byte. A true result means the coroutine yielded again, and false
+			// means it has finished.
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
