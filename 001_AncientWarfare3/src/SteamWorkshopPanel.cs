@@ -197,7 +197,7 @@ public partial class SteamWorkshopPanel : SingletonMonoBehaviour<SteamWorkshopPa
         // Browse Panel
         this.updateButton.AddListener(() => {
             if(!SteamworksManager.Initialized) return;
-            this.StartCoroutine(this.CaptureScreenshots());
+            this.UpdateBrowseList();
         });
         this.filterButton.AddListener(this.UpdateBrowseList);
         this.sortButton.AddListener(this.UpdateBrowseList);
