@@ -187,10 +187,11 @@ public class Tooltip : MonoBehaviour
         else
         {
             // On a new target the borrowed content is parented under rt again; currentParent is
-            // taken from the target's parent here.
+            // taken from the target's parent only while no content is borrowed.
             if (targetObject != lastTarget)
             {
-                currentParent = targetObject.parent as RectTransform;
+                if (!currentContent)
+                    currentParent = targetObject.parent as RectTransform;
                 if (currentContent)
                     currentContent.SetParent(rt, false);
                 lastTarget = targetObject;
