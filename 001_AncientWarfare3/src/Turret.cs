@@ -115,11 +115,13 @@ public partial class Turret : MonoBehaviour{
         float distance = 0;
         for (i = 0; i < attackPoints.Length; i++)
         {
-            // From the second point onward the ray starts behind the rotator by the previous
-            // distance, so with no hits each later point lands back at the rotator's own position.
-            Ray ray = new Ray(horizontalRotator.position + -horizontalRotator.transform.forward * distance, horizontalRotator.transform.forward);
+            // Every ray starts at the rotator's own position and runs along its forward axis.
+            Ray ray = new Ray(horizontalRotator.position, horizontalRotator.transform.forward);
             distance = 50f;
             RaycastHit[] array = Physics.RaycastAll(ray, 50, layerMask);
+            System.Array.Sort(array, new System.Comparison<RaycastHit>((hit1, hit2) =>{
+                return hit1.distance.CompareTo(hit2.distance);
+            }));
             for (Int32 i1 = 0; i1 < array.Length; i1++)
                 if (array[i1].distance > 0)
                 {
