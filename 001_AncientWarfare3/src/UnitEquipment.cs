@@ -131,6 +131,8 @@ public partial class UnitEquipment : MonoBehaviour
 		/// </summary>
 		static UnitEquipmentData()
 		{
+			Il2CppClassPointerStore<UnitEquipment.UnitEquipmentData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitEquipment>.NativeClassPtr, "UnitEquipmentData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitEquipment.UnitEquipmentData>.NativeClassPtr);
 			UnitEquipment.UnitEquipmentData.NativeFieldInfoPtr_weaponId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitEquipment.UnitEquipmentData>.NativeClassPtr, "weaponId");
 			UnitEquipment.UnitEquipmentData.NativeFieldInfoPtr_shieldId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitEquipment.UnitEquipmentData>.NativeClassPtr, "shieldId");
 			UnitEquipment.UnitEquipmentData.NativeFieldInfoPtr_supportId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitEquipment.UnitEquipmentData>.NativeClassPtr, "supportId");
