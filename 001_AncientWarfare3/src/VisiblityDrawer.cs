@@ -44,13 +44,14 @@ public class VisiblityDrawer : DebugToolBehaviour
 
         var cam = Camera.main.transform.position;
         var cam2D = new Vector2(cam.x, cam.z);
-        var dest2D = new Vector2(mousePos.x, mousePos.y);
+        var mouseRay = Camera.main.ScreenPointToRay(mousePos);
+        var dest2D = cam2D + new Vector2(mouseRay.direction.x, mouseRay.direction.z);
         var dir = dest2D - cam2D;
 
         //cast ray
         if (Physics.Linecast(cam, cam + new Vector3(dir.x, 0, dir.y).normalized * 20, out RaycastHit hit))
         {
-            // Aims the fan at the ground point the linecast hit instead of the raw screen-space
+            // Aims the fan at the ground point the linecast hit instead of the mouse ray's
             // direction, so the fan is centered on what the camera actually reaches.
             dir = new Vector2(hit.point.x, hit.point.z) - cam2D;
         }
