@@ -19,7 +19,7 @@ public class Heap<T> : Il2CppSystem.Object
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __fieldValue = (System.IntPtr*) (((byte*) __this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
-            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer((System.IntPtr) __fieldValue);
+            return *__fieldValue == System.IntPtr.Zero ? null : Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*__fieldValue);
         }
         set
         {
