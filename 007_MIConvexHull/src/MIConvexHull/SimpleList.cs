@@ -134,7 +134,7 @@ namespace MIConvexHull
             get
             {
                 IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimpleList<T>.NativeFieldInfoPtr_items));
-                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(value);
+                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)value.ToPointer());
             }
             set
             {
