@@ -98,6 +98,7 @@ public class Zombification : MonoBehaviour
 		// The assembly, empty namespace and class name must match the native metadata exactly; if
 		// the lookup fails, the handles derived from this pointer will not be usable.
 		Il2CppClassPointerStore<Zombification>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "Zombification");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Zombification>.NativeClassPtr);
 		// Field handles are looked up by their native names; renaming a native field would break
 		// the matching accessor without a compile error here.
 		Zombification.NativeFieldInfoPtr_durationRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombification>.NativeClassPtr, "durationRange");
