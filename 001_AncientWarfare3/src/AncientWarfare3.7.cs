@@ -19,10 +19,8 @@ public abstract class ParseSettings : Il2CppSystem.Object
     /// </summary>
     static ParseSettings()
     {
-        // Unlike the two component classes, this static constructor never calls
-        // il2cpp_runtime_class_init. Reading a static before the game has initialised the class
-        // can therefore return zero, which the getters turn into null.
         Il2CppClassPointerStore<ParseSettings>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "ParseSettings");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParseSettings>.NativeClassPtr);
         NativeFieldInfoPtr_dotDecimalNumberFormat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParseSettings>.NativeClassPtr, "dotDecimalNumberFormat");
         NativeFieldInfoPtr_commaDecimalNumberFormat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParseSettings>.NativeClassPtr, "commaDecimalNumberFormat");
     }
