@@ -126,6 +126,7 @@ public abstract class SR_ImageEffects : Il2CppSystem.Object
 		// The class pointer must be resolved before any field or method lookup below, because
 		// every lookup takes it as its first argument.
 		Il2CppClassPointerStore<SR_ImageEffects>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.VisualScripting.Runtime", "SR_ImageEffects");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SR_ImageEffects>.NativeClassPtr);
 		// Fields are found by their native name, so a rename on the game side leaves this pointer
 		// unresolved.
 		NativeFieldInfoPtr_controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SR_ImageEffects>.NativeClassPtr, "controller");
