@@ -55,9 +55,8 @@ namespace Battlehub.RTCommon
 
 		static RuntimeGraphics()
 		{
-			// No native class-init call follows here, unlike GLCamera and GLRenderer, so
-			// static-field access relies on the runtime initialising the class.
 			Il2CppClassPointerStore<RuntimeGraphics>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "Battlehub.RTCommon", "RuntimeGraphics");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimeGraphics>.NativeClassPtr);
 			RuntimeGraphics.NativeFieldInfoPtr_m_quadMesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeGraphics>.NativeClassPtr, "m_quadMesh");
 			// Method handles are resolved by token but none is called by this wrapper.
 			RuntimeGraphics.NativeMethodInfoPtr_GetScreenScale_Public_Static_Single_Vector3_Camera_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuntimeGraphics>.NativeClassPtr, 100687880);
