@@ -182,6 +182,7 @@ namespace Battlehub.RTCommon
 			// The class is located by assembly file, namespace and name, so renaming any of these
 			// on the native side breaks every member.
 			Il2CppClassPointerStore<IOC>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "Battlehub.RTCommon", "IOC");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IOC>.NativeClassPtr);
 			IOC.NativeFieldInfoPtr_m_container = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IOC>.NativeClassPtr, "m_container");
 			// Methods are looked up by metadata token rather than by name, because the names are
 			// overloaded. A token only identifies the same method while the game assembly it was
