@@ -73,6 +73,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
             // The class is looked up by assembly, namespace and type name; every field and method
             // pointer below depends on this lookup succeeding.
             Il2CppClassPointerStore<SR_Restrictions>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.VisualScripting.Runtime", "SR_Restrictions");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SR_Restrictions>.NativeClassPtr);
             SR_Restrictions.NativeFieldInfoPtr_restrictMovement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SR_Restrictions>.NativeClassPtr, "restrictMovement");
             SR_Restrictions.NativeFieldInfoPtr_restrictLook = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SR_Restrictions>.NativeClassPtr, "restrictLook");
             SR_Restrictions.NativeFieldInfoPtr_restrictAttack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SR_Restrictions>.NativeClassPtr, "restrictAttack");
