@@ -24,6 +24,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
 		static SR_TagManager()
 	    {
 	        Il2CppClassPointerStore<SR_TagManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.VisualScripting.Runtime", "SR_TagManager");
+	        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SR_TagManager>.NativeClassPtr);
 	        SR_TagManager.NativeFieldInfoPtr_tagRefs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SR_TagManager>.NativeClassPtr, "tagRefs");
 	        SR_TagManager.NativeMethodInfoPtr_RegisterTagRef_Public_Static_Void_String_SR_UnitInterface_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SR_TagManager>.NativeClassPtr, 100685735);
 	        SR_TagManager.NativeMethodInfoPtr_UnRegisterTagRef_Public_Static_Void_String_SR_UnitInterface_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SR_TagManager>.NativeClassPtr, 100685736);
