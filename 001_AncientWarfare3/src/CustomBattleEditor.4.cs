@@ -114,10 +114,10 @@ public partial class CustomBattleEditor : SingletonMonoBehaviour<CustomBattleEdi
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[2];
-		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pos));
+		*args = IL2CPP.il2cpp_object_unbox((pos != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(pos) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector3>>.NativeClassPtr));
 		// Argument order must match the native signature: position at index 0, rotation at index
 		// 1. Swapping them would make native code read a Quaternion's bytes as a Vector3.
-		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rot));
+		args[1] = IL2CPP.il2cpp_object_unbox((rot != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(rot) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Quaternion>>.NativeClassPtr));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomBattleEditor.NativeMethodInfoPtr_Scripting_ActivateRTEPosHandle_Private_Void_Nullable_1_Vector3_Nullable_1_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -66,7 +66,7 @@ namespace AncientWarfare3.VisualScripting.Runtime
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pos));
+            *ptr = IL2CPP.il2cpp_object_unbox((pos != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(pos) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<SerializableVector3>>.NativeClassPtr));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SR_TraderInterface.NativeMethodInfoPtr_BeginTrading_Public_Void_Nullable_1_SerializableVector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
