@@ -55,4 +55,19 @@ public class Area_vs
 		Engine.Step(0.5f);
 		Assert.Equal(CPId.Exit, loop.Execute());
 	}
+
+	[Fact]
+	public void TimedLoopExitsOnceItsDurationHasPassed()
+	{
+		var loop = new ControlFlow_TimedLoop_NodeData { duration = 0.4f };
+		loop.Call();
+		Assert.Equal(CPId.Main, loop.Execute());
+
+		Engine.Step(0.25f);
+		Assert.Equal(CPId.Main, loop.Execute());
+		Engine.Step(0.25f);
+		Assert.Equal(CPId.Exit, loop.Execute());
+		Engine.Step(0.25f);
+		Assert.Equal(CPId.Exit, loop.Execute());
+	}
 }
