@@ -4,7 +4,7 @@ using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 
-// Part 004's own code: the managed piece of TMP_Text (TMP_Text.2.cs) on a text object of the text
+// Part 004's own code: the managed piece of TMP_Text (TMP_Text.LayoutAndMaterials.cs) on a text object of the text
 // library stand-in, and TMP_Style through its wrapper.
 [Collection("Engine")]
 public class Part004Tests

@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 // Round 8: the placement ground's four-corner plane (Plane4, moved unchanged out of the left-out
-// AncientWarfare3.8.cs): a point inside one of its regions takes the height of the plane through
+// PlacementListAndPlaneAvoidance.cs): a point inside one of its regions takes the height of the plane through
 // the corners, wherever the quad stands; a point outside every region takes the mean corner height.
 public class Round8_aw3
 {

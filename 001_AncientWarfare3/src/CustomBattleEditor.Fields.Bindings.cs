@@ -7,7 +7,7 @@ public partial class CustomBattleEditor
 	// looked up by name on the native class as in CustomBattleEditor.Handles.cs; grouped by the
 	// piece that reads them, in the order it reads them.
 
-	// CustomBattleEditor.8.cs
+	// CustomBattleEditor.PlayerSettingsUI.cs
 	private static readonly IntPtr NativeFieldInfoPtr_chooseAmmoButton = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "chooseAmmoButton");
 	private static readonly IntPtr NativeFieldInfoPtr_placeTargetButton = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "placeTargetButton");
 	private static readonly IntPtr NativeFieldInfoPtr_deleteTargetButton = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "deleteTargetButton");
@@ -33,7 +33,7 @@ public partial class CustomBattleEditor
 	private static readonly IntPtr NativeFieldInfoPtr_zombificationSelection = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "zombificationSelection");
 	private static readonly IntPtr NativeFieldInfoPtr_placeBlueSpawnButton = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "placeBlueSpawnButton");
 
-	// CustomBattleEditor.11.cs
+	// CustomBattleEditor.ScriptingAndMarkers.cs
 	private static readonly IntPtr NativeFieldInfoPtr_scriptingPanel = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "scriptingPanel");
 	private static readonly IntPtr NativeFieldInfoPtr_scriptingOpaqueMaterial = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "scriptingOpaqueMaterial");
 	private static readonly IntPtr NativeFieldInfoPtr_scriptingTransparentMaterial = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "scriptingTransparentMaterial");
@@ -59,7 +59,7 @@ public partial class CustomBattleEditor
 	private static readonly IntPtr NativeFieldInfoPtr_selectionRectRt = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "selectionRectRt");
 	private static readonly IntPtr NativeFieldInfoPtr_rangeCircleMaterial = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "rangeCircleMaterial");
 
-	// CustomBattleEditor.12.cs
+	// CustomBattleEditor.AttackArcAndSaving.cs
 	private static readonly IntPtr NativeFieldInfoPtr_attackRangeIcon = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "attackRangeIcon");
 	private static readonly IntPtr NativeFieldInfoPtr_followRangeIcon = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "followRangeIcon");
 	private static readonly IntPtr NativeFieldInfoPtr_attackAngleArcMaterial = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "attackAngleArcMaterial");
@@ -89,7 +89,7 @@ public partial class CustomBattleEditor
 	private static readonly IntPtr NativeFieldInfoPtr_onPlaceUnitItemClicked = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "onPlaceUnitItemClicked");
 	private static readonly IntPtr NativeFieldInfoPtr_onUnitPlaced = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "onUnitPlaced");
 
-	// CustomBattleEditor.13.cs
+	// CustomBattleEditor.TerrainDataAndMinimap.cs
 	private static readonly IntPtr NativeFieldInfoPtr_onUnitSelected = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "onUnitSelected");
 	private static readonly IntPtr NativeFieldInfoPtr_pauseMenuTimer = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "pauseMenuTimer");
 	private static readonly IntPtr NativeFieldInfoPtr_roads = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "roads");
@@ -124,7 +124,7 @@ public partial class CustomBattleEditor
 	private static readonly IntPtr NativeFieldInfoPtr_sceneEmbedLoader = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "sceneEmbedLoader");
 	private static readonly IntPtr NativeFieldInfoPtr_battleWorkshopTag = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "battleWorkshopTag");
 
-	// CustomBattleEditor.14.cs
+	// CustomBattleEditor.PlacementDataAndScripting.cs
 	private static readonly IntPtr NativeFieldInfoPtr_isPrefabEditor = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "isPrefabEditor");
 	private static readonly IntPtr NativeFieldInfoPtr_startTerrainTypes = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "startTerrainTypes");
 	private static readonly IntPtr NativeFieldInfoPtr_startTimes = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "", "CustomBattleEditor"), "startTimes");

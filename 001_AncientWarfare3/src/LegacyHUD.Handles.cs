@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// The native field and method handles of LegacyHUD that its pieces read and call and that
-/// LegacyHUD.2's static constructor binds; no piece declared them.
+/// LegacyHUD.StaticInit.cs's static constructor binds; no piece declared them.
 /// </summary>
 public partial class LegacyHUD
 {

@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 
 public partial class SteamWorkshopPanel
 {
-	// The native handles of the field accessors in SteamWorkshopPanel.4.cs, which no piece declared.
+	// The native handles of the field accessors in SteamWorkshopPanel.DetailAndUpdateUI.cs, which no piece declared.
 	private static readonly IntPtr NativeFieldInfoPtr_d_loadButton2;
 
 	private static readonly IntPtr NativeFieldInfoPtr_d_loadButton2Progress;
@@ -54,7 +54,7 @@ public partial class SteamWorkshopPanel
 
 	private static readonly IntPtr NativeFieldInfoPtr_wmcText;
 
-	// The class had no static constructor: the handles of SteamWorkshopPanel.4.cs and .5.cs (which
+	// The class had no static constructor: the handles of SteamWorkshopPanel.DetailAndUpdateUI.cs and .StateAndDownloadJob.cs (which
 	// declares its own and no piece assigned them) are looked up by name on the native class.
 	static SteamWorkshopPanel()
 	{

@@ -1,5 +1,5 @@
 // Part of the stand-in for the text library (Unity.TextMeshPro): the members of TMP_Text that part
-// 004's managed piece (TMP_Text.2.cs) and part 001's files use and that none of part 004's pieces
+// 004's managed piece (TMP_Text.LayoutAndMaterials.cs) and part 001's files use and that none of part 004's pieces
 // holds. The fields and the settings over them are the object's native fields, read and written in
 // place as the other pieces' fields are; the methods that lay out, measure and mask the text are the
 // library's native code, called as the other pieces call it (the text info is laid out here).

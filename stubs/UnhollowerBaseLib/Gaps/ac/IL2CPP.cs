@@ -1,5 +1,5 @@
 // Stands in for the interop runtime's write-barrier store (UnhollowerBaseLib.IL2CPP) in the form
-// that CharacterMainController.2's field setters call it: the field's address as a raw pointer.
+// that CharacterMainController.NativeFields.cs's field setters call it: the field's address as a raw pointer.
 using System;
 
 namespace UnhollowerBaseLib

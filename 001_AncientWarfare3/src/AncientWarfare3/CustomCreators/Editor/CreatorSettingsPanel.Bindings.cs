@@ -4,7 +4,7 @@ namespace AncientWarfare3.CustomCreators.Editor;
 
 public partial class CreatorSettingsPanel
 {
-	// The native field and method handles that the static constructor in CreatorSettingsPanel.2.cs
+	// The native field and method handles that the static constructor in CreatorSettingsPanel.NativeWrapper.cs
 	// looks up and the accessors there read; no piece of the class declares them.
 	private static readonly IntPtr NativeFieldInfoPtr_content;
 
