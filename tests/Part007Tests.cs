@@ -21,8 +21,7 @@ public class Part007Tests
 	static List<Cell> Cells(ITriangulation<DefaultVertex, Cell> triangulation)
 		=> Items(new DelaunayTriangulation<DefaultVertex, Cell>(triangulation.Pointer)._Cells_k__BackingField);
 
-	// A cell's arrays are read from its native fields: the wrapper's getters for these generic
-	// arrays wrap the field's address rather than the array it holds.
+	// A cell's arrays are read from its native fields.
 	static unsafe Il2CppReferenceArray<T> ArrayField<T>(Cell cell, string field) where T : Il2CppObjectBase
 	{
 		IntPtr klass = Il2CppClassPointerStore<ConvexFace<DefaultVertex, Cell>>.NativeClassPtr;

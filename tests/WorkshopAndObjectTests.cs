@@ -20,9 +20,9 @@ public class WorkshopAndObjectTests
 	[Fact]
 	public void DraggingAColourSliderRecoloursTheSelectedObjects()
 	{
-		ObjectMaterialModPanel panel = Area_mr.MakePanel();
-		GameObject a = Area_mr.Place("a", Red, 0.5f, 0.5f);
-		Area_mr.Select(panel, a);
+		ObjectMaterialModPanel panel = ObjectMaterialModPanelTests.MakePanel();
+		GameObject a = ObjectMaterialModPanelTests.Place("a", Red, 0.5f, 0.5f);
+		ObjectMaterialModPanelTests.Select(panel, a);
 
 		panel.gSlider.value = 1f;
 
@@ -34,9 +34,9 @@ public class WorkshopAndObjectTests
 	[Fact]
 	public void APickedColourIsKeptWhenOneChannelIsChangedAfterwards()
 	{
-		ObjectMaterialModPanel panel = Area_mr.MakePanel();
-		GameObject a = Area_mr.Place("a", Red, 0.5f, 0.5f);
-		Area_mr.Select(panel, a);
+		ObjectMaterialModPanel panel = ObjectMaterialModPanelTests.MakePanel();
+		GameObject a = ObjectMaterialModPanelTests.Place("a", Red, 0.5f, 0.5f);
+		ObjectMaterialModPanelTests.Select(panel, a);
 		Texture2D field = new Texture2D(4, 4);
 		field.SetPixel(1, 2, new Color32(0, 255, 0, 255));
 		panel.colorPicker.tex = field;

@@ -9,14 +9,14 @@ using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 
-// Issue 25: components whose work did not reach the screen, each set up as its scene holds it and
+// Components whose work did not reach the screen, each set up as its scene holds it and
 // run through its own entry: the material panel's timed refresh from the editor's selection (its
 // Update), a setting's hover and a to-do row's click sent through the event system, and the model
 // tool button toggling the scale tool off and on.
 [Collection("Engine")]
-public class Issue25_Components
+public class ComponentEntryTests
 {
-	public Issue25_Components()
+	public ComponentEntryTests()
 	{
 		Engine.Reset();
 	}
@@ -29,12 +29,12 @@ public class Issue25_Components
 	public void MaterialPanelRefreshFollowsTheEditorsSelectionInTurn()
 	{
 		new ModEntry().OnInitializeMelon();
-		ObjectMaterialModPanel panel = Area_mr.MakePanel();
+		ObjectMaterialModPanel panel = ObjectMaterialModPanelTests.MakePanel();
 		Color32 red = new Color32(200, 30, 30, 255);
 		Color32 blue = new Color32(20, 40, 220, 255);
-		GameObject a = Area_mr.Place("a", red, 0.5f, 0.5f);
-		GameObject b = Area_mr.Place("b", blue, 0.5f, 0.5f);
-		Area_mr.Select(panel, a);
+		GameObject a = ObjectMaterialModPanelTests.Place("a", red, 0.5f, 0.5f);
+		GameObject b = ObjectMaterialModPanelTests.Place("b", blue, 0.5f, 0.5f);
+		ObjectMaterialModPanelTests.Select(panel, a);
 
 		foreach ((GameObject next, Color32 shown) in new[] { (b, blue), (a, red) })
 		{

@@ -4,15 +4,15 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Round 5, group npc: the window-mode choice (WindowModeSelection) on the engine stand-in. Its
+// The window-mode choice (WindowModeSelection) on the engine stand-in. Its
 // selection is the native UI_Selection; the labels follow the FullScreenMode enum, the current mode
 // is preselected, and a pick through the selection's onValueChanged sets the screen's mode.
 [Collection("Engine")]
-public class Round5_npc : IDisposable
+public class WindowModeSelectionTests : IDisposable
 {
 	readonly FullScreenMode before;
 
-	public Round5_npc()
+	public WindowModeSelectionTests()
 	{
 		Engine.Reset();
 		before = Screen.fullScreenMode;

@@ -6,12 +6,12 @@ using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 
-// Round 6, group cre2: the creator's polygon collider editor (PolygonColliderEditor) and its scale
+// The creator's polygon collider editor (PolygonColliderEditor) and its scale
 // model tool (ScaleModelTool), run through their own code on the stand-ins.
 [Collection("Engine")]
-public class Round6_cre2
+public class ColliderEditorAndScaleToolTests
 {
-	public Round6_cre2()
+	public ColliderEditorAndScaleToolTests()
 	{
 		Engine.Reset();
 	}

@@ -6,15 +6,15 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 001's area d-l: the tutorial's task graph (LearningHelperGraph) on the engine stand-in. Its
+// The tutorial's task graph (LearningHelperGraph) on the engine stand-in. Its
 // tips are native LearningNodeData objects; solving an open tip opens the tips whose every parent
 // is solved, and the progress that Save writes is what Init of a new graph reads back.
 [Collection("Engine")]
-public class Area_dl : IDisposable
+public class LearningHelperGraphTests : IDisposable
 {
 	readonly string folder;
 
-	public Area_dl()
+	public LearningHelperGraphTests()
 	{
 		Engine.Reset();
 		folder = Path.Combine(Path.GetTempPath(), "area_dl_" + Guid.NewGuid().ToString("N"));

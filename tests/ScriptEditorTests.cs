@@ -8,16 +8,16 @@ using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 
-// Issue 24: a new script in the visual-script editor gets two nodes of different kinds from the
+// A new script in the visual-script editor gets two nodes of different kinds from the
 // node panel and a link between them; saved through the save button and the file browser's
 // answer, and loaded back through the load button, it holds the same nodes with their kinds,
 // positions and the link.
 [Collection("Engine")]
-public class Issue24_ScriptEditor : IDisposable
+public class ScriptEditorTests : IDisposable
 {
-	readonly string folder = Path.Combine(Path.GetTempPath(), "issue24-" + Guid.NewGuid().ToString("N"));
+	readonly string folder = Path.Combine(Path.GetTempPath(), "script-editor-" + Guid.NewGuid().ToString("N"));
 
-	public Issue24_ScriptEditor()
+	public ScriptEditorTests()
 	{
 		Engine.Reset();
 		Engine.SetPaths(folder, folder);

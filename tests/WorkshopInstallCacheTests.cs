@@ -5,13 +5,13 @@ using Xunit;
 // The workshop install cache saved through BaseSettings and read back: its id lists survive the
 // file, and a missing or corrupt file gives no cache.
 [Collection("Engine")]
-public class Issue26_Cache
+public class WorkshopInstallCacheTests
 {
 	[Fact]
 	public void SavedIdsAnswerTheSameLookupsAfterLoading()
 	{
 		Engine.Reset();
-		string folder = Path.Combine(Path.GetTempPath(), "issue26-" + System.Guid.NewGuid().ToString("N"));
+		string folder = Path.Combine(Path.GetTempPath(), "install-cache-" + System.Guid.NewGuid().ToString("N"));
 		Engine.SetPaths(folder, folder);
 		try
 		{

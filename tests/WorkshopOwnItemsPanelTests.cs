@@ -7,12 +7,12 @@ using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 
-// Issue 7: the workshop panel that lists the player's own items asks the platform (the Steamworks
+// The workshop panel that lists the player's own items asks the platform (the Steamworks
 // stand-in, with no account and no items) for the items the player subscribed to, and shows none.
 [Collection("Engine")]
-public class Issue7_Workshop
+public class WorkshopOwnItemsPanelTests
 {
-	public Issue7_Workshop()
+	public WorkshopOwnItemsPanelTests()
 	{
 		Engine.Reset();
 	}

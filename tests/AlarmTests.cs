@@ -3,12 +3,12 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Round 5, group obj: a scenario alarm (Alarm) with its audio source and its scripting interface on
+// A scenario alarm (Alarm) with its audio source and its scripting interface on
 // one GameObject, as a custom battle's scene holds it, run through its own code on the stand-ins.
 [Collection("Engine")]
-public class Round5_obj
+public class AlarmTests
 {
-	public Round5_obj()
+	public AlarmTests()
 	{
 		Engine.Reset();
 	}

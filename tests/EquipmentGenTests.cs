@@ -7,10 +7,10 @@ using UnityEngine.StandIn;
 using Xunit;
 using ArmorClass = Armor.ArmorClass;
 
-// Part 001's area aw3: the random unit equipment (EquipmentGen.Generate) run through the
+// The random unit equipment (EquipmentGen.Generate) run through the
 // randomized-unit generators as the unit randomizer's assets hold them, on the stand-ins.
 [Collection("Engine")]
-public class Area_aw
+public class EquipmentGenTests
 {
 	// The armour grades the generator's assets name (Any is the only grade the code names itself).
 	const ArmorClass Light = (ArmorClass)1;
@@ -22,7 +22,7 @@ public class Area_aw
 	const int LightArms = 301, HeavyArms = 302;
 	const int LightLegs = 401, HeavyLegs = 402;
 
-	public Area_aw()
+	public EquipmentGenTests()
 	{
 		Engine.Reset();
 	}

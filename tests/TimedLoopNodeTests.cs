@@ -6,9 +6,9 @@ using Xunit;
 // as the script runtime runs a flow node: Call when the flow reaches it, Execute every frame to
 // learn which output to continue on, Break when a break node stops it.
 [Collection("Engine")]
-public class Area_vs
+public class TimedLoopNodeTests
 {
-	public Area_vs()
+	public TimedLoopNodeTests()
 	{
 		Engine.Reset();
 	}

@@ -4,13 +4,13 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 001, area s-z: the squad orders of SquadController run on the engine stand-in, as the
+// The squad orders of SquadController run on the engine stand-in, as the
 // scene holds them: the controller with its indicator prefabs and order panel, the player's HUD
 // camera, the commander and three AI members; the player's click comes from the input feed.
 [Collection("Engine")]
-public class Area_sz
+public class SquadControllerTests
 {
-	public Area_sz()
+	public SquadControllerTests()
 	{
 		Engine.Reset();
 	}

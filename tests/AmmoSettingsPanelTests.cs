@@ -4,12 +4,12 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 001's area a-c: the custom battle's ammo settings panel (AmmoSettingsPanel) run through its
+// The custom battle's ammo settings panel (AmmoSettingsPanel) run through its
 // own code on the stand-ins, with its list view and rows made as the editor's scene holds them.
 [Collection("Engine")]
-public class Area_ac
+public class AmmoSettingsPanelTests
 {
-	public Area_ac()
+	public AmmoSettingsPanelTests()
 	{
 		Engine.Reset();
 	}
@@ -23,7 +23,7 @@ public class Area_ac
 		panel.listView = list.AddComponent<UI_ListView>();
 		Il2CppSystem.Collections.Generic.List<UI_ListViewItem> rows = new Il2CppSystem.Collections.Generic.List<UI_ListViewItem>();
 		for (int i = 0; i < 38; i++)
-			rows.Add(Issue25_Ammo.Row(list, i));
+			rows.Add(AmmoSettingsRowTests.Row(list, i));
 		panel.listView.items = rows;
 		return panel;
 	}

@@ -1,10 +1,10 @@
 using UnityEngine;
 using Xunit;
 
-// Round 8: the placement ground's four-corner plane (Plane4, moved unchanged out of the left-out
+// The placement ground's four-corner plane (Plane4, moved unchanged out of the left-out
 // PlacementListAndPlaneAvoidance.cs): a point inside one of its regions takes the height of the plane through
 // the corners, wherever the quad stands; a point outside every region takes the mean corner height.
-public class Round8_aw3
+public class Plane4Tests
 {
 	[Fact]
 	public void HeightComesFromTheCornersPlaneOrElseTheMeanCornerHeight()

@@ -7,12 +7,12 @@ using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 
-// Round 6, group ui: the gradient colour-key editor of the particle editor, run through its own
+// The gradient colour-key editor of the particle editor, run through its own
 // listeners on the stand-ins.
 [Collection("Engine")]
-public class Round6_ui
+public class GradientEditorTests
 {
-	public Round6_ui()
+	public GradientEditorTests()
 	{
 		Engine.Reset();
 	}

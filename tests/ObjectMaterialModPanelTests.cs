@@ -5,18 +5,18 @@ using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 
-// Part 001, area m-r+dirs: the material panel of the custom battle editor (ObjectMaterialModPanel).
+// The material panel of the custom battle editor (ObjectMaterialModPanel).
 // The editor's scene is built as the editor holds it: the panel with its controls, the editor
 // interface with its mod environment, and placed objects that each carry a renderer, a material mod
 // and their unit. The panel is initialised, takes the selection through Activate, and Merge gives
 // every selected object the most common colour, smoothness and metallic value.
 [Collection("Engine")]
-public class Area_mr
+public class ObjectMaterialModPanelTests
 {
 	static readonly Color32 Red = new Color32(200, 30, 30, 255);
 	static readonly Color32 Blue = new Color32(20, 40, 220, 255);
 
-	public Area_mr()
+	public ObjectMaterialModPanelTests()
 	{
 		Engine.Reset();
 	}

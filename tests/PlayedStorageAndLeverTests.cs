@@ -4,12 +4,12 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Round 5, group scr: the quick-play played-maps storage (QuickPlayPlayedStorage) and the
+// The quick-play played-maps storage (QuickPlayPlayedStorage) and the
 // scripted lever (ScriptingLeverObject), run through their own code on the stand-ins.
 [Collection("Engine")]
-public class Round5_scr
+public class PlayedStorageAndLeverTests
 {
-	public Round5_scr()
+	public PlayedStorageAndLeverTests()
 	{
 		Engine.Reset();
 	}
@@ -17,7 +17,7 @@ public class Round5_scr
 	[Fact]
 	public void PlayedIdsKeepTheLastHundredAcrossAReload()
 	{
-		string folder = Path.Combine(Path.GetTempPath(), "round5-scr-" + System.Guid.NewGuid().ToString("N"));
+		string folder = Path.Combine(Path.GetTempPath(), "played-storage-" + System.Guid.NewGuid().ToString("N"));
 		Engine.SetPaths(folder, folder);
 		try
 		{

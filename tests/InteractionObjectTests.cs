@@ -3,13 +3,13 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 001's area vs, Runtime/: a scripted interaction object (SR_InteractionObjectInterface) on a
+// A scripted interaction object (SR_InteractionObjectInterface) on a
 // GameObject with its box collider, as a custom battle's scene holds it, run through its own code
 // on the stand-ins.
 [Collection("Engine")]
-public class Area_vsr
+public class InteractionObjectTests
 {
-	public Area_vsr()
+	public InteractionObjectTests()
 	{
 		Engine.Reset();
 	}

@@ -4,12 +4,12 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Round 6, group wpn: the first-person view model that follows a weapon (CameraViewModelTranslation)
+// The first-person view model that follows a weapon (CameraViewModelTranslation)
 // and the SAM turret's firing cycle (SAMTurret), run through their own code on the stand-ins.
 [Collection("Engine")]
-public class Round6_wpn
+public class ViewModelAndSamTurretTests
 {
-	public Round6_wpn()
+	public ViewModelAndSamTurretTests()
 	{
 		Engine.Reset();
 	}

@@ -4,12 +4,12 @@ using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 
-// Issue 25, item 3: the tooltip overlay builds itself on first use, shows its text over a target,
+// The tooltip overlay builds itself on first use, shows its text over a target,
 // fades out and is gone once hidden, and builds itself again for the next tooltip.
 [Collection("Engine")]
-public class Issue25_Tooltip
+public class TooltipTests
 {
-	public Issue25_Tooltip()
+	public TooltipTests()
 	{
 		Engine.Reset();
 	}

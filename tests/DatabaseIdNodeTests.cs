@@ -5,12 +5,12 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Round 7, group vs2: the database id node of the script editor lists the database's items and
+// The database id node of the script editor lists the database's items and
 // narrows the list to those whose name holds what is typed in its search field.
 [Collection("Engine")]
-public class Round7_vs2
+public class DatabaseIdNodeTests
 {
-	public Round7_vs2()
+	public DatabaseIdNodeTests()
 	{
 		Engine.Reset();
 	}

@@ -1,12 +1,12 @@
 using UnityEngine.StandIn;
 using Xunit;
 
-// Round 7, group cbe2: the battle editor's preview of a placed item (CustomBattleEditor.PreviewData,
+// The battle editor's preview of a placed item (CustomBattleEditor.PreviewData,
 // built from the item's native CustomBattleObject), run through its own code on the stand-ins.
 [Collection("Engine")]
-public class Round7_cbe2
+public class PreviewDataTests
 {
-	public Round7_cbe2()
+	public PreviewDataTests()
 	{
 		Engine.Reset();
 	}

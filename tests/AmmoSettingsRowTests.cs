@@ -6,12 +6,12 @@ using UnityEngine.EventSystems;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Issue 25, item 1: the ammo settings panel draws its rows, takes the amounts typed into them and
+// The ammo settings panel draws its rows, takes the amounts typed into them and
 // raises the global event when a row is clicked.
 [Collection("Engine")]
-public class Issue25_Ammo
+public class AmmoSettingsRowTests
 {
-	public Issue25_Ammo()
+	public AmmoSettingsRowTests()
 	{
 		Engine.Reset();
 	}
