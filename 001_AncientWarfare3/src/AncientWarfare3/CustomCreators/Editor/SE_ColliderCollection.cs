@@ -127,21 +127,18 @@ namespace AncientWarfare3.CustomCreators.Editor
             
             collider.ToArray().ForEach((Action<ColliderEditor>)((e) =>
             {
-                new[] { e }.ToList().ForEach((_e) =>
+                e.Prepare(e.Points.SelectMany((p) => p.ToArray()).ToIl2CppStructArray());
+                switch (mode)
                 {
-                    e.Prepare(_e.Points.SelectMany((p) => p.ToArray()).ToIl2CppStructArray());
-                    switch (mode)
-                    {
-                        case ColliderEditor.Mode.Circle:
-                            e.UpdateCircle();
-                            break;
-                        case ColliderEditor.Mode.Polygon:
-                            e.GeneratePoints();
-                            break;
-                        default:
-                            break;
-                    }
-                });
+                    case ColliderEditor.Mode.Circle:
+                        e.UpdateCircle();
+                        break;
+                    case ColliderEditor.Mode.Polygon:
+                        e.GeneratePoints();
+                        break;
+                    default:
+                        break;
+                }
             }));
 
             SaveColliderInfo();
