@@ -37,4 +37,18 @@ public class WrapperMendTests
 		Assert.Equal(300f, readBack.health);
 		Assert.Equal(5f, readBack.fleeDistance);
 	}
+
+	[Fact]
+	public void TheCollectionViewsBackButtonsAreReadBackThroughThePanel()
+	{
+		AncientWarfare3.CustomCreators.Editor.CreatorBaseWorkshopPanel panel = new GameObject("workshop").AddComponent<AncientWarfare3.CustomCreators.Editor.CreatorBaseWorkshopPanel>();
+		panel.cdUI = new AncientWarfare3.CustomCreators.Editor.CreatorBaseWorkshopPanel.CollectionDetailUI(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AncientWarfare3.CustomCreators.Editor.CreatorBaseWorkshopPanel.CollectionDetailUI>.NativeClassPtr));
+		panel.ceUI = new AncientWarfare3.CustomCreators.Editor.CreatorBaseWorkshopPanel.CollectionEditUI(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AncientWarfare3.CustomCreators.Editor.CreatorBaseWorkshopPanel.CollectionEditUI>.NativeClassPtr));
+		UnityEngine.UI.Button back = new GameObject("back").AddComponent<UnityEngine.UI.Button>();
+		panel.cdUI.backButton = back;
+		panel.ceUI.backButton = back;
+
+		Assert.Equal(back.Pointer, panel.cdUI.backButton.Pointer);
+		Assert.Equal(back.Pointer, panel.ceUI.backButton.Pointer);
+	}
 }

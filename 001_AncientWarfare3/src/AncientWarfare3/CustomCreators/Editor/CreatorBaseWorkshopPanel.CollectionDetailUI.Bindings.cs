@@ -7,6 +7,8 @@ namespace AncientWarfare3.CustomCreators.Editor
 	{
 		public partial class CollectionDetailUI
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_backButton;
+
 			private static readonly IntPtr NativeFieldInfoPtr_contentListView;
 
 			private static readonly IntPtr NativeFieldInfoPtr_contentText;
@@ -41,6 +43,7 @@ namespace AncientWarfare3.CustomCreators.Editor
 			{
 				Il2CppClassPointerStore<CreatorBaseWorkshopPanel.CollectionDetailUI>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CreatorBaseWorkshopPanel>.NativeClassPtr, "CollectionDetailUI");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CreatorBaseWorkshopPanel.CollectionDetailUI>.NativeClassPtr);
+				NativeFieldInfoPtr_backButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel.CollectionDetailUI>.NativeClassPtr, "backButton");
 				NativeFieldInfoPtr_contentListView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel.CollectionDetailUI>.NativeClassPtr, "contentListView");
 				NativeFieldInfoPtr_contentText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel.CollectionDetailUI>.NativeClassPtr, "contentText");
 				NativeFieldInfoPtr_descriptionText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreatorBaseWorkshopPanel.CollectionDetailUI>.NativeClassPtr, "descriptionText");
