@@ -1384,9 +1384,9 @@ namespace AncientWarfare3.CustomCreators.Editor
         {
             isSelectionMode = false;
             objSelector.gameObject.SetActive(false);
-            // Assumes a settings editor is open. DeleteGeneratedObjects calls this after
-            // CloseSettingsEditor, so the order there matters.
-            settingsEditor.gameObject.SetActive(true);
+            // Shows the settings editor again if one is open. DeleteGeneratedObjects calls this
+            // after CloseSettingsEditor, when there is none.
+            settingsEditor?.gameObject.SetActive(true);
 
             objectSelectorCallback = null;
             var workshopPanel = WorkshopPanel.instance;
