@@ -905,14 +905,15 @@ namespace AncientWarfare3.CustomCreators.Editor
             // restore save path if it was imported from another project
             if (item.overwriteState == Overwrite.External)
             {
-                Settings.savePath = item.path;
+                settingsBackupPath = item.path;
                 settingsBackup.overwriteId = null;
                 settingsBackup.overwriteVersion = null;
             }
             // restore old settings object
             settingsBackup.path = null;
             Settings.config = settingsBackup;
-            // The user's settings path is restored no matter how loading went in the switch.
+            // The user's settings path, or the imported item's path set above, is restored no
+            // matter how loading went in the switch.
             Settings.savePath = settingsBackupPath;
 
             // set back save path incase it got changed
