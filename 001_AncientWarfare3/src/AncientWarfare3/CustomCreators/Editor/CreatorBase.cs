@@ -490,10 +490,10 @@ namespace AncientWarfare3.CustomCreators.Editor
 
             SafeLoad("[RENDERING] InitAxisStore()", () => InitAxisStore());
 
-            // Sets up the main camera with portrait 9:16 settings. The editor camera then copies
-            // them before its own overrides.
+            // Sets up the main camera with landscape 16:9 settings, the aspect that the framing in
+            // SetupCamera counts on. The editor camera then copies them before its own overrides.
             Camera.main.fieldOfView = 100;
-            Camera.main.aspect = 9 / 16f;
+            Camera.main.aspect = 16 / 9f;
 
             editorCamera = new GameObject("EditorCamera").DontDestroyOnLoad().AddComponent<Camera>();
             editorCamera.CopyFrom(Camera.main);
