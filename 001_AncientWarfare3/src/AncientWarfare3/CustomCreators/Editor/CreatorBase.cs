@@ -344,9 +344,9 @@ namespace AncientWarfare3.CustomCreators.Editor
                 creatorSettingsFlyout.Find("Content/Settings/KeyBindings").GetComponent<Button>().onClick.AddListener(new Action(() => { InitPauseMenu(); Camera.main.GetComponent<CCPauseUI>().ShowBindSettings(); }));
                 creatorSettingsFlyout.Find("Content/Settings/Theme").GetComponent<Toggle>().onValueChanged.AddListener(new Action<bool>(value => { SwitchTheme(value); }));
                 creatorSettingsFlyout.Find("Content/Settings/LanguageOverridePreferred").GetComponent<Toggle>().onValueChanged.AddListener(new Action<bool>(value => { Settings.config.languageOverridePreferSelected = value; }));
-                // Dropdown index 0 is an extra entry, so value-1 maps to LanguagesAvailable.
-                // Choosing index 0 would read index -1 and throw.
-                creatorSettingsFlyout.Find("Content/Settings/LanguageOverride").GetComponent<Dropdown>().onValueChanged.AddListener(new Action<int>(value => { Settings.config.languageOverride = MenuBase.LanguagesAvailable[value-1].fileName; MainMenu.MainMenu.instance.LoadLanguage(MenuBase.LanguagesAvailable[value-1].fileName); }));
+                // Dropdown index 0 is an extra entry, no override, which clears the setting; value-1
+                // maps the other entries to LanguagesAvailable.
+                creatorSettingsFlyout.Find("Content/Settings/LanguageOverride").GetComponent<Dropdown>().onValueChanged.AddListener(new Action<int>(value => { Settings.config.languageOverride = value == 0 ? null : MenuBase.LanguagesAvailable[value-1].fileName; if (value > 0) MainMenu.MainMenu.instance.LoadLanguage(MenuBase.LanguagesAvailable[value-1].fileName); }));
                 creatorSettingsFlyout.Find("Content/Settings/ResetWindows").GetComponent<Button>().onClick.AddListener(new Action(() =>
                 {
                     fileBrowser.Reset();
