@@ -83,10 +83,10 @@ public partial class CreatorSettingsPanel : MonoBehaviour
         type = settings.GetCustomItemType();
         dataBinding.applyCustomShaders = true;
 
-        // The content is rebuilt before settingsInstance is replaced, so field values read during
-        // the rebuild come from the instance that was bound before this call.
-        Redraw();
+        // The new instance is bound before the content is rebuilt, so the field values read during
+        // the rebuild come from the settings being loaded.
         dataBinding.settingsInstance = settings;
+        Redraw();
         Visible = true;
     }
 
