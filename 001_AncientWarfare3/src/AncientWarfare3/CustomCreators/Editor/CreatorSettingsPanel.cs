@@ -123,15 +123,14 @@ public partial class CreatorSettingsPanel : MonoBehaviour
         var containerItemAttr = settingsClassType.GetCustomAttributes(AncientWarfareType.containerItemAttr, false)[0].Cast<CreatorItemSettingsContainerItem>();
         if(containerItemAttr.GetIl2CppType().Equals(AncientWarfareType.modelRefContainer))
         {
-            // Captures baseExtraElement, which is only assigned after BeginCategory returns. The
-            // delegate must not run before CreateEntry has filled it in, or SetValue is called on
-            // null.
+            // Captures baseExtraElement, which is only assigned after BeginCategory returns, so it
+            // may still be null when the condition is first evaluated.
             System.Func<bool> f = () =>
             {
-                baseExtraElement.SetValue(false);
+                if(type == CustomItemType.Hull) baseExtraElement?.SetValue(false);
 
-                // The "Base Model" category is shown for every item type except Hull; each
-                // evaluation also resets the "Use base model" control to false.
+                // The "Base Model" category is shown for every item type except Hull; only there,
+                // where it is hidden, is the "Use base model" control reset to false.
                 return type != CustomItemType.Hull;
             };
             BeginCategory("Base Model", (Il2CppSystem.Func<bool>)f);
