@@ -127,4 +127,20 @@ public class ScriptEditorTests : IDisposable
 		AddNode(editor, Il2CppType.Of<Math_AddF_MethodNodeData>());
 		Assert.DoesNotContain(editor.CurrentScript.nodes[2].id, new[] { start, add });
 	}
+
+	[Fact]
+	public void TheScaleButtonZoomsTheViewAndShowsTheNewLevel()
+	{
+		ScriptEditor editor = Editor();
+		editor.Init(null);
+		editor.Init(editor.CurrentScript);
+		Assert.Equal("50%", editor.scalePanelText.text);
+
+		editor.scalePanel.onClick.Invoke();
+		editor.scalePanel.onClick.Invoke();
+		Engine.Step(0.1f);
+
+		Assert.Equal("75%", editor.scalePanelText.text);
+		Assert.Equal(new Vector3(0.75f, 0.75f, 1f), editor.nodeContainer.thisRt.localScale);
+	}
 }

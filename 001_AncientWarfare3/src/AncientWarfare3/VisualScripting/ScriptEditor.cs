@@ -208,6 +208,8 @@ public partial class ScriptEditor : SingletonMonoBehaviour<ScriptEditor>
 
             // The chosen zoom index is written into the script so it is restored on the next Init.
             script.zoomLevel = currentZoomLevel;
+            scalePanelText.text = $"{zoomLevels[currentZoomLevel] * 100}%";
+            PrepareNodeContainerTransform();
 
             // Zooming resets the pan position and the last zoom point, so the view always returns
             // to the container origin after a scale change.
