@@ -8,6 +8,11 @@ namespace AncientWarfare3.VisualScripting
 	/// </summary>
 	public class IInputNode : Il2CppObjectBase
 	{
+		static IInputNode()
+		{
+			Il2CppClassPointerStore<IInputNode>.NativeClassPtr = IL2CPP.GetIl2CppClass("AncientWarfare3.dll", "AncientWarfare3.VisualScripting", "IInputNode");
+		}
+
 		public IInputNode(IntPtr pointer) : base(pointer)
 		{
 		}
