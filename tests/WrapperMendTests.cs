@@ -51,4 +51,14 @@ public class WrapperMendTests
 		Assert.Equal(back.Pointer, panel.cdUI.backButton.Pointer);
 		Assert.Equal(back.Pointer, panel.ceUI.backButton.Pointer);
 	}
+
+	[Fact]
+	public void AdditionalDataThatDifferOnlyInHealthAreNotEqual()
+	{
+		CustomUnitCreator.CustomUnitData.AdditionalData a = new CustomUnitCreator.CustomUnitData.AdditionalData(health: 100f);
+		CustomUnitCreator.CustomUnitData.AdditionalData b = new CustomUnitCreator.CustomUnitData.AdditionalData(health: 300f);
+
+		Assert.False(a.Equals(b));
+		Assert.True(a != b);
+	}
 }

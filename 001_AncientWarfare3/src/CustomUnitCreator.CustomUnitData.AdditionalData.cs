@@ -81,16 +81,33 @@ public partial class CustomUnitCreator : SingletonMonoBehaviour<CustomUnitCreato
             }
 
             /// <summary>
-            /// Equality compares only fleeDistance, other, isHostile and animationMode, so two
-            /// instances that differ only in health, distances, size or fleeMode count as equal.
+            /// Equality compares all thirteen fields, the same ones that GetHashCode mixes.
             /// </summary>
             public static bool operator ==(AdditionalData a, AdditionalData b) =>
+                a.followDistance == b.followDistance &&
+                a.attackDistance == b.attackDistance &&
+                a.health == b.health &&
+                a.damageMultiplier == b.damageMultiplier &&
+                a.allowDismemberment == b.allowDismemberment &&
+                a.sizeScale == b.sizeScale &&
+                a.useMinAttackDistance == b.useMinAttackDistance &&
+                a.minAttackDistance == b.minAttackDistance &&
+                a.fleeMode == b.fleeMode &&
                 a.fleeDistance == b.fleeDistance &&
                 a.other == b.other &&
                 a.isHostile == b.isHostile &&
                 a.animationMode == b.animationMode;
 
             public static bool operator !=(AdditionalData a, AdditionalData b) =>
+                a.followDistance != b.followDistance ||
+                a.attackDistance != b.attackDistance ||
+                a.health != b.health ||
+                a.damageMultiplier != b.damageMultiplier ||
+                a.allowDismemberment != b.allowDismemberment ||
+                a.sizeScale != b.sizeScale ||
+                a.useMinAttackDistance != b.useMinAttackDistance ||
+                a.minAttackDistance != b.minAttackDistance ||
+                a.fleeMode != b.fleeMode ||
                 a.fleeDistance != b.fleeDistance ||
                 a.other != b.other ||
                 a.isHostile != b.isHostile ||
@@ -102,16 +119,24 @@ public partial class CustomUnitCreator : SingletonMonoBehaviour<CustomUnitCreato
                 // Cast converts the argument to AdditionalData before the fields are read, so the
                 // argument has to be an AdditionalData instance.
                 var b = obj.Cast<AdditionalData>();
-                return a.fleeDistance == b.fleeDistance &&
+                return a.followDistance == b.followDistance &&
+                a.attackDistance == b.attackDistance &&
+                a.health == b.health &&
+                a.damageMultiplier == b.damageMultiplier &&
+                a.allowDismemberment == b.allowDismemberment &&
+                a.sizeScale == b.sizeScale &&
+                a.useMinAttackDistance == b.useMinAttackDistance &&
+                a.minAttackDistance == b.minAttackDistance &&
+                a.fleeMode == b.fleeMode &&
+                a.fleeDistance == b.fleeDistance &&
                 a.other == b.other &&
                 a.isHostile == b.isHostile &&
                 a.animationMode == b.animationMode;
             }
 
             /// <summary>
-            /// The hash mixes all thirteen fields while equality checks four, so two values that ==
-            /// calls equal can still hash differently; keep that in mind before using this type as
-            /// a dictionary key or in a set.
+            /// The hash mixes all thirteen fields, the same ones that equality checks, so two values
+            /// that == calls equal hash alike.
             /// </summary>
             public override int GetHashCode()
             {
