@@ -71,10 +71,10 @@ public sealed partial class AsyncFileLoader<T> : Il2CppSystem.Object
     public static unsafe AsyncFileLoader<T2> GetLoader<T2>()
     {
         IntPtr exception = IntPtr.Zero;
-        // GetLoader is invoked through the method info stored on AsyncFileLoader<T2>, not on this
-        // closed type, so the call resolves against the class built for T2. It is static, so no
-        // instance pointer is passed.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(AsyncFileLoader<T2>.MethodInfoStoreGeneric_GetLoader_Public_Static_AsyncFileLoader_1_T2_0.Pointer, IntPtr.Zero, (void**)null, ref exception);
+        // GetLoader is invoked through the method info of this closed type, closed over T2, so the
+        // call resolves against this class's method for T2. It is static, so no instance pointer
+        // is passed.
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLoader_Public_Static_AsyncFileLoader_1_T2_0<T2>.Pointer, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A null native result becomes a null managed reference rather than a wrapper around a
         // zero pointer. The same rule applies to every reference-typed return and field getter

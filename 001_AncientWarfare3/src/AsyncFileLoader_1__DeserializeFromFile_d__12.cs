@@ -144,16 +144,16 @@ public sealed partial class AsyncFileLoader<T> : Il2CppSystem.Object
         }
     }
 
-    private sealed class MethodInfoStoreGeneric_GetLoader_Public_Static_AsyncFileLoader_1_T2_0
+    private sealed class MethodInfoStoreGeneric_GetLoader_Public_Static_AsyncFileLoader_1_T2_0<T2>
     {
         internal static IntPtr Pointer;
 
         static MethodInfoStoreGeneric_GetLoader_Public_Static_AsyncFileLoader_1_T2_0()
         {
-            // Resolves the open generic GetLoader method to its instantiation over the wrapper's
-            // own T through reflection, because a native method pointer for a generic method only
-            // becomes callable once it is closed over concrete type arguments.
-            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetLoader_Public_Static_AsyncFileLoader_1_T2_0, Il2CppClassPointerStore<AsyncFileLoader<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            // Resolves the open generic GetLoader method of this closed class to its instantiation
+            // over the method's own T2 through reflection, because a native method pointer for a
+            // generic method only becomes callable once it is closed over concrete type arguments.
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetLoader_Public_Static_AsyncFileLoader_1_T2_0, Il2CppClassPointerStore<AsyncFileLoader<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) }))));
         }
     }
 }
