@@ -3,8 +3,9 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// The material panel's colour controls on the selected scenery objects, the bomb's gravity and the
-// played-maps storage read back through Load, run through their own code on the stand-ins.
+// The material panel's colour controls on the selected scenery objects, the bomb's gravity and
+// flight, and the played-maps storage read back through Load, run through their own code on the
+// stand-ins.
 [Collection("Engine")]
 public class WorkshopAndObjectTests
 {
@@ -56,6 +57,27 @@ public class WorkshopAndObjectTests
 		{
 			new GameObject("bomb").AddComponent<PlaneBomb>();
 			Assert.True(Physics.gravity.y < 0f);
+		}
+		finally
+		{
+			Physics.gravity = before;
+		}
+	}
+
+	[Fact]
+	public void ABombFliesForwardOneUnitASecondNotOneAFrame()
+	{
+		Vector3 before = Physics.gravity;
+		try
+		{
+			GameObject bomb = new GameObject("bomb");
+			bomb.AddComponent<Rigidbody>();
+			bomb.AddComponent<PlaneBomb>();
+
+			for (int i = 0; i < 10; i++)
+				Engine.Step(0.1f);
+
+			Assert.Equal(1f, bomb.transform.position.z, 3);
 		}
 		finally
 		{

@@ -16,7 +16,7 @@ public class PlaneBomb : MonoBehaviour
 
     public void Update()
     {
-        this.t.position += this.t.forward + this.rb.velocity * Time.deltaTime;
+        this.t.position += (this.t.forward + this.rb.velocity) * Time.deltaTime;
     }
 
     public Transform t;
