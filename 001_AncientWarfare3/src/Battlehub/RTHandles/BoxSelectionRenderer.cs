@@ -91,7 +91,8 @@ namespace Battlehub.RTHandles
 
             HashSet<UInt32> selectedHashes = new HashSet<uint>();
             Texture2D texture = RenderWithReplacementShader(camera, s_objectSelectionShader, "RenderType", width, height);
-            // Caches the last colour seen so runs of same-coloured pixels are decoded only once.
+            // Caches the last colour decoded inside the rect so runs of same-coloured pixels are
+            // decoded only once.
             // The r == 0 test below skips the black background before this comparison.
             Color32 _selectedColorRGBA = new Color32(0, 0, 0, 0);
             Color32[] pixels = texture.GetPixels32();
@@ -206,14 +207,13 @@ namespace Battlehub.RTHandles
                         color.b != _selectedColorRGBA.b ||
                         color.a != _selectedColorRGBA.a)
                     {
-                        _selectedColorRGBA = color;
-
                         // Recovers the coordinates from the flat index. For example, with width
                         // 640, i = 1285 gives x = 5, y = 2.
                         int x = i % width;
                         int y = i / width;
                         if (x >= xStart && x < xEnd && y >= yStart && y < yEnd)
                         {
+                            _selectedColorRGBA = color;
                             uint hash = DecodeRGBA(color);
 
                             if (hash > 0 && hash <= renderers.Length)
