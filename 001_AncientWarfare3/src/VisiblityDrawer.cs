@@ -69,12 +69,12 @@ public class VisiblityDrawer : DebugToolBehaviour
             // zero here.
             var angle = 90 - (180f / (segments - 1) * i);
             var newDir = Quaternion.AngleAxis(angle, Vector3.up) * new Vector3(dir.x, 0, dir.y);
-            Debug.DrawRay(cam, newDir, Color.red, 3f);
+            Debug.DrawRay(headPoint, newDir, Color.red, 3f);
             newDir.Normalize();
 
-            // Raised one unit above the camera and limited to 20 units; a ray that hits nothing
-            // leaves no marker for that angle.
-            if (Physics.Raycast(cam + new Vector3(0, 1, 0), newDir, out RaycastHit resHit, 20))
+            // Raised one unit above the head point and limited to 20 units; a ray that hits
+            // nothing leaves no marker for that angle.
+            if (Physics.Raycast(headPoint + new Vector3(0, 1, 0), newDir, out RaycastHit resHit, 20))
             {
                 //draw dot
                 var position = new Vector3(resHit.point.x, headPoint.y + .15f, resHit.point.z);
