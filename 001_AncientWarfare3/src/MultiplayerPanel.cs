@@ -214,11 +214,11 @@ public partial class MultiplayerPanel : MonoBehaviour
 	}
 
 	private void Update() {
-		for (int i = 0; i < lp_CanvasGroup.transform.childCount; i++)
+		for (int i = 0; i < ip_LoadingImage.transform.childCount; i++)
 		{
-			// Spins every child of the lobby panel by 1 degree per frame, which depends on frame
-			// rate.
-			lp_CanvasGroup.transform.GetChild(i).Rotate(Vector3.forward, 1f);
+			// Spins every child of the invite panel's loading image by 1 degree per frame, which
+			// depends on frame rate.
+			ip_LoadingImage.transform.GetChild(i).Rotate(Vector3.forward, 1f);
 		}
 
 		// Start check runs every frame: the lobby must be valid, its member count must equal the
